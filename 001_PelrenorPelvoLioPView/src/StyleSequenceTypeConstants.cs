@@ -1,0 +1,29 @@
+namespace Pelrenor.PelvoLio.PView
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("09713495-9D72-11D5-9283-0000E22B9EF0")]
+    public enum StyleSequenceTypeConstants
+    {
+        gmgroSequenceTypeSolid,
+        gmgroSequenceTypeDotted,
+        gmgroSequenceTypeMediumDashed,
+        gmgroSequenceTypeLongDashed,
+        gmgroSequenceTypeMediumDashDot,
+        gmgroSequenceTypeShortDashed,
+        gmgroSequenceTypeMediumDashDoubleDot,
+        gmgroSequenceTypeLongDashShortDash,
+        gmgroSequenceTypeLongDashSingleDot,
+        gmgroSequenceTypeLongDashDoubleDot,
+        gmgroSequenceTypeLongDashTripleDot,
+        gmgroSequenceTypeMediumDashShortDash,
+        gmgroSequenceTypeLongDashMediumDash,
+        gmgroSequenceTypeLongDashDoubleMediumDash,
+        /// <summary>
+        /// 0x7fff (32767) marks a custom sequence, kept apart from the contiguous predefined values
+        /// 0 to 13 so new presets can be added below it.
+        /// </summary>
+        gmgroSequenceTypeCustom = 0x7fff
+    }
+}

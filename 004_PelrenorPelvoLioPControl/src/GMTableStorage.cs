@@ -1,0 +1,166 @@
+namespace Pelrenor.PelvoLio.PControl
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Security;
+    using System.Threading;
+
+    /// <summary>
+    /// Hidden sink that exposes only the event interface. It holds one handler and its cookie.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
+    public sealed class __GMTableStorage_SinkHelper : __GMTableStorage
+    {
+        public __GMTableStorage_ChangeEventHandler m_ChangeDelegate;
+        public int m_dwCookie;
+
+        /// <summary>
+        /// Called by the control. With no handler set, the call does nothing.
+        /// </summary>
+        public void Change()
+        {
+            if (this.m_ChangeDelegate != null)
+            {
+                this.m_ChangeDelegate();
+            }
+        }
+
+        internal __GMTableStorage_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_ChangeDelegate = null;
+        }
+    }
+
+    /// <summary>
+    /// Bridges the table storage Change event. Each handler is given its own sink and cookie.
+    /// </summary>
+    internal sealed class __GMTableStorage_EventProvider : __GMTableStorage_Event, IDisposable
+    {
+        /// <summary>
+        /// Null before the first add and again after the last remove.
+        /// </summary>
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        private WeakReference m_wkConnectionPointContainer;
+
+        public void add_Change(__GMTableStorage_ChangeEventHandler A_1)
+        {
+            bool lockTaken = false;
+            try
+            {
+                // Serializes access to the shared connection point and sink list.
+                Monitor.Enter(this, ref lockTaken);
+                // Looks up the connection point on first use, or again after it was released.
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __GMTableStorage_SinkHelper helper = new __GMTableStorage_SinkHelper();
+                int num = 0;
+                // The helper is stored only after Advise succeeds, so a failed advise leaves the
+                // list unchanged.
+                this.m_ConnectionPoint.Advise(helper, out num);
+                helper.m_dwCookie = num;
+                // The same handler added twice gives two connections, and each needs its own
+                // remove.
+                helper.m_ChangeDelegate = A_1;
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public __GMTableStorage_EventProvider(object A_1)
+        {
+            // A weak reference, so the control's lifetime is not extended. The cast fails early on
+            // a wrong type.
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) A_1, false);
+        }
+
+        private void Init()
+        {
+            IConnectionPoint ppCP = null;
+            Guid guid;
+            // These 16 bytes form the interface ID of the event source to look up.
+            guid = new Guid(new byte[]
+            {
+                60,
+                254,
+                162,
+                28,
+                171,
+                254,
+                211,
+                17,
+                128,
+                227,
+                0,
+                16,
+                75,
+                98,
+                188,
+                64
+            });
+            (this.m_wkConnectionPointContainer.Target as IConnectionPointContainer).FindConnectionPoint(ref guid, out ppCP);
+            this.m_ConnectionPoint = ppCP as IConnectionPoint;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void remove_Change(__GMTableStorage_ChangeEventHandler A_1)
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                // If nothing was ever added, removing does nothing.
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    // Read before removal, so 1 means the list is now empty.
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        __GMTableStorage_SinkHelper helper = (__GMTableStorage_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_ChangeDelegate != null) && helper.m_ChangeDelegate.Equals(A_1))
+                        {
+                            // Removes only the first match, and the break keeps the shifted
+                            // indexes from being read.
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // Releasing the connection point once the last sink is removed forces
+                            // a fresh lookup on the next add.
+                            if (count <= 1)
+                            {
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}

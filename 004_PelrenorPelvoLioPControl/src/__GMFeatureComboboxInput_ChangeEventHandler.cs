@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace Pelrenor.PelvoLio.PControl
+{
+	/// <summary>
+	/// Delegate for the Change event; it is hidden from COM.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void __GMFeatureComboboxInput_ChangeEventHandler();
+}

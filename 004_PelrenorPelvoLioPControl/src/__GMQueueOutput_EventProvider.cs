@@ -1,0 +1,44 @@
+namespace Pelrenor.PelvoLio.PControl
+{
+	using System;
+	using System.Collections;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
+	
+	// Wrapper for implementing the __GMQueueOutput_Event event interface for use with
+	// the consumer interface __GMQueueOutput_Event.
+	internal sealed partial class __GMQueueOutput_EventProvider : __GMQueueOutput_Event, IDisposable
+	{
+		private System.WeakReference m_wkConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private IConnectionPoint m_ConnectionPoint;
+		
+		/// <summary>
+		/// The connection point and list are prepared as in the other providers, but this type has
+		/// no add_ or remove_ method that calls Init.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint tmpConnectionPoint = null;
+			System.Guid tmpIID = new System.Guid(new byte[] {64, 229, 42, 97, 96, 212, 216, 64, 137, 111, 18, 231, 191, 243, 9, 109});
+			IConnectionPointContainer container = ((IConnectionPointContainer) (this.m_wkConnectionPointContainer.Target));
+			container.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+			this.m_ConnectionPoint = ((IConnectionPoint) (tmpConnectionPoint));
+			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+		
+		public __GMQueueOutput_EventProvider(object A_1)
+		{
+			// The control is held weakly, as in the other event providers.
+			this.m_wkConnectionPointContainer = new System.WeakReference(((IConnectionPointContainer) (A_1)), false);
+			return;
+		}
+		
+		public void Dispose()
+		{
+			this.Finalize();
+			GC.SuppressFinalize(this);
+			return;
+		}
+	}
+}

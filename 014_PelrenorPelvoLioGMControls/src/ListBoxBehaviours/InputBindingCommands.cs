@@ -1,0 +1,58 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Linq;
+using System.Collections.Generic;
+
+namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
+{
+    public static class InputBindingCommands
+    {
+        public static readonly DependencyProperty SpaceKeyPressedProperty = DependencyProperty.RegisterAttached("SpaceKeyPressed", typeof(ICommand),
+            typeof(InputBindingCommands), new PropertyMetadata(SpaceKeyPressedChanged));
+
+        public static ICommand GetSpaceKeyPressed(DependencyObject obj)
+        {
+            return (ICommand)obj.GetValue(SpaceKeyPressedProperty);
+        }
+
+        public static void SetSpaceKeyPressed(DependencyObject obj, ICommand value)
+        {
+            obj.SetValue(SpaceKeyPressedProperty, value);
+        }
+
+
+        /// <summary>
+        /// A non-null command adds two bindings, Space and Ctrl+Space, and both pass "ListboxItem"
+        /// as the parameter.
+        /// </summary>
+        private static void SpaceKeyPressedChanged(DependencyObject sender, DependencyPropertyChangedEventArgs args)
+        {
+            // The direct cast throws InvalidCastException if the property is set on something that
+            // is not a Control.
+            Control elem = (Control)sender;
+
+            if ((args.NewValue != null)
+                     && (args.NewValue is ICommand))
+            {
+                KeyBinding spaceKeyBinding = new KeyBinding((args.NewValue as System.Windows.Input.ICommand), new KeyGesture(Key.Space));
+                spaceKeyBinding.CommandParameter = "ListboxItem";
+                elem.InputBindings.Add(spaceKeyBinding);
+
+                KeyBinding tabKeyBinding = new KeyBinding((args.NewValue as System.Windows.Input.ICommand), Key.Space, ModifierKeys.Control);
+                tabKeyBinding.CommandParameter = "ListboxItem";
+                elem.InputBindings.Add(tabKeyBinding);
+            }
+            else
+            {
+                // Clearing removes only the first binding whose command matches the old one. First
+                // throws InvalidOperationException when none matches.
+                var inputBinding = elem.InputBindings.Cast<InputBinding>().First(b => b.Command.Equals((args.OldValue as System.Windows.Input.ICommand)));
+                elem.InputBindings.Remove(inputBinding);
+            }
+
+
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace std {
+/// <summary>
+/// Fixed at 8 bytes to match the native layout; the managed side never reads its contents.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[NativeCppClass]
+internal struct exception_ptr {
+    [SpecialName]
+    public static unsafe void CopyExceptionPtr( exception_ptr* _a1, exception_ptr* _a2 ) {
+        Module1.__ExceptionPtrCopy( _a1, _a2 );
+    }
+    
+    [SpecialName]
+    public static unsafe void DestroyExceptionPtr( exception_ptr* _a ) {
+        Module1.__ExceptionPtrDestroy( _a );
+    }
+}
+}

@@ -1,0 +1,30 @@
+namespace Pelrenor.PelvoLio.PDBPipe
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.CustomMarshalers;
+
+    /// <summary>
+    /// A dual interface whose DispId -4 enumerator lets foreach walk the native collection.
+    /// </summary>
+    [Guid("ED5882C0-CDE7-11CF-B631-080036730002"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
+    public interface _DGMQueries : IEnumerable
+    {
+        /// <summary>
+        /// The custom marshaler turns the COM IEnumVARIANT into an IEnumerator; a plain return type
+        /// would not marshal.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
+        new IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)]
+        void Append([In, MarshalAs(UnmanagedType.Interface)] Query pQuery);
+        /// <summary>
+        /// The index crosses as a VARIANT.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
+        void Remove([MarshalAs(UnmanagedType.Struct), In] object index);
+    }
+}
