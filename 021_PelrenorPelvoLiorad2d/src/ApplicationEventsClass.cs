@@ -6,6 +6,15 @@ using Pelrenor.PelvoLio.rad2d;
 
 namespace Pelrenor.PelvoLio.rad2d
 {
+    /// <summary>
+    /// Coclass interface of ApplicationEventsClass: its default interface with the events of its
+    /// source interface.
+    /// </summary>
+    [ComImport, Guid("219162CD-F151-11D0-9E3E-08003655F302"), CoClass(typeof(ApplicationEventsClass))]
+    public interface ApplicationEvents : IApplicationEvents, DIApplicationEventsEvents_Event
+    {
+    }
+
 	/// <summary>
 	/// Implementation of the Application events.
 	/// </summary>
@@ -169,5 +178,54 @@ namespace Pelrenor.PelvoLio.rad2d
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x2d)]
         public virtual extern void _IsDropDenied([In] DragDropEventConstants DragDrop, [MarshalAs(UnmanagedType.Interface), In] RADDataObjectFiles DataObject, [In] double PointX, [In] double PointY, [In] KeyStateConstants Keystate, out bool DropDenied);
+        /// <summary>
+        /// Events of the source interface: += and -= reach DIApplicationEventsEvents_EventProvider
+        /// through DIApplicationEventsEvents_Event.
+        /// </summary>
+        public virtual extern event DIApplicationEventsEvents_BeforeDrawingObjectsSelectedEventHandler BeforeDrawingObjectsSelected;
+        public virtual extern event DIApplicationEventsEvents_BeforeDrawingObjectsDeselectedEventHandler BeforeDrawingObjectsDeselected;
+        public virtual extern event DIApplicationEventsEvents_BeforeDocumentCloseEventHandler BeforeDocumentClose;
+        public virtual extern event DIApplicationEventsEvents_BeforeDocumentSaveEventHandler BeforeDocumentSave;
+        public virtual extern event DIApplicationEventsEvents_BeforeSheetDeleteEventHandler BeforeSheetDelete;
+        public virtual extern event DIApplicationEventsEvents_ApplicationExitEventHandler ApplicationExit;
+        public virtual extern event DIApplicationEventsEvents_BeforeWindowCloseEventHandler BeforeWindowClose;
+        public virtual extern event DIApplicationEventsEvents_NotifyModifyEventHandler NotifyModify;
+        public virtual extern event DIApplicationEventsEvents_NotifyDeleteEventHandler NotifyDelete;
+        public virtual extern event DIApplicationEventsEvents_DocumentOpenedEventHandler DocumentOpened;
+        public virtual extern event DIApplicationEventsEvents_DocumentSavedEventHandler DocumentSaved;
+        public virtual extern event DIApplicationEventsEvents_DocumentSavedAsEventHandler DocumentSavedAs;
+        public virtual extern event DIApplicationEventsEvents_SheetCreatedEventHandler SheetCreated;
+        public virtual extern event DIApplicationEventsEvents_DocumentActivatedEventHandler DocumentActivated;
+        public virtual extern event DIApplicationEventsEvents_ActiveSheetChangedEventHandler ActiveSheetChanged;
+        public virtual extern event DIApplicationEventsEvents_BeforeActiveWindowChangedEventHandler BeforeActiveWindowChanged;
+        public virtual extern event DIApplicationEventsEvents_DragDropEventHandler DragDrop;
+        public virtual extern event DIApplicationEventsEvents_InIdleEventHandler InIdle;
+        public virtual extern event DIApplicationEventsEvents_ValidateLocatedObjectEventHandler ValidateLocatedObject;
+        public virtual extern event DIApplicationEventsEvents_DocumentDeactivatedEventHandler DocumentDeactivated;
+        public virtual extern event DIApplicationEventsEvents_CommandAbortedEventHandler CommandAborted;
+        public virtual extern event DIApplicationEventsEvents_SelectToolModifiedElementsEventHandler SelectToolModifiedElements;
+        public virtual extern event DIApplicationEventsEvents_SheetDeletingEventHandler SheetDeleting;
+        public virtual extern event DIApplicationEventsEvents_HelpEventHandler Help;
+        public virtual extern event DIApplicationEventsEvents_RunMacroTerminatedEventHandler RunMacroTerminated;
+        public virtual extern event DIApplicationEventsEvents_SheetNameChangedEventHandler SheetNameChanged;
+        public virtual extern event DIApplicationEventsEvents_PinPointOriginChangedEventHandler PinPointOriginChanged;
+        public virtual extern event DIApplicationEventsEvents_PinPointRibbonKeyInsEventHandler PinPointRibbonKeyIns;
+        public virtual extern event DIApplicationEventsEvents_BeforeApplicationExitEventHandler BeforeApplicationExit;
+        public virtual extern event DIApplicationEventsEvents_SolverErrorEventEventHandler SolverErrorEvent;
+        public virtual extern event DIApplicationEventsEvents_DocumentSavedExtendedEventHandler DocumentSavedExtended;
+        public virtual extern event DIApplicationEventsEvents_DocumentSavedAsExtendedEventHandler DocumentSavedAsExtended;
+        public virtual extern event DIApplicationEventsEvents_StyleAddedEventHandler StyleAdded;
+        public virtual extern event DIApplicationEventsEvents_EndTransactionEventHandler EndTransaction;
+        public virtual extern event DIApplicationEventsEvents_BeginTransactionUndoEventHandler BeginTransactionUndo;
+        public virtual extern event DIApplicationEventsEvents_CompleteTransactionUndoEventHandler CompleteTransactionUndo;
+        public virtual extern event DIApplicationEventsEvents_BeginTransactionRedoEventHandler BeginTransactionRedo;
+        public virtual extern event DIApplicationEventsEvents_CompleteTransactionRedoEventHandler CompleteTransactionRedo;
+        public virtual extern event DIApplicationEventsEvents_ClearTransactionsEventHandler ClearTransactions;
+        public virtual extern event DIApplicationEventsEvents_BeforeDocumentPrintedEventHandler BeforeDocumentPrinted;
+        public virtual extern event DIApplicationEventsEvents_AfterDocumentPrintedEventHandler AfterDocumentPrinted;
+        public virtual extern event DIApplicationEventsEvents_VariableTableOpenedEventHandler VariableTableOpened;
+        public virtual extern event DIApplicationEventsEvents_VariableTableClosedEventHandler VariableTableClosed;
+        public virtual extern event DIApplicationEventsEvents_VariableTableChangedEventHandler VariableTableChanged;
+        public virtual extern event DIApplicationEventsEvents_IsDropDeniedEventHandler IsDropDenied;
     }
 }

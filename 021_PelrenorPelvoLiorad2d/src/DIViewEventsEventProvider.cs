@@ -7,6 +7,21 @@ namespace Pelrenor.PelvoLio.rad2d
     using System.Collections;
 
     /// <summary>
+    /// .NET event view of the DIViewEventsEvents source interface. A cast of the source object to
+    /// it is routed by the runtime to DIViewEventsEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(DIViewEventsEvents), typeof(DIViewEventsEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface DIViewEventsEvents_Event
+    {
+        event DIViewEventsEvents_WindowSizeChangedEventHandler WindowSizeChanged;
+        event DIViewEventsEvents_ViewScaleChangedEventHandler ViewScaleChanged;
+        event DIViewEventsEvents_PaperToModelScaleChangedEventHandler PaperToModelScaleChanged;
+        event DIViewEventsEvents_ViewPannedEventHandler ViewPanned;
+    }
+
+    /// <summary>
     /// Implements the event provider and event callback interface for source interface DIViewEventsEvents
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -431,15 +446,75 @@ namespace Pelrenor.PelvoLio.rad2d
         }
         #endregion
 
+        #region DIViewEventsEvents_Event implementation
+        /// <summary>
+        /// += and -= made through DIViewEventsEvents_Event reach the add_ and remove_ methods above.
+        /// </summary>
+        event DIViewEventsEvents_WindowSizeChangedEventHandler DIViewEventsEvents_Event.WindowSizeChanged
+        {
+            add { add_WindowSizeChanged(value); }
+            remove { remove_WindowSizeChanged(value); }
+        }
+
+        event DIViewEventsEvents_ViewScaleChangedEventHandler DIViewEventsEvents_Event.ViewScaleChanged
+        {
+            add { add_ViewScaleChanged(value); }
+            remove { remove_ViewScaleChanged(value); }
+        }
+
+        event DIViewEventsEvents_PaperToModelScaleChangedEventHandler DIViewEventsEvents_Event.PaperToModelScaleChanged
+        {
+            add { add_PaperToModelScaleChanged(value); }
+            remove { remove_PaperToModelScaleChanged(value); }
+        }
+
+        event DIViewEventsEvents_ViewPannedEventHandler DIViewEventsEvents_Event.ViewPanned
+        {
+            add { add_ViewPanned(value); }
+            remove { remove_ViewPanned(value); }
+        }
+        #endregion
+
         #region IDisposable Implementation
         /// <summary>
-        /// Runs the cleanup defined in Finalize, then suppresses finalization so the garbage
+        /// Runs Cleanup, as the finalizer does, then suppresses finalization so the garbage
         /// collector does not run that cleanup a second time.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Reached only when Dispose was not called; unadvises the handlers still registered.
+        /// </summary>
+        ~DIViewEventsEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        /// <summary>
+        /// Unadvises every helper still in the list, whichever event it serves, then releases the
+        /// connection point. Both fields are cleared, so a later add_ calls Init again.
+        /// </summary>
+        private void Cleanup()
+        {
+            if (m_aEventSinkHelpers != null)
+            {
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    DIViewEventsEvents_SinkHelper pSinkHelper = (DIViewEventsEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                }
+                m_aEventSinkHelpers = null;
+            }
+            if (m_ConnectionPoint != null)
+            {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
         }
         #endregion
     } // DIViewEventsEvents_EventProvider

@@ -24,4 +24,13 @@ namespace Pelrenor.PelvoLio.rad2d
         [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _ViewPanned([MarshalAs(UnmanagedType.IUnknown)] object view);
     }
+
+    /// <summary>
+    /// Type of a sheet window's EventObject: the view-events object's default interface with the
+    /// events of its source interface. No coclass for it is declared here.
+    /// </summary>
+    [ComImport, Guid("d0dfc7c0-5099-11d1-bc44-08003649f702")]
+    public interface ViewEvents : IViewEvents, DIViewEventsEvents_Event
+    {
+    }
 }

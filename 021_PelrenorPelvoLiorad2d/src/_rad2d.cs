@@ -5,8 +5,6 @@ namespace Pelrenor.PelvoLio.rad2d
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using mdm2d;
-    using rad;
 
 #region Interfaces
 

@@ -8,253 +8,7 @@ using System.Runtime.InteropServices.ComTypes;
 namespace Pelrenor.PelvoLio.rad2d
 {
     /// <summary>
-    /// Dispatch interface for the source's events. Each method is called by its DispId, not by name
-    /// or position, so a DispId must never change. Each signature must also stay identical to the
-    /// delegate type of the same name below.
-    /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FReverseBind)]
-    [Guid("14A88CA1-F17A-11D0-9E3E-08003655F302")]
-    [ComConversionLoss()]
-    public interface DIApplicationEventsEvents
-    {
-        /// <summary>
-        /// pbConfirm is passed by reference, so the value the handler leaves in it travels back to
-        /// the code that raised the event.
-        /// </summary>
-        [DispId(1)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void BeforeDrawingObjectsSelected(_Selection DrawingObject, ref bool pbConfirm);
-
-        /// <summary>
-        /// aryClsids is declared as int here and in the matching delegate. The two declarations
-        /// must change together.
-        /// </summary>
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(2)]
-        void BeforeDrawingObjectsDeselected(int aryClsids, ref bool pbConfirm);
-
-        /// <summary>
-        /// Doc identifies the document; pbConfirm is returned by reference to the raiser.
-        /// </summary>
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(3)]
-        void BeforeDocumentClose(_Document Doc, ref bool pbConfirm);
-
-        /// <summary>
-        /// As with BeforeDocumentClose, the handler's final pbConfirm value is what the raiser
-        /// reads back.
-        /// </summary>
-        [DispId(4)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void BeforeDocumentSave(_Document Doc, ref bool pbConfirm);
-
-        [DispId(5)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void BeforeSheetDelete(_Sheet Sheet, ref bool pbConfirm);
-
-        /// <summary>
-        /// The only parameter is by reference, so an empty handler still returns whatever value the
-        /// raiser passed in.
-        /// </summary>
-        [DispId(6)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void ApplicationExit(ref bool pbConfirm);
-
-        [DispId(7)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void BeforeWindowClose(_Document Doc, _Window Window, ref bool pbConfirm);
-
-        /// <summary>
-        /// NewValue and OldValue are typed object, so they arrive as whatever the COM variant held
-        /// and need a type check before use.
-        /// </summary>
-        [DispId(8)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void NotifyModify(_Feature Feature, object NewValue, object OldValue);
-
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(9)]
-        void NotifyDelete(_Feature Feature);
-
-        [DispId(10)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void DocumentOpened(_Document Doc);
-
-        /// <summary>
-        /// pbSuccess is by reference: the handler can read the value passed in and overwrite it.
-        /// </summary>
-        [DispId(11)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void DocumentSaved(_Document Doc, ref bool pbSuccess);
-
-        /// <summary>
-        /// Name carries the new document name as a string alongside the same by-reference pbSuccess
-        /// as DocumentSaved.
-        /// </summary>
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(12)]
-        void DocumentSavedAs(_Document Doc, string Name, ref bool pbSuccess);
-
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(13)]
-        void SheetCreated(_Document Doc, _Sheet Sheet);
-
-        [DispId(14)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void DocumentActivated(_Document Doc);
-
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(15)]
-        void ActiveSheetChanged(_Document Doc, _Sheet PreviousSheet, _Sheet CurrentSheet);
-
-        [DispId(16)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void BeforeActiveWindowChanged(_Document Doc, _Window PreviousWindow, _Window CurrentWindow);
-
-        /// <summary>
-        /// No arguments: a handler learns nothing from the call itself beyond the fact that it was
-        /// raised.
-        /// </summary>
-        [DispId(17)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void DragDrop();
-
-        [DispId(18)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void InIdle();
-
-        [DispId(19)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void ValidateLocatedObject(_LocatedObject LocatedObject, ref bool pbSuccess);
-
-        [DispId(20)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void DocumentDeactivated(_Document Doc);
-
-        [DispId(21)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void CommandAborted();
-
-        /// <summary>
-        /// aryElements is declared as int, mirrored exactly in its delegate.
-        /// </summary>
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(22)]
-        void SelectToolModifiedElements(int aryElements);
-
-        [DispId(23)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void SheetDeleting(_Sheet Sheet, ref bool pbSuccess);
-
-        [DispId(24)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void Help(string bstrHelpDir);
-
-        [DispId(25)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void RunMacroTerminated();
-
-        [DispId(26)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void SheetNameChanged(_Sheet Sheet);
-
-        [DispId(27)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void PinPointOriginChanged();
-
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(28)]
-        void PinPointRibbonKeyIns();
-
-        /// <summary>
-        /// bCancel is by reference. It is the only parameter whose value goes back to the raiser.
-        /// </summary>
-        [DispId(29)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void BeforeApplicationExit(ref bool bCancel);
-
-        [DispId(30)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void SolverErrorEvent(string bstrMsg);
-
-        /// <summary>
-        /// lMessageID is out, so every C# handler must assign it before returning. lStatus is
-        /// passed in by value.
-        /// </summary>
-        [DispId(31)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void DocumentSavedExtended(_Document Document, int lStatus, out int lMessageID);
-
-        /// <summary>
-        /// Both lStatus and lMessageID are out and must be assigned by every handler before it
-        /// returns.
-        /// </summary>
-        [DispId(32)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void DocumentSavedAsExtended(_Document Document, string bstrName, out int lStatus, out int lMessageID);
-
-        [DispId(33)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void StyleAdded(string bstrStyleName);
-
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(34)]
-        void EndTransaction(string bstrTransactionName);
-
-        [DispId(35)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void BeginTransactionUndo();
-
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(36)]
-        void CompleteTransactionUndo();
-
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(37)]
-        void BeginTransactionRedo();
-
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(38)]
-        void CompleteTransactionRedo();
-
-        [DispId(39)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void ClearTransactions();
-
-        /// <summary>
-        /// pvbSuccess is by reference and is read back by the raiser after the handler returns.
-        /// </summary>
-        [DispId(40)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void BeforeDocumentPrinted(_Document Document, ref bool pvbSuccess);
-
-        [DispId(41)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void AfterDocumentPrinted(_Document Document);
-
-        [DispId(42)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void VariableTableOpened();
-
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        [DispId(43)]
-        void VariableTableClosed();
-
-        [DispId(44)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void VariableTableChanged();
-
-        /// <summary>
-        /// pvbDropDenied is out and must be assigned on every path through the handler.
-        /// varDefinition arrives as object and needs a type check before use.
-        /// </summary>
-        [DispId(45)]
-        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void IsDropDenied(string bstrSource, int lEnvIndex, object varDefinition, out bool pvbDropDenied);
-    }
-
-    /// <summary>
-    /// .NET event view of the same events. Each event's delegate carries the parameter list of the
+    /// .NET event view of the source's events. Each event's delegate carries the parameter list of the
     /// dispatch method with the same name. ComVisible(false) keeps it out of COM, and the browsing
     /// attributes hide it from designers and IntelliSense.
     /// </summary>
@@ -263,6 +17,7 @@ namespace Pelrenor.PelvoLio.rad2d
     [Browsable(false)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComVisible(false)]
+    [ComEventInterface(typeof(DIApplicationEventsEvents), typeof(DIApplicationEventsEvents_EventProvider))]
     public interface DIApplicationEventsEvents_Event
     {
         /// <summary>
@@ -374,299 +129,41 @@ namespace Pelrenor.PelvoLio.rad2d
     {
     }
 
-    /// <summary>
-    /// Parameter list mirrors BeforeActiveWindowChanged in the dispatch interface one to one. Doc,
-    /// PreviousWindow and CurrentWindow must keep this order.
-    /// </summary>
-    [CompilerGenerated()]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    [Guid("EBC3D8ED-6F74-41A7-A990-A55B07316926")]
-    public delegate void DIApplicationEventsEvents_BeforeActiveWindowChangedEventHandler(_Document Doc, _Window PreviousWindow, _Window CurrentWindow);
-
-    /// <summary>
-    /// Mirrors ActiveSheetChanged. PreviousSheet comes before CurrentSheet, so swapping them breaks
-    /// every handler silently, since both have the same type.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [Guid("D9C38FC0-C0D4-4E16-B630-C7F3DAC60BC3")]
-    [ComVisible(false)]
-    [CompilerGenerated()]
-    public delegate void DIApplicationEventsEvents_ActiveSheetChangedEventHandler(_Document Doc, _Sheet PreviousSheet, _Sheet CurrentSheet);
-
-    [Guid("777183BB-9EE1-41B0-8610-D307CE435646")]
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    public delegate void DIApplicationEventsEvents_AfterDocumentPrintedEventHandler(_Document Document);
-
-    /// <summary>
-    /// The by-reference flag must stay ref here to match the dispatch method. As a by-value
-    /// parameter, the handler's answer would never reach the raiser.
-    /// </summary>
-    [CompilerGenerated()]
-    [Guid("0F45EF3A-673E-45CD-9E45-04A69532D037")]
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_ApplicationExitEventHandler(ref bool pbConfirm);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    [CompilerGenerated()]
-    [Guid("E0540C13-B276-4A71-B361-939C71FC31C2")]
-    public delegate void DIApplicationEventsEvents_BeforeApplicationExitEventHandler(ref bool bCancel);
-
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [Guid("EF736544-6E54-40F8-B5D0-A7C06312D177")]
-    [CompilerGenerated()]
-    public delegate void DIApplicationEventsEvents_BeforeDocumentCloseEventHandler(_Document Doc, ref bool pbConfirm);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [Guid("09EC082A-F8F7-4E5D-8100-508C0E87A659")]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_BeforeDocumentPrintedEventHandler(_Document Document, ref bool pvbSuccess);
-
-    [Guid("A3C62BE6-41F5-47EE-893D-41264AB59255")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_BeforeDocumentSaveEventHandler(_Document Doc, ref bool pbConfirm);
-
-    [Guid("2EE3091E-3D05-4C1D-B5B9-077BE609587B")]
-    [ComVisible(false)]
-    [CompilerGenerated()]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_BeforeDrawingObjectsDeselectedEventHandler(int aryClsids, ref bool pbConfirm);
-
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    [Guid("77C0864A-855D-49C3-87BF-5EA9CC6A2800")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_BeforeDrawingObjectsSelectedEventHandler(_Selection DrawingObject, ref bool pbConfirm);
-
-    [Guid("4253BBD0-23F9-46C7-95BE-72668B4F05EF")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_BeforeSheetDeleteEventHandler(_Sheet Sheet, ref bool pbConfirm);
-
-    [CompilerGenerated()]
-    [Guid("AD0D25B6-BA11-41F0-A2D5-F50D8D5FDF91")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_BeforeWindowCloseEventHandler(_Document Doc, _Window Window, ref bool pbConfirm);
-
-    [CompilerGenerated()]
-    [Guid("5D62815B-F6F7-4A8C-A6F8-BF9CE4561D5F")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_BeginTransactionRedoEventHandler();
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    [Guid("04105F24-F66D-448A-9553-0AF3E7504D29")]
-    public delegate void DIApplicationEventsEvents_BeginTransactionUndoEventHandler();
-
-    [Guid("534C509F-41F7-4FBF-8DA0-AF0A1266ABD6")]
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    public delegate void DIApplicationEventsEvents_ClearTransactionsEventHandler();
-
-    [Guid("30B41B99-E577-47F3-8BAE-179D374F1798")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    [CompilerGenerated()]
-    public delegate void DIApplicationEventsEvents_CommandAbortedEventHandler();
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    [Guid("E8E73A7C-AF09-42DA-B81F-82BE351F9795")]
-    [CompilerGenerated()]
-    public delegate void DIApplicationEventsEvents_CompleteTransactionRedoEventHandler();
-
-    [ComVisible(false)]
-    [Guid("6F839C53-3646-4995-B28A-D4310E897E80")]
-    [CompilerGenerated()]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_CompleteTransactionUndoEventHandler();
-
-    [CompilerGenerated()]
-    [Guid("804D65CB-4C63-49C3-BBF7-30AB332582CB")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_DocumentActivatedEventHandler(_Document Doc);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    [Guid("7BCC81EE-3A4C-41B2-B29C-1FA6C1A35C2E")]
-    public delegate void DIApplicationEventsEvents_DocumentDeactivatedEventHandler(_Document Doc);
-
-    [Guid("D86416A4-547D-4C38-A736-9FC18650BED9")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    [CompilerGenerated()]
-    public delegate void DIApplicationEventsEvents_DocumentOpenedEventHandler(_Document Doc);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    [Guid("1BD2D2EE-91C0-46AF-89A4-06AA9ABCE641")]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_DocumentSavedEventHandler(_Document Doc, ref bool pbSuccess);
-
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Guid("0ECFDE99-3D2A-41BE-AF6F-2B5733933110")]
     [CompilerGenerated()]
     [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_DocumentSavedAsEventHandler(_Document Doc, string Name, ref bool pbSuccess);
+    public delegate void DIApplicationEventsEvents_DocumentSavedAsEventHandler([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In, MarshalAs(UnmanagedType.BStr)] string fileName);
 
-    /// <summary>
-    /// Both trailing parameters are out to match DocumentSavedAsExtended, which forces every
-    /// handler to assign them.
-    /// </summary>
     [CompilerGenerated()]
     [Guid("AF3FEE3C-FEEE-4B48-B3EB-05CF71F95688")]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_DocumentSavedAsExtendedEventHandler(_Document Document, string bstrName, out int lStatus, out int lMessageID);
-
-    [CompilerGenerated()]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [Guid("9D4AF164-4139-4006-8FF5-1AF22122CD03")]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_DocumentSavedExtendedEventHandler(_Document Document, int lStatus, out int lMessageID);
-
-    [CompilerGenerated()]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [Guid("B29FB894-E760-42FD-A281-8296DB02B0E4")]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_DragDropEventHandler();
+    public delegate void DIApplicationEventsEvents_DocumentSavedAsExtendedEventHandler([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In, MarshalAs(UnmanagedType.BStr)] string fileName, [In] int HrResult, [In, MarshalAs(UnmanagedType.BStr)] string MessageString);
 
     [CompilerGenerated()]
     [Guid("67DA338F-F6BB-4F15-9745-8DCC76CBFE60")]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_EndTransactionEventHandler(string bstrTransactionName);
-
-    [Guid("C7C53200-1DFE-4755-9796-60E694DCE305")]
-    [CompilerGenerated()]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_HelpEventHandler(string bstrHelpDir);
-
-    [ComVisible(false)]
-    [Guid("566E0BD7-A067-4F3A-94F7-C8F43C1758BA")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    public delegate void DIApplicationEventsEvents_InIdleEventHandler();
-
-    /// <summary>
-    /// pvbDropDenied is out, matching IsDropDenied; varDefinition stays object to accept any
-    /// variant.
-    /// </summary>
-    [Guid("D509148B-8A8D-4767-BA17-CB1C51EFE465")]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_IsDropDeniedEventHandler(string bstrSource, int lEnvIndex, object varDefinition, out bool pvbDropDenied);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [Guid("10B92221-F2DC-41BC-BC03-5E0C95C6A912")]
-    [ComVisible(false)]
-    [CompilerGenerated()]
-    public delegate void DIApplicationEventsEvents_NotifyDeleteEventHandler(_Feature Feature);
-
-    /// <summary>
-    /// NewValue and OldValue stay object so any variant from the source can be passed through
-    /// unchanged.
-    /// </summary>
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    [Guid("D1EB77C7-01AA-466A-AAB9-D47740C93CC8")]
-    public delegate void DIApplicationEventsEvents_NotifyModifyEventHandler(_Feature Feature, object NewValue, object OldValue);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    [Guid("037D7A30-B1EE-4C69-9487-294ECBD1324C")]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_PinPointOriginChangedEventHandler();
-
-    [Guid("F4199E7C-A32C-4413-A957-DC61F282E1C2")]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_PinPointRibbonKeyInsEventHandler();
+    public delegate void DIApplicationEventsEvents_EndTransactionEventHandler([In] int combineWithPrevious, [In, MarshalAs(UnmanagedType.Interface)] Document Document);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [CompilerGenerated()]
     [ComVisible(false)]
     [Guid("8E2C0535-DD59-4AEE-B9F6-6F41F117D290")]
-    public delegate void DIApplicationEventsEvents_RunMacroTerminatedEventHandler();
-
-    [ComVisible(false)]
-    [Guid("50B91BE6-9C6D-4650-8025-2B8EF716BF3A")]
-    [CompilerGenerated()]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_SelectToolModifiedElementsEventHandler(int aryElements);
-
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [Guid("58629B39-5421-4139-82B4-FB389B012654")]
-    public delegate void DIApplicationEventsEvents_SheetCreatedEventHandler(_Document Doc, _Sheet Sheet);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [Guid("B76F2DA3-EC30-45F6-8DDE-D80001A80DE1")]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_SheetDeletingEventHandler(_Sheet Sheet, ref bool pbSuccess);
+    public delegate void DIApplicationEventsEvents_RunMacroTerminatedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string ProgID);
 
     [CompilerGenerated()]
     [Guid("745F0247-CC7C-4025-923D-C4BDAB16F724")]
     [ComVisible(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_SheetNameChangedEventHandler(_Sheet Sheet);
+    public delegate void DIApplicationEventsEvents_SheetNameChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] Sheet Sheet, [In, MarshalAs(UnmanagedType.BStr)] string sheetName);
 
     [CompilerGenerated()]
     [Guid("87C4676E-ABDC-4BFE-9CFB-47C7AABF063E")]
     [EditorBrowsable(EditorBrowsableState.Never)]
     [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_SolverErrorEventEventHandler(string bstrMsg);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    [Guid("25A854A2-6C0D-11D3-844F-00C04F45C61D")]
-    public delegate void DIApplicationEventsEvents_StyleAddedEventHandler(string bstrStyleName);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    [Guid("F30E314D-70A8-46AC-ACA2-B6EE9D899420")]
-    public delegate void DIApplicationEventsEvents_ValidateLocatedObjectEventHandler(_LocatedObject LocatedObject, ref bool pbSuccess);
-
-    [Guid("1A756621-3E89-4DFA-8840-D1DB26E0EF12")]
-    [CompilerGenerated()]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [ComVisible(false)]
-    public delegate void DIApplicationEventsEvents_VariableTableChangedEventHandler();
-
-    [Guid("7EBF7284-19AC-4261-972F-CCC18AB1A7C6")]
-    [CompilerGenerated()]
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_VariableTableClosedEventHandler();
-
-    [CompilerGenerated()]
-    [Guid("E9DDFD93-B833-4311-A0AE-9B7D3951B824")]
-    [ComVisible(false)]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void DIApplicationEventsEvents_VariableTableOpenedEventHandler();
+    public delegate void DIApplicationEventsEvents_SolverErrorEventEventHandler([In] ErrorStatusConstants ErrorStatus, [In, MarshalAs(UnmanagedType.BStr)] string Logfile);
 
     internal sealed partial class DIApplicationEventsEvents_EventProvider : DIApplicationEventsEvents_Event, IDisposable
     {
@@ -3935,10 +3432,43 @@ namespace Pelrenor.PelvoLio.rad2d
         /// </summary>
         public void Dispose()
         {
-            Finalize();
-            // SuppressFinalize follows the explicit Finalize call so the garbage collector does
-            // not invoke it a second time for this instance.
+            Cleanup();
+            // SuppressFinalize follows the explicit cleanup so the garbage collector does not run
+            // it a second time for this instance.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Reached only when Dispose was not called. It unadvises the handlers still registered so
+        /// the source stops calling into sinks that nobody references.
+        /// </summary>
+        ~DIApplicationEventsEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        /// <summary>
+        /// Shared by Dispose and the finalizer. Every helper still in the list is unadvised,
+        /// whichever event it serves, then the connection point is released. Both fields are
+        /// cleared, so a second call does nothing and a later add binds afresh through Init.
+        /// </summary>
+        private void Cleanup()
+        {
+            if (m_aEventSinkHelpers != null)
+            {
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
+                {
+                    var sinkHelper = ((DIApplicationEventsEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                m_aEventSinkHelpers = null;
+            }
+            if (m_ConnectionPoint != null)
+            {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
         }
 
         /// <summary>

@@ -114,28 +114,28 @@ namespace Pelrenor.PelvoLio.rad2d
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void BeforeDrawingObjectsDeselected([In, MarshalAs(UnmanagedType.Interface)] ObjectCollection ObjectCollection);
         /// <summary>
-        /// Cancel is an out parameter, so every handler must assign it, and false lets the close go
-        /// ahead. ToBeSaved is input only.
+        /// Cancel is passed by reference and the delegate takes it as out, so every handler must
+        /// assign it, and false lets the close go ahead. ToBeSaved is input only.
         /// </summary>
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void BeforeDocumentClose([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In] bool ToBeSaved, out bool Cancel);
+        void BeforeDocumentClose([In, MarshalAs(UnmanagedType.Interface)] Document Document, [In] bool ToBeSaved, ref bool Cancel);
         /// <summary>
         /// SaveAs is optional and may arrive as a missing VARIANT. Cancel must be assigned on every
         /// path through the handler.
         /// </summary>
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void BeforeDocumentSave([In, MarshalAs(UnmanagedType.Interface)] Document Document, out bool Cancel, [In, Optional, MarshalAs(UnmanagedType.Struct)] object SaveAs);
+        void BeforeDocumentSave([In, MarshalAs(UnmanagedType.Interface)] Document Document, ref bool Cancel, [In, Optional, MarshalAs(UnmanagedType.Struct)] object SaveAs);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(5)]
-        void BeforeSheetDelete([In, MarshalAs(UnmanagedType.Interface)] Sheet Sheet, out bool Cancel);
+        void BeforeSheetDelete([In, MarshalAs(UnmanagedType.Interface)] Sheet Sheet, ref bool Cancel);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(6)]
         void ApplicationExit();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(7)]
-        void BeforeWindowClose([In, MarshalAs(UnmanagedType.IDispatch)] object Window, out bool Cancel);
+        void BeforeWindowClose([In, MarshalAs(UnmanagedType.IDispatch)] object Window, ref bool Cancel);
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void NotifyModify([In, MarshalAs(UnmanagedType.Interface)] ModifiedObjects ObjectCollection);
@@ -165,13 +165,13 @@ namespace Pelrenor.PelvoLio.rad2d
         void BeforeActiveWindowChanged([In, MarshalAs(UnmanagedType.IDispatch)] object WindowToBeActive);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x11)]
-        void DragDrop([In] DragDropEventConstants DragDrop, [In, MarshalAs(UnmanagedType.Interface)] RADDataObjectFiles DataObject, [In] double PointX, [In] double PointY, [In] KeyStateConstants Keystate, out bool Cancel);
+        void DragDrop([In] DragDropEventConstants DragDrop, [In, MarshalAs(UnmanagedType.Interface)] RADDataObjectFiles DataObject, [In] double PointX, [In] double PointY, [In] KeyStateConstants Keystate, ref bool Cancel);
         [DispId(0x12)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void InIdle([In, MarshalAs(UnmanagedType.IDispatch)] object Application);
         [DispId(0x13)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ValidateLocatedObject([In] ValidateLocatedObjectConstants vloConstant, [In, MarshalAs(UnmanagedType.IDispatch)] object DrawingObject, out bool Cancel);
+        void ValidateLocatedObject([In] ValidateLocatedObjectConstants vloConstant, [In, MarshalAs(UnmanagedType.IDispatch)] object DrawingObject, ref bool Cancel);
         [DispId(20)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DocumentDeactivated([In, MarshalAs(UnmanagedType.Interface)] Document DocumentDeactivated);
@@ -201,7 +201,7 @@ namespace Pelrenor.PelvoLio.rad2d
         void PinPointRibbonKeyIns([In] double Angle, [In] double step, [In] double distanceX, [In] double distanceY);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x1d)]
-        void BeforeApplicationExit(out bool Cancel);
+        void BeforeApplicationExit(ref bool Cancel);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x1e)]
         void SolverErrorEvent([In] ErrorStatusConstants ErrorStatus, [In, MarshalAs(UnmanagedType.BStr)] string Logfile);
@@ -254,19 +254,19 @@ namespace Pelrenor.PelvoLio.rad2d
         /// </summary>
         [DispId(0x2c)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void VariableTableChanged([Out, MarshalAs(UnmanagedType.Interface)] Variable Variable, out VariableTableChangedConstants VariableTableChangedType);
+        void VariableTableChanged([Out, MarshalAs(UnmanagedType.Interface)] Variable Variable, ref VariableTableChangedConstants VariableTableChangedType);
         /// <summary>
         /// DropDenied must be assigned by the handler. It decides whether the drop is refused at
         /// the given point, before any DragDrop event is raised for it.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x2d)]
-        void IsDropDenied([In] DragDropEventConstants DragDrop, [In, MarshalAs(UnmanagedType.Interface)] RADDataObjectFiles DataObject, [In] double PointX, [In] double PointY, [In] KeyStateConstants Keystate, out bool DropDenied);
+        void IsDropDenied([In] DragDropEventConstants DragDrop, [In, MarshalAs(UnmanagedType.Interface)] RADDataObjectFiles DataObject, [In] double PointX, [In] double PointY, [In] KeyStateConstants Keystate, ref bool DropDenied);
     }
     /// <summary>
     /// These delegates are the .NET event-handler shapes for the event interface and are not
-    /// exposed to COM. Each signature, including the out and marshaling attributes, must mirror its
-    /// interface method, or handlers will not bind.
+    /// exposed to COM. Each signature, including the marshaling attributes, must mirror its
+    /// interface method, or handlers will not bind; a flag the interface passes by ref is out here.
     /// </summary>
     [ComVisible(false)]
     public delegate void DIApplicationEventsEvents_ActiveSheetChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] Sheet CurrentSheet);
