@@ -14,6 +14,51 @@ namespace Pelrenor.PelvoLio.PDBPipe
 	[DefaultMember("Value")]
 	public interface DGMFunctionalAttribute
 	{
+		string FieldName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+		string Expression
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+		int TextLength
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+		int Precision
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+		bool IsMultipleValues
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		int SubType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		GRecordset CoordSystemRecordset
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 		/// <summary>
 		/// Dispatch ids here are fixed by the type library; renumbering or reordering members
 		/// breaks late-bound and vtable callers alike.

@@ -96,4 +96,38 @@ namespace Pelrenor.PelvoLio.PDBPipe
 	public delegate void DGMQueryEvents_BeforeQueryFolderRemoveEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object QueryFolder, out bool vbCancel);
 	[ComVisible(false)]
 	public delegate void DGMQueryEvents_BeforeQueryRemoveEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Query, out bool vbCancel);
+	/// <summary>
+	/// Event view of DGMQueryEvents. Calls on it go to DGMQueryEvents_EventProvider, which advises
+	/// one sink per handler on the source's connection point.
+	/// </summary>
+	[ComEventInterface(typeof(DGMQueryEvents), typeof(DGMQueryEvents_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface DGMQueryEvents_Event
+	{
+		void add_AfterQueryAppend(DGMQueryEvents_AfterQueryAppendEventHandler A_1);
+		void remove_AfterQueryAppend(DGMQueryEvents_AfterQueryAppendEventHandler A_1);
+		void add_AfterQueryChange(DGMQueryEvents_AfterQueryChangeEventHandler A_1);
+		void remove_AfterQueryChange(DGMQueryEvents_AfterQueryChangeEventHandler A_1);
+		void add_AfterQueryFolderAppend(DGMQueryEvents_AfterQueryFolderAppendEventHandler A_1);
+		void remove_AfterQueryFolderAppend(DGMQueryEvents_AfterQueryFolderAppendEventHandler A_1);
+		void add_AfterQueryFolderChange(DGMQueryEvents_AfterQueryFolderChangeEventHandler A_1);
+		void remove_AfterQueryFolderChange(DGMQueryEvents_AfterQueryFolderChangeEventHandler A_1);
+		void add_AfterQueryFolderRemove(DGMQueryEvents_AfterQueryFolderRemoveEventHandler A_1);
+		void remove_AfterQueryFolderRemove(DGMQueryEvents_AfterQueryFolderRemoveEventHandler A_1);
+		void add_AfterQueryRemove(DGMQueryEvents_AfterQueryRemoveEventHandler A_1);
+		void remove_AfterQueryRemove(DGMQueryEvents_AfterQueryRemoveEventHandler A_1);
+		void add_BeforeQueryAppend(DGMQueryEvents_BeforeQueryAppendEventHandler A_1);
+		void remove_BeforeQueryAppend(DGMQueryEvents_BeforeQueryAppendEventHandler A_1);
+		void add_BeforeQueryChange(DGMQueryEvents_BeforeQueryChangeEventHandler A_1);
+		void remove_BeforeQueryChange(DGMQueryEvents_BeforeQueryChangeEventHandler A_1);
+		void add_BeforeQueryFolderAppend(DGMQueryEvents_BeforeQueryFolderAppendEventHandler A_1);
+		void remove_BeforeQueryFolderAppend(DGMQueryEvents_BeforeQueryFolderAppendEventHandler A_1);
+		void add_BeforeQueryFolderChange(DGMQueryEvents_BeforeQueryFolderChangeEventHandler A_1);
+		void remove_BeforeQueryFolderChange(DGMQueryEvents_BeforeQueryFolderChangeEventHandler A_1);
+		void add_BeforeQueryFolderRemove(DGMQueryEvents_BeforeQueryFolderRemoveEventHandler A_1);
+		void remove_BeforeQueryFolderRemove(DGMQueryEvents_BeforeQueryFolderRemoveEventHandler A_1);
+		void add_BeforeQueryRemove(DGMQueryEvents_BeforeQueryRemoveEventHandler A_1);
+		void remove_BeforeQueryRemove(DGMQueryEvents_BeforeQueryRemoveEventHandler A_1);
+	}
 }

@@ -270,8 +270,43 @@ namespace Pelrenor.PelvoLio.PDBPipe
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
+        }
+
+        ~DGMQueryEvents_EventProvider()
+        {
+            this.Cleanup();
+        }
+
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every sink still listed, then releases the
+        /// connection point. Errors are swallowed, since a finalizer must not throw.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        private void Cleanup()
+        {
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        DGMQueryEvents_SinkHelper helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    this.m_aEventSinkHelpers = null;
+                }
+                if (this.m_ConnectionPoint != null)
+                {
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>

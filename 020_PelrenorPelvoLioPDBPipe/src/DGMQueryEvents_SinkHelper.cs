@@ -79,12 +79,13 @@ namespace Pelrenor.PelvoLio.PDBPipe
         }
 
         /// <summary>
-        /// Before events hand the COM ref flag to the handler as out. The handler must assign it,
-        /// and the value it writes is returned to the source; this is how a before event is
-        /// cancelled. With no handler attached, the flag keeps whatever value the source passed in.
+        /// Before events hand the COM out flag on to the handler. The handler must assign it, and
+        /// the value it writes is returned to the source; this is how a before event is
+        /// cancelled. With no handler attached, the flag goes back false.
         /// </summary>
-        public void BeforeQueryAppend(object A_1, ref bool A_2)
+        public void BeforeQueryAppend(object A_1, out bool A_2)
         {
+            A_2 = false;
             if (this.m_BeforeQueryAppendDelegate != null)
             {
                 this.m_BeforeQueryAppendDelegate(A_1, out A_2);
@@ -95,40 +96,45 @@ namespace Pelrenor.PelvoLio.PDBPipe
         /// The change variants carry a short and an extra object ahead of the flag. They are passed
         /// through unchanged, and the same out rule applies to the flag.
         /// </summary>
-        public void BeforeQueryChange(object A_1, short A_2, object A_3, ref bool A_4)
+        public void BeforeQueryChange(object A_1, short A_2, object A_3, out bool A_4)
         {
+            A_4 = false;
             if (this.m_BeforeQueryChangeDelegate != null)
             {
                 this.m_BeforeQueryChangeDelegate(A_1, A_2, A_3, out A_4);
             }
         }
 
-        public void BeforeQueryFolderAppend(object A_1, ref bool A_2)
+        public void BeforeQueryFolderAppend(object A_1, out bool A_2)
         {
+            A_2 = false;
             if (this.m_BeforeQueryFolderAppendDelegate != null)
             {
                 this.m_BeforeQueryFolderAppendDelegate(A_1, out A_2);
             }
         }
 
-        public void BeforeQueryFolderChange(object A_1, short A_2, object A_3, ref bool A_4)
+        public void BeforeQueryFolderChange(object A_1, short A_2, object A_3, out bool A_4)
         {
+            A_4 = false;
             if (this.m_BeforeQueryFolderChangeDelegate != null)
             {
                 this.m_BeforeQueryFolderChangeDelegate(A_1, A_2, A_3, out A_4);
             }
         }
 
-        public void BeforeQueryFolderRemove(object A_1, ref bool A_2)
+        public void BeforeQueryFolderRemove(object A_1, out bool A_2)
         {
+            A_2 = false;
             if (this.m_BeforeQueryFolderRemoveDelegate != null)
             {
                 this.m_BeforeQueryFolderRemoveDelegate(A_1, out A_2);
             }
         }
 
-        public void BeforeQueryRemove(object A_1, ref bool A_2)
+        public void BeforeQueryRemove(object A_1, out bool A_2)
         {
+            A_2 = false;
             if (this.m_BeforeQueryRemoveDelegate != null)
             {
                 this.m_BeforeQueryRemoveDelegate(A_1, out A_2);

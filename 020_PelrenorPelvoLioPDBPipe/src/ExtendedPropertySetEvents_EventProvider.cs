@@ -121,5 +121,48 @@ namespace Pelrenor.PelvoLio.PDBPipe
                 GC.SuppressFinalize(this);
             }
         }
+
+        ~ExtendedPropertySetEvents_EventProvider()
+        {
+            this.Cleanup();
+        }
+
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every sink still listed, then releases the
+        /// connection point. Errors are swallowed, since a finalizer must not throw.
+        /// </summary>
+        private void Cleanup()
+        {
+            bool flag = false;
+            try
+            {
+                Monitor.Enter(this, ref flag);
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        ExtendedPropertySetEvents_SinkHelper helper = (ExtendedPropertySetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    this.m_aEventSinkHelpers = null;
+                }
+                if (this.m_ConnectionPoint != null)
+                {
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                if (flag)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
     }
 }

@@ -21,15 +21,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         }
 
         // Methods
-        public void RecordProcessed(int A_1, ref bool A_2)
+        public void RecordProcessed(int A_1, out bool A_2)
         {
             // A call arriving after Advise but before the delegate is stored is ignored, and A_2
-            // goes back as the caller passed it.
+            // goes back false.
+            A_2 = false;
             if (this.m_RecordProcessedDelegate != null)
             {
-                // A_2 is passed on as an out argument, so the handler cannot read the incoming
-                // value and must assign one. Whatever it sets goes back to the caller by
-                // reference.
+                // A_2 is passed on as an out argument, so the handler must assign one. Whatever
+                // it sets goes back to the caller.
                 this.m_RecordProcessedDelegate(A_1, out A_2);
             }
         }
@@ -73,8 +73,43 @@ namespace Pelrenor.PelvoLio.PDBPipe
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
+        }
+
+        ~_IndexCachePipeEvents_EventProvider()
+        {
+            this.Cleanup();
+        }
+
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every sink still listed, then releases the
+        /// connection point. Errors are swallowed, since a finalizer must not throw.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        private void Cleanup()
+        {
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _IndexCachePipeEvents_SinkHelper helper = (_IndexCachePipeEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    this.m_aEventSinkHelpers = null;
+                }
+                if (this.m_ConnectionPoint != null)
+                {
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>

@@ -29,5 +29,11 @@ namespace Pelrenor.PelvoLio.PDBPipe {
         [DispId(7)]
         [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
         public virtual extern void ActivateIndex([MarshalAs(UnmanagedType.Struct), In()] object vbstrIndex);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_RecordProcessed(_IndexCachePipeEvents_RecordProcessedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_RecordProcessed(_IndexCachePipeEvents_RecordProcessedEventHandler A_1);
     }
 }

@@ -92,6 +92,20 @@ namespace Pelrenor.PelvoLio.PDBPipe {
     public delegate void ExtendedPropertySetEvents_ChangeEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string PropertyName, [In()] [MarshalAs(UnmanagedType.Struct)] object PropertyValue, [In()] short ChangeType);
 
     /// <summary>
+    /// Event view of ExtendedPropertySetEvents; calls on it go to
+    /// ExtendedPropertySetEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(ExtendedPropertySetEvents), typeof(ExtendedPropertySetEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface ExtendedPropertySetEvents_Event {
+        
+        void add_Change(ExtendedPropertySetEvents_ChangeEventHandler A_1);
+        
+        void remove_Change(ExtendedPropertySetEvents_ChangeEventHandler A_1);
+    }
+
+    /// <summary>
     /// Coclass used by the runtime for the event-raising property set; its methods are extern and
     /// run inside the COM object.
     /// </summary>
@@ -138,6 +152,27 @@ namespace Pelrenor.PelvoLio.PDBPipe {
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AppendNoCheck([In()] [MarshalAs(UnmanagedType.Interface)] GMProperty pProperty);
+        
+        [DispId(0x60030000)]
+        public virtual extern int Count {
+            [DispId(0x60030000)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(0)]
+        public virtual extern GMProperty this[[In()] [MarshalAs(UnmanagedType.Struct)] object index] {
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(ExtendedPropertySetEvents_ChangeEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(ExtendedPropertySetEvents_ChangeEventHandler A_1);
     }
 
     /// <summary>
@@ -427,6 +462,53 @@ namespace Pelrenor.PelvoLio.PDBPipe {
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class FunctionalAttributeClass : DGMFunctionalAttribute, FunctionalAttribute, IGMFunctionalAttributeCallback {
+        
+        public virtual extern string FieldName {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        public virtual extern string Expression {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        public virtual extern int TextLength {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+        
+        public virtual extern int Precision {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+        
+        public virtual extern bool IsMultipleValues {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        public virtual extern int SubType {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        public virtual extern GRecordset CoordSystemRecordset {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [DispId(0x0000000a)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]

@@ -424,6 +424,22 @@ namespace Pelrenor.PelvoLio.PDBPipe
     ]
     public interface IGMProperty
     {
+        string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        object Value
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
         /// <summary>
         /// Copy hands back a separate GMProperty object rather than the same reference.
         /// </summary>
@@ -473,6 +489,24 @@ namespace Pelrenor.PelvoLio.PDBPipe
         new int SetValue([In, MarshalAs(UnmanagedType.BStr)] string PropertyName, [In, MarshalAs(UnmanagedType.Struct)] object Value);
 
         #endregion
+
+        /// <summary>
+        /// Count and the Item indexer fill the two slots before Append (0x60030000, 0x60030001).
+        /// </summary>
+        [DispId(1610809344)]
+        int Count
+        {
+            [DispId(1610809344)]
+            get;
+        }
+
+        [DispId(0)]
+        GMProperty this[[In, MarshalAs(UnmanagedType.Struct)] object index]
+        {
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
 
         /// <summary>
         /// 1610809346 is 0x60030002, an ID in the range for members added by a derived interface,

@@ -23,12 +23,13 @@ namespace Pelrenor.PelvoLio.PDBPipe
 		/// </summary>
 		public int m_dwCookie;
 
-		public void BeforeAppend(GRecordset A_1, ref bool A_2)
+		public void BeforeAppend(GRecordset A_1, out bool A_2)
 		{
+			A_2 = false;
 			if (m_BeforeAppendDelegate != null)
 			{
-				// The handler gets the flag as out, so it must assign it and cannot see the value
-				// the source passed in. Whatever it assigns is returned to the source through ref.
+				// The handler gets the flag as out, so it must assign it. Whatever it assigns is
+				// returned to the source; with no handler the flag goes back false.
 				m_BeforeAppendDelegate(A_1, out A_2);
 				return;
 			}
@@ -45,8 +46,9 @@ namespace Pelrenor.PelvoLio.PDBPipe
 		}
 
 
-		public void BeforeRemove(GRecordset A_1, ref bool A_2)
+		public void BeforeRemove(GRecordset A_1, out bool A_2)
 		{
+			A_2 = false;
 			if (m_BeforeRemoveDelegate != null)
 			{
 				m_BeforeRemoveDelegate(A_1, out A_2);
@@ -426,6 +428,51 @@ namespace Pelrenor.PelvoLio.PDBPipe
 			m_wkConnectionPointContainer = new System.WeakReference(
 				(System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1, false);
 		}
+
+
+		/// <summary>
+		/// The finalizer that Dispose runs: it unadvises every sink still listed and releases the
+		/// connection point. Errors are swallowed, since a finalizer must not throw.
+		/// </summary>
+		~_GMRecordsetsEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+
+		private void Cleanup()
+		{
+			bool lockTaken = false;
+			try
+			{
+				System.Threading.Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						_GMRecordsetsEvents_SinkHelper sink = (_GMRecordsetsEvents_SinkHelper) (m_aEventSinkHelpers[i]);
+						m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+					}
+					m_aEventSinkHelpers = null;
+				}
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
 		
 	}
 
@@ -590,6 +637,27 @@ namespace Pelrenor.PelvoLio.PDBPipe
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(9)]
 		public virtual extern void SetFieldExtension([MarshalAs(UnmanagedType.Interface)] GField pAddedField, [MarshalAs(UnmanagedType.BStr)] string bstrName, [MarshalAs(UnmanagedType.IDispatch)] object pExtension);
+
+		public virtual extern GFields GFields
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		public virtual extern GRecordset OutputRecordset
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		public virtual extern bool OutputUpdatable
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
 	}
 
 
@@ -635,8 +703,9 @@ namespace Pelrenor.PelvoLio.PDBPipe
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		[SpecialName]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object Category([In] int lCategoryIndex);
+		public virtual extern object get_Category([In] int lCategoryIndex);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
@@ -650,5 +719,22 @@ namespace Pelrenor.PelvoLio.PDBPipe
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void SetMCUFunctions([MarshalAs(UnmanagedType.Interface), In] FunctionalAttribute pDGMFunctionalAttribute);
+
+		public virtual extern int Context
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
+		public virtual extern int CategoryCount
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[SpecialName]
+		public virtual extern int get_FunctionInfoCount([In] int lCategoryIndex);
 	}
 }

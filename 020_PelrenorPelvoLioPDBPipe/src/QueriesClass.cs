@@ -15,6 +15,21 @@ namespace Pelrenor.PelvoLio.PDBPipe {
     [ComImport()]
     public class QueriesClass : _DGMQueries, Queries, IEnumerable {
         
+        [DispId(1610743808)]
+        public virtual extern int Count {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1610743808)]
+            get;
+        }
+        
+        [DispId(0)]
+        public virtual extern Query this[[MarshalAs(UnmanagedType.Struct), In()] object index] {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
         /// <summary>
         /// DISPID -4 is the standard automation _NewEnum; the custom marshaler wraps the returned
         /// IEnumVARIANT as a managed IEnumerator.

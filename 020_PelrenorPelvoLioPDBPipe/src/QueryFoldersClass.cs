@@ -11,6 +11,14 @@ namespace Pelrenor.PelvoLio.PDBPipe {
     [ComImport()]
     public class QueryFoldersClass : _DGMQueryFolders, QueryFolders, IEnumerable {
         
+        [DispId(0)]
+        public virtual extern QueryFolder this[[MarshalAs(UnmanagedType.Struct), In()] object index] {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
         /// <summary>
         /// The enumerator is marshalled in the same way as in QueriesClass; changing the marshaler
         /// string breaks foreach.

@@ -45,4 +45,20 @@ namespace Pelrenor.PelvoLio.PDBPipe {
     public delegate void _GMRecordsetsEvents_BeforeAppendEventHandler ( [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] GRecordset pGRecordset, out bool vbCanceled );
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _GMRecordsetsEvents_BeforeRemoveEventHandler ( [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] GRecordset pGRecordset, out bool vbCanceled );
+    /// <summary>
+    /// Event view of _GMRecordsetsEvents; calls on it go to _GMRecordsetsEvents_EventProvider.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_GMRecordsetsEvents), typeof(_GMRecordsetsEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _GMRecordsetsEvents_Event {
+        void add_BeforeAppend ( _GMRecordsetsEvents_BeforeAppendEventHandler A_1 );
+        void remove_BeforeAppend ( _GMRecordsetsEvents_BeforeAppendEventHandler A_1 );
+        void add_AfterAppend ( _GMRecordsetsEvents_AfterAppendEventHandler A_1 );
+        void remove_AfterAppend ( _GMRecordsetsEvents_AfterAppendEventHandler A_1 );
+        void add_BeforeRemove ( _GMRecordsetsEvents_BeforeRemoveEventHandler A_1 );
+        void remove_BeforeRemove ( _GMRecordsetsEvents_BeforeRemoveEventHandler A_1 );
+        void add_AfterRemove ( _GMRecordsetsEvents_AfterRemoveEventHandler A_1 );
+        void remove_AfterRemove ( _GMRecordsetsEvents_AfterRemoveEventHandler A_1 );
+    };
 }

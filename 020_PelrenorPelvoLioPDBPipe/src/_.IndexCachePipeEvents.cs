@@ -21,4 +21,14 @@ namespace Pelrenor.PelvoLio.PDBPipe {
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IndexCachePipeEvents_RecordProcessedEventHandler ( [System.Runtime.InteropServices.In] System.Int32 NumberOfRecordsProcessed, out bool pvbCancelRemainingRecords );
+    /// <summary>
+    /// Event view of _IndexCachePipeEvents; calls on it go to _IndexCachePipeEvents_EventProvider.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IndexCachePipeEvents), typeof(_IndexCachePipeEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IndexCachePipeEvents_Event {
+        void add_RecordProcessed ( _IndexCachePipeEvents_RecordProcessedEventHandler A_1 );
+        void remove_RecordProcessed ( _IndexCachePipeEvents_RecordProcessedEventHandler A_1 );
+    };
 }

@@ -13,6 +13,13 @@ namespace Pelrenor.PelvoLio.PDBPipe
     public interface _DGMQueries : IEnumerable
     {
         /// <summary>
+        /// Count and the Item indexer fill the slots before the enumerator (0x60020000, 0x60020001).
+        /// </summary>
+        [DispId(0x60020000)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] get; }
+        [DispId(0)]
+        Query this[[MarshalAs(UnmanagedType.Struct), In] object index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        /// <summary>
         /// The custom marshaler turns the COM IEnumVARIANT into an IEnumerator; a plain return type
         /// would not marshal.
         /// </summary>

@@ -12,6 +12,8 @@ namespace Pelrenor.PelvoLio.PDBPipe
     [Guid("7BD2C6F3-4324-11D0-AB67-08003601B92F"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _DGMQueryFolders : IEnumerable
     {
+        [DispId(0)]
+        QueryFolder this[[MarshalAs(UnmanagedType.Struct), In] object index] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
