@@ -111,9 +111,35 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
         {
             m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
         }
+        ~IEventNotify_EventProvider()
+        {
+            ReleaseConnection();
+        }
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every sink still listed, then releases
+        /// the connection point, so a second call does nothing.
+        /// </summary>
+        private void ReleaseConnection()
+        {
+            if (m_aEventSinkHelpers != null)
+            {
+                int helperCount = m_aEventSinkHelpers.Count;
+                for (int i = 0; i < helperCount; ++i)
+                {
+                    Pelrenor.PelvoLio.ExportToShapeFile.IEventNotify_SinkHelper sinkHelper = (Pelrenor.PelvoLio.ExportToShapeFile.IEventNotify_SinkHelper)m_aEventSinkHelpers[i];
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                m_aEventSinkHelpers = null;
+            }
+            if (m_ConnectionPoint != null)
+            {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
+        }
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -132,6 +158,22 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(7)]
         public virtual extern int Execute();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_RecordProcessed(IEventNotify_RecordProcessedEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_RecordProcessed(IEventNotify_RecordProcessedEventHandler A_1);
+    }
+    /// <summary>
+    /// Coclass interface of ExportToShapeFileServiceClass: the default interface IAVExport with
+    /// the service's events.
+    /// </summary>
+    [
+        System.Runtime.InteropServices.ComImport,
+        System.Runtime.InteropServices.Guid("EC015F02-E387-11D3-92CA-0060974FF140"),
+        System.Runtime.InteropServices.CoClass(typeof(ExportToShapeFileServiceClass))
+    ]
+    public interface ExportToShapeFileService : IAVExport, IEventNotify_Event
+    {
     }
     [
         System.Runtime.InteropServices.ComImport,
@@ -154,6 +196,20 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RecordProcessed([System.Runtime.InteropServices.In] int lNumberOfRecordsProcessed, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool vbCancelRemainingRecords);
+    }
+    /// <summary>
+    /// Events of IEventNotify as add_/remove_ methods; the runtime creates IEventNotify_EventProvider
+    /// over the service object to serve them.
+    /// </summary>
+    [
+        System.Runtime.InteropServices.ComEventInterface(typeof(IEventNotify), typeof(IEventNotify_EventProvider)),
+        System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden),
+        System.Runtime.InteropServices.ComVisible(false)
+    ]
+    public interface IEventNotify_Event
+    {
+        void add_RecordProcessed(IEventNotify_RecordProcessedEventHandler A_1);
+        void remove_RecordProcessed(IEventNotify_RecordProcessedEventHandler A_1);
     }
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IEventNotify_RecordProcessedEventHandler([System.Runtime.InteropServices.In] int lNumberOfRecordsProcessed, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool vbCancelRemainingRecords);

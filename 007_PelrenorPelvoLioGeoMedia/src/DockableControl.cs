@@ -98,6 +98,14 @@ namespace Pelrenor.PelvoLio.GeoMedia
         gmdcFloat = 0
     }
 
+    /// <summary>
+    /// Initial docked position of a new dockable control (NewDockableControl's nInitialDockedPos,
+    /// passed as an int). Only named in a signature here, so no values are declared.
+    /// </summary>
+    public enum InitialDockingConstants
+    {
+    }
+
     public enum DockableControlPersistenceConstants
     {
         /// <summary>
@@ -119,7 +127,7 @@ namespace Pelrenor.PelvoLio.GeoMedia
         /// </summary>
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        object Item([In, MarshalAs(UnmanagedType.Struct)] object vIndex);
+        DockableControl Item([In, MarshalAs(UnmanagedType.Struct)] object vIndex);
         [DispId(1)]
         object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; }
 

@@ -267,6 +267,44 @@ namespace Pelrenor.PelvoLio.GeoMedia
         [MethodImpl(MethodImplOptions.InternalCall)]
         void GetCommandProperties([In, MarshalAs(UnmanagedType.BStr)] string ProgID, out int commandType, out int modelessListenerLevel);
 
+        /// <summary>
+        /// The properties below carry no DispId: the runtime binds them by name through
+        /// GetIDsOfNames. They return what IGMApplication's properties of the same names return.
+        /// </summary>
+        object Document
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        object Windows
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        object PreferenceSet
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        int AppMainhWnd
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        DockableControls DockableControls
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+
     }
 
     /// <summary>

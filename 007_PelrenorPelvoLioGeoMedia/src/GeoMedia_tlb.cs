@@ -182,6 +182,421 @@ namespace Pelrenor.PelvoLio.GeoMedia
         [DispId(60)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GetCommandProperties([In] [MarshalAs(UnmanagedType.BStr)] string ProgID, out int commandType, out int modelessListenerLevel);
+
+        /// <summary>
+        /// IGMApplication's properties, with its DispIds, and its two hidden RaiseEvent methods.
+        /// </summary>
+        [DispId(1)]
+        public virtual extern string Caption
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(2)]
+        public virtual extern string DefaultFilePath
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(4)]
+        public virtual extern object Document
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(5)]
+        public virtual extern object Application
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(6)]
+        public virtual extern string FullName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(7)]
+        public virtual extern int Height
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(9)]
+        public virtual extern int Left
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(10)]
+        public virtual extern string Name
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(11)]
+        public virtual extern object Parent
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(12)]
+        public virtual extern string Path
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(14)]
+        public virtual extern int Top
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(15)]
+        public virtual extern bool Visible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(16)]
+        public virtual extern int Width
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(20)]
+        public virtual extern object Windows
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(21)]
+        public virtual extern object UnitsOfMeasure
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(22)]
+        public virtual extern object PreferenceSet
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(19)]
+        public virtual extern object ActiveWindow
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(24)]
+        public virtual extern string Version
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(29)]
+        public virtual extern int AppMainhWnd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(30)]
+        public virtual extern string HelpFileName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(31)]
+        public virtual extern bool StatusBarVisible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(39)]
+        public virtual extern object Categories
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(40)]
+        public virtual extern object MenuBars
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(41)]
+        public virtual extern object Accelerators
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(42)]
+        public virtual extern string CompanyName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(46)]
+        public virtual extern object ToolBars
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(47)]
+        public virtual extern DockableControls DockableControls
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(50)]
+        public virtual extern int ActiveCommand
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(52)]
+        public virtual extern int OLEServerBusyTimeout
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(56)]
+        public virtual extern bool DisableCommands
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+
+        [DispId(59)]
+        public virtual extern string ActiveCommandProgId
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(61)]
+        public virtual extern string ShortVersion
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void RaiseEvent([In] int EventID, [In] [MarshalAs(UnmanagedType.IDispatch)] object pMapWindow, [In] [MarshalAs(UnmanagedType.IDispatch)] object pObject, [In] double x, [In] double y, [In] double z, out bool pvbCancel);
+
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void RaiseEvent2([In] int EventID, [In] [MarshalAs(UnmanagedType.BStr)] string ProgID, out bool pvbCancel);
+
+        /// <summary>
+        /// IGMApplicationEvents_Event: the runtime routes these to IGMApplicationEvents_EventProvider.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeDocumentOpen(IGMApplicationEvents_BeforeDocumentOpenEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeDocumentOpen(IGMApplicationEvents_BeforeDocumentOpenEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterDocumentOpen(IGMApplicationEvents_AfterDocumentOpenEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterDocumentOpen(IGMApplicationEvents_AfterDocumentOpenEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeDocumentSave(IGMApplicationEvents_BeforeDocumentSaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeDocumentSave(IGMApplicationEvents_BeforeDocumentSaveEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterDocumentSave(IGMApplicationEvents_AfterDocumentSaveEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterDocumentSave(IGMApplicationEvents_AfterDocumentSaveEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeDocumentClose(IGMApplicationEvents_BeforeDocumentCloseEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeDocumentClose(IGMApplicationEvents_BeforeDocumentCloseEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterDocumentClose(IGMApplicationEvents_AfterDocumentCloseEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterDocumentClose(IGMApplicationEvents_AfterDocumentCloseEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeApplicationExit(IGMApplicationEvents_BeforeApplicationExitEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeApplicationExit(IGMApplicationEvents_BeforeApplicationExitEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ApplicationExitCanceled(IGMApplicationEvents_ApplicationExitCanceledEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ApplicationExitCanceled(IGMApplicationEvents_ApplicationExitCanceledEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeDockableControlNew(IGMApplicationEvents_BeforeDockableControlNewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeDockableControlNew(IGMApplicationEvents_BeforeDockableControlNewEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterDockableControlNew(IGMApplicationEvents_AfterDockableControlNewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterDockableControlNew(IGMApplicationEvents_AfterDockableControlNewEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeDockableControlDelete(IGMApplicationEvents_BeforeDockableControlDeleteEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeDockableControlDelete(IGMApplicationEvents_BeforeDockableControlDeleteEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterDockableControlDelete(IGMApplicationEvents_AfterDockableControlDeleteEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterDockableControlDelete(IGMApplicationEvents_AfterDockableControlDeleteEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeDockableControlShow(IGMApplicationEvents_BeforeDockableControlShowEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeDockableControlShow(IGMApplicationEvents_BeforeDockableControlShowEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterDockableControlShow(IGMApplicationEvents_AfterDockableControlShowEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterDockableControlShow(IGMApplicationEvents_AfterDockableControlShowEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeDockableControlHide(IGMApplicationEvents_BeforeDockableControlHideEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeDockableControlHide(IGMApplicationEvents_BeforeDockableControlHideEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterDockableControlHide(IGMApplicationEvents_AfterDockableControlHideEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterDockableControlHide(IGMApplicationEvents_AfterDockableControlHideEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_DockableControlGotFocus(IGMApplicationEvents_DockableControlGotFocusEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_DockableControlGotFocus(IGMApplicationEvents_DockableControlGotFocusEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_OverrideMapWindowPopUpMenu(IGMApplicationEvents_OverrideMapWindowPopUpMenuEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_OverrideMapWindowPopUpMenu(IGMApplicationEvents_OverrideMapWindowPopUpMenuEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_OverrideMapWindowHover(IGMApplicationEvents_OverrideMapWindowHoverEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_OverrideMapWindowHover(IGMApplicationEvents_OverrideMapWindowHoverEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeWindowDelete(IGMApplicationEvents_BeforeWindowDeleteEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeWindowDelete(IGMApplicationEvents_BeforeWindowDeleteEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterWindowDelete(IGMApplicationEvents_AfterWindowDeleteEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterWindowDelete(IGMApplicationEvents_AfterWindowDeleteEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_OverrideCommand(IGMApplicationEvents_OverrideCommandEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_OverrideCommand(IGMApplicationEvents_OverrideCommandEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeWindowNew(IGMApplicationEvents_BeforeWindowNewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeWindowNew(IGMApplicationEvents_BeforeWindowNewEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterWindowNew(IGMApplicationEvents_AfterWindowNewEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterWindowNew(IGMApplicationEvents_AfterWindowNewEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeCommandActivated(IGMApplicationEvents_BeforeCommandActivatedEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeCommandActivated(IGMApplicationEvents_BeforeCommandActivatedEventHandler A_1);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add__stubevent(IGMApplicationEvents__stubeventEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove__stubevent(IGMApplicationEvents__stubeventEventHandler A_1);
     }
     
     

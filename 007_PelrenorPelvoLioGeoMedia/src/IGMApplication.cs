@@ -338,7 +338,7 @@ namespace Pelrenor.PelvoLio.GeoMedia {
         }
         
         [DispId(47)]
-        object DockableControls {
+        DockableControls DockableControls {
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             get;

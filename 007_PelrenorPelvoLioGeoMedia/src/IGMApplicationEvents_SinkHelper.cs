@@ -47,15 +47,13 @@ namespace Pelrenor.PelvoLio.GeoMedia
 		/// </summary>
 		public int	m_dwCookie;
 
-		public void	BeforeDocumentOpen(string A_1, ref bool A_2)
+		public void	BeforeDocumentOpen(string A_1, out bool A_2)
 		{
-			// With no handler attached the method returns without touching the ref flag, so the
-			// application sees the value it passed in and the action proceeds unchanged.
+			// With no handler attached the out flag stays false, so the action proceeds.
+			A_2 = false;
 			if( m_BeforeDocumentOpenDelegate != null )
 			{
-				// The delegate takes the flag as out while the COM caller passes it by ref, so
-				// whatever value the caller supplied is not visible to the handler and the handler
-				// must assign it; its result replaces the caller's value.
+				// The handler must assign the out flag; its value is what the application reads.
 				m_BeforeDocumentOpenDelegate(A_1, out A_2);
 				return;
 			}
@@ -70,8 +68,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			}
 		}
 
-		public void	BeforeDocumentSave(string A_1, ref bool A_2)
+		public void	BeforeDocumentSave(string A_1, out bool A_2)
 		{
+			A_2 = false;
 			if( m_BeforeDocumentSaveDelegate != null )
 			{
 				m_BeforeDocumentSaveDelegate(A_1, out A_2);
@@ -88,8 +87,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			}
 		}
 
-		public void	BeforeDocumentClose(ref bool A_1)
+		public void	BeforeDocumentClose(out bool A_1)
 		{
+			A_1 = false;
 			if( m_BeforeDocumentCloseDelegate != null )
 			{
 				m_BeforeDocumentCloseDelegate(out A_1);
@@ -106,8 +106,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			}
 		}
 
-		public void	BeforeApplicationExit(ref bool A_1)
+		public void	BeforeApplicationExit(out bool A_1)
 		{
+			A_1 = false;
 			if( m_BeforeApplicationExitDelegate != null )
 			{
 				m_BeforeApplicationExitDelegate(out A_1);
@@ -124,8 +125,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			}
 		}
 
-		public void	BeforeDockableControlNew(ref bool A_1)
+		public void	BeforeDockableControlNew(out bool A_1)
 		{
+			A_1 = false;
 			if( m_BeforeDockableControlNewDelegate != null )
 			{
 				m_BeforeDockableControlNewDelegate(out A_1);
@@ -142,8 +144,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			}
 		}
 
-		public void	BeforeDockableControlDelete(object A_1, ref bool A_2)
+		public void	BeforeDockableControlDelete(object A_1, out bool A_2)
 		{
+			A_2 = false;
 			if( m_BeforeDockableControlDeleteDelegate != null )
 			{
 				m_BeforeDockableControlDeleteDelegate(A_1, out A_2);
@@ -160,8 +163,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			}
 		}
 
-		public void	BeforeDockableControlShow(object A_1, ref bool A_2)
+		public void	BeforeDockableControlShow(object A_1, out bool A_2)
 		{
+			A_2 = false;
 			if( m_BeforeDockableControlShowDelegate != null )
 			{
 				m_BeforeDockableControlShowDelegate(A_1, out A_2);
@@ -178,8 +182,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			}
 		}
 
-		public void	BeforeDockableControlHide(object A_1, ref bool A_2)
+		public void	BeforeDockableControlHide(object A_1, out bool A_2)
 		{
+			A_2 = false;
 			if( m_BeforeDockableControlHideDelegate != null )
 			{
 				m_BeforeDockableControlHideDelegate(A_1, out A_2);
@@ -209,8 +214,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 		/// A_2 and A_3 are passed through unchanged as doubles; the sink adds no conversion or
 		/// range check, so their units are whatever the application sends.
 		/// </summary>
-		public void	OverrideMapWindowPopUpMenu(object A_1, double A_2, double A_3, ref bool A_4)
+		public void	OverrideMapWindowPopUpMenu(object A_1, double A_2, double A_3, out bool A_4)
 		{
+			A_4 = false;
 			if( m_OverrideMapWindowPopUpMenuDelegate != null )
 			{
 				// Setting the out flag lets the handler take over the pop-up menu; the flag is the
@@ -224,8 +230,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 		/// Same pattern as the pop-up menu override: two objects and three doubles forwarded as-is,
 		/// and the handler's out flag decides the override.
 		/// </summary>
-		public void	OverrideMapWindowHover(object A_1, object A_2, double A_3, double A_4, double A_5, ref bool A_6)
+		public void	OverrideMapWindowHover(object A_1, object A_2, double A_3, double A_4, double A_5, out bool A_6)
 		{
+			A_6 = false;
 			if( m_OverrideMapWindowHoverDelegate != null )
 			{
 				m_OverrideMapWindowHoverDelegate(A_1, A_2, A_3, A_4, A_5, out A_6);
@@ -233,8 +240,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			}
 		}
 
-		public void	BeforeWindowDelete(string A_1, ref bool A_2)
+		public void	BeforeWindowDelete(string A_1, out bool A_2)
 		{
+			A_2 = false;
 			if( m_BeforeWindowDeleteDelegate != null )
 			{
 				m_BeforeWindowDeleteDelegate(A_1, out A_2);
@@ -255,8 +263,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 		/// The command name string is forwarded untouched; a null or empty name reaches the handler
 		/// exactly as received.
 		/// </summary>
-		public void	OverrideCommand(string A_1, ref bool A_2)
+		public void	OverrideCommand(string A_1, out bool A_2)
 		{
+			A_2 = false;
 			if( m_OverrideCommandDelegate != null )
 			{
 				m_OverrideCommandDelegate(A_1, out A_2);
@@ -264,8 +273,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			}
 		}
 
-		public void	BeforeWindowNew(ref bool A_1)
+		public void	BeforeWindowNew(out bool A_1)
 		{
+			A_1 = false;
 			if( m_BeforeWindowNewDelegate != null )
 			{
 				m_BeforeWindowNewDelegate(out A_1);

@@ -373,11 +373,40 @@ namespace Pelrenor.PelvoLio.MapView {
 			m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1, false);
 		}
 
+		~_DMapviewEvents_EventProvider()
+		{
+			ReleaseConnection();
+		}
+
+		/// <summary>
+		/// Shared by Dispose and the finalizer: unadvises every helper still listed, whatever
+		/// event it serves, then releases the connection point. Both fields end null, so a second
+		/// call does nothing and a later add starts over with Init.
+		/// </summary>
+		private void ReleaseConnection()
+		{
+			if (m_aEventSinkHelpers != null)
+			{
+				int lHelperCount = m_aEventSinkHelpers.Count;
+				for (int lHelperCounter = 0; lHelperCounter < lHelperCount; lHelperCounter++)
+				{
+					Pelrenor.PelvoLio.MapView._DMapviewEvents_SinkHelper helper = (Pelrenor.PelvoLio.MapView._DMapviewEvents_SinkHelper)(m_aEventSinkHelpers[lHelperCounter]);
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+				}
+				m_aEventSinkHelpers = null;
+			}
+			if (m_ConnectionPoint != null)
+			{
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+			}
+		}
+
 		public void Dispose()
 		{
 			// Runs the finalization cleanup now, then suppresses the finalizer so the cleanup does
 			// not run a second time.
-			Finalize();
+			ReleaseConnection();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -576,6 +605,78 @@ namespace Pelrenor.PelvoLio.MapView {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-552)]
 		public virtual extern void AboutBox();
+		[System.Runtime.InteropServices.DispId(-515)]
+		public virtual extern int HWnd {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern object Dispatch {
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern object Parent {
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern int MousePointer {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		public virtual extern int LocateTolerance {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		public virtual extern double DefaultZ {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern object Legend {
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		public virtual extern object CoordSystemsMgr {
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforePropertyChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_BeforePropertyChangeEventHandler A_1);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforePropertyChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_BeforePropertyChangeEventHandler A_1);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_AfterPropertyChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_AfterPropertyChangeEventHandler A_1);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AfterPropertyChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_AfterPropertyChangeEventHandler A_1);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforeExtentChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_BeforeExtentChangeEventHandler A_1);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforeExtentChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_BeforeExtentChangeEventHandler A_1);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void add_AfterExtentChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_AfterExtentChangeEventHandler A_1);
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AfterExtentChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_AfterExtentChangeEventHandler A_1);
 	}
 
 	/// <summary>

@@ -234,7 +234,73 @@ namespace Pelrenor.PelvoLio.MapView
 		///</summary>
 		[System.Runtime.InteropServices.DispIdAttribute(-552)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		void AboutBox();
+		void AboutBox();		
+		/// <summary>
+		/// hWnd(): the stock window-handle property, DispId -515 (DISPID_HWND).
+		/// The properties after it carry no DispId: the runtime binds them by name through
+		/// GetIDsOfNames. Types of other type libraries (PView Legend, CoordSystems
+		/// CoordSystemsMgr, the host's MapWindow) come back as IDispatch objects for the caller to cast.
+		/// </summary>
+		[System.Runtime.InteropServices.DispIdAttribute(-515)]
+		int HWnd
+		{
+			[System.Runtime.InteropServices.DispIdAttribute(-515)]
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		/// <summary>
+		/// Dispatch: the control's own IDispatch, which the host's services take as their map view.
+		/// </summary>
+		object Dispatch
+		{
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		object Parent
+		{
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		int MousePointer
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			set;
+		}
+		
+		int LocateTolerance
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			set;
+		}
+		
+		double DefaultZ
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		object Legend
+		{
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		object CoordSystemsMgr
+		{
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
 	}
 
 	/// <summary>
@@ -372,4 +438,37 @@ namespace Pelrenor.PelvoLio.MapView
 				[System.Runtime.InteropServices.In()] double y2, 
 				[System.Runtime.InteropServices.In()] double z2, 
 				[System.Runtime.InteropServices.In()] bool canceled);
+
+	/// <summary>
+	/// Coclass interface of GMMapViewClass: the control's default interface _DMapview together with
+	/// its events.
+	/// </summary>
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("47E3FD0E-88A2-11CF-A17B-08003606E802")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(Pelrenor.PelvoLio.MapView.GMMapViewClass))]
+	public interface GMMapView : Pelrenor.PelvoLio.MapView._DMapview, Pelrenor.PelvoLio.MapView._DMapviewEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// The control's events as add_/remove_ methods. The runtime serves them on the control through
+	/// _DMapviewEvents_EventProvider.
+	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(Pelrenor.PelvoLio.MapView._DMapviewEvents), typeof(Pelrenor.PelvoLio.MapView._DMapviewEvents_EventProvider))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	[System.Runtime.InteropServices.ComVisibleAttribute(false)]
+	public interface _DMapviewEvents_Event
+	{
+		void add_BeforePropertyChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_BeforePropertyChangeEventHandler A_1);
+		void remove_BeforePropertyChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_BeforePropertyChangeEventHandler A_1);
+		
+		void add_AfterPropertyChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_AfterPropertyChangeEventHandler A_1);
+		void remove_AfterPropertyChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_AfterPropertyChangeEventHandler A_1);
+		
+		void add_BeforeExtentChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_BeforeExtentChangeEventHandler A_1);
+		void remove_BeforeExtentChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_BeforeExtentChangeEventHandler A_1);
+		
+		void add_AfterExtentChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_AfterExtentChangeEventHandler A_1);
+		void remove_AfterExtentChange(Pelrenor.PelvoLio.MapView._DMapviewEvents_AfterExtentChangeEventHandler A_1);
+	}
 }
