@@ -103,11 +103,29 @@ namespace Pelrenor.PelvoLio.PClient {
         }
         
         /// <summary>
-        /// No-Impl dispose method
+        /// Unadvises every sink still listed, whichever event it was added for, then releases the
+        /// connection point.
+        /// </summary>
+        private void ReleaseConnection() {
+            if ((m_aEventSinkHelpers != null)) {
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; (index < count); index = (index + 1)) {
+                    Pelrenor.PelvoLio.PClient.DGMClipboardEvents_SinkHelper tempSinkHelper = ((Pelrenor.PelvoLio.PClient.DGMClipboardEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                }
+                m_aEventSinkHelpers = null;
+            }
+            if ((m_ConnectionPoint != null)) {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
+        }
+        
+        /// <summary>
+        /// Unadvises every handler still added.
         /// </summary>
         public void Dispose() {
-            // Subscriptions stay advised after Dispose. Only removing each handler disconnects its
-            // sink.
+            ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -17,10 +17,11 @@ namespace Pelrenor.PelvoLio.PClient {
         internal DGMClipboardEvents_SinkHelper() {
         }
         
-        public void RecordProcessed(int RecordNumber, System.String Name, ref System.Boolean Result) {
+        public void RecordProcessed(int RecordNumber, System.String Name, out System.Boolean Result) {
+            Result = false;
             if ((m_RecordProcessedDelegate != null)) {
-                // Without a handler, Result comes back as the source passed it. With a handler,
-                // the handler must assign it.
+                // Without a handler, Result comes back false. With a handler, the handler must
+                // assign it.
                 m_RecordProcessedDelegate(RecordNumber, Name, out Result);
                 return;
             }

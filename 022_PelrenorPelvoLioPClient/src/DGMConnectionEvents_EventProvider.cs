@@ -62,6 +62,46 @@ internal sealed partial class DGMConnectionEvents_EventProvider : DGMConnectionE
     }
 
     /// <summary>
+    /// The events of DGMConnectionEvents_Event route to the public add_/remove_ methods below, so
+    /// handlers added either way share one list and one lock.
+    /// </summary>
+    event DGMConnectionEvents_BeforeConnectEventHandler DGMConnectionEvents_Event.BeforeConnect
+    {
+        add { this.add_BeforeConnect(value); }
+        remove { this.remove_BeforeConnect(value); }
+    }
+
+    event DGMConnectionEvents_AfterConnectEventHandler DGMConnectionEvents_Event.AfterConnect
+    {
+        add { this.add_AfterConnect(value); }
+        remove { this.remove_AfterConnect(value); }
+    }
+
+    event DGMConnectionEvents_BeforeDisconnectEventHandler DGMConnectionEvents_Event.BeforeDisconnect
+    {
+        add { this.add_BeforeDisconnect(value); }
+        remove { this.remove_BeforeDisconnect(value); }
+    }
+
+    event DGMConnectionEvents_AfterDisconnectEventHandler DGMConnectionEvents_Event.AfterDisconnect
+    {
+        add { this.add_AfterDisconnect(value); }
+        remove { this.remove_AfterDisconnect(value); }
+    }
+
+    event DGMConnectionEvents_BeforeChangeEventHandler DGMConnectionEvents_Event.BeforeChange
+    {
+        add { this.add_BeforeChange(value); }
+        remove { this.remove_BeforeChange(value); }
+    }
+
+    event DGMConnectionEvents_AfterChangeEventHandler DGMConnectionEvents_Event.AfterChange
+    {
+        add { this.add_AfterChange(value); }
+        remove { this.remove_AfterChange(value); }
+    }
+
+    /// <summary>
     /// Each handler gets its own sink and its own Advise cookie. The source then calls every sink
     /// for every event, and sinks with no delegate for that event ignore it. Adding the same
     /// handler twice makes two sinks, so it takes two removes. Synchronized locks on this instance.
@@ -396,9 +436,47 @@ internal sealed partial class DGMConnectionEvents_EventProvider : DGMConnectionE
         this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)A_1, false);
     }
 
+    /// <summary>
+    /// Reached only when Dispose was not called; it unadvises the handlers still added. As in the
+    /// finalizer type-library import writes, a failure here is dropped.
+    /// </summary>
+    ~DGMConnectionEvents_EventProvider()
+    {
+        try
+        {
+            this.ReleaseConnection();
+        }
+        catch (System.Exception)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Shared by Dispose and the finalizer: unadvises every sink still listed, whichever event it
+    /// was added for, then releases the connection point.
+    /// </summary>
+    private void ReleaseConnection()
+    {
+        if (this.m_aEventSinkHelpers != null)
+        {
+            int count = this.m_aEventSinkHelpers.Count;
+            for (int i = 0; i < count; i++)
+            {
+                DGMConnectionEvents_SinkHelper dGMConnectionEvents_SinkHelper = (DGMConnectionEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                this.m_ConnectionPoint.Unadvise(dGMConnectionEvents_SinkHelper.m_dwCookie);
+            }
+            this.m_aEventSinkHelpers = null;
+        }
+        if (this.m_ConnectionPoint != null)
+        {
+            Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            this.m_ConnectionPoint = null;
+        }
+    }
+
     public void Dispose()
     {
-        this.Finalize();
+        this.ReleaseConnection();
         GC.SuppressFinalize(this);
     }
 }

@@ -21,12 +21,12 @@ public sealed class DGMConnectionEvents_SinkHelper : DGMConnectionEvents
     public DGMConnectionEvents_AfterChangeEventHandler m_AfterChangeDelegate;
 
     /// <summary>
-    /// The flag is ref for the caller but out for the handler, so a handler must assign it, and the
-    /// value it writes goes back to the source as the veto. With no handler the flag returns as it
-    /// came in.
+    /// The flag is out, as the source interface declares it, so a handler must assign it, and the
+    /// value it writes goes back to the source as the veto. With no handler the flag returns false.
     /// </summary>
-    public void BeforeConnect(ref bool A_1)
+    public void BeforeConnect(out bool A_1)
     {
+        A_1 = false;
         if (this.m_BeforeConnectDelegate != null)
         {
             this.m_BeforeConnectDelegate(out A_1);
@@ -41,8 +41,9 @@ public sealed class DGMConnectionEvents_SinkHelper : DGMConnectionEvents
         }
     }
 
-    public void BeforeDisconnect(ref bool A_1)
+    public void BeforeDisconnect(out bool A_1)
     {
+        A_1 = false;
         if (this.m_BeforeDisconnectDelegate != null)
         {
             this.m_BeforeDisconnectDelegate(out A_1);
@@ -57,8 +58,9 @@ public sealed class DGMConnectionEvents_SinkHelper : DGMConnectionEvents
         }
     }
 
-    public void BeforeChange(int A_1, object A_2, ref bool A_3)
+    public void BeforeChange(int A_1, object A_2, out bool A_3)
     {
+        A_3 = false;
         if (this.m_BeforeChangeDelegate != null)
         {
             this.m_BeforeChangeDelegate(A_1, A_2, out A_3);

@@ -1329,8 +1329,46 @@ namespace Pelrenor.PelvoLio.PClient
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseConnection();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Reached only when Dispose was not called; it unadvises the handlers still added. As in the
+        /// finalizer type-library import writes, a failure here is dropped.
+        /// </summary>
+        ~DGMConnectionsEvents_EventProvider()
+        {
+            try
+            {
+                ReleaseConnection();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every sink still listed, whichever event
+        /// it was added for, then releases the connection point.
+        /// </summary>
+        private void ReleaseConnection()
+        {
+            if (m_aEventSinkHelpers != null)
+            {
+                int iEventSinkHelperCount = m_aEventSinkHelpers.Count;
+                for (int i = 0; i < iEventSinkHelperCount; i++)
+                {
+                    DGMConnectionsEvents_SinkHelper pHelper = (DGMConnectionsEvents_SinkHelper) m_aEventSinkHelpers[i];
+                    m_ConnectionPoint.Unadvise(pHelper.m_dwCookie);
+                }
+                m_aEventSinkHelpers = null;
+            }
+            if (m_ConnectionPoint != null)
+            {
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
         }
         #endregion
     } // end of event proxy class

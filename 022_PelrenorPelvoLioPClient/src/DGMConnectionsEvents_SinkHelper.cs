@@ -30,12 +30,13 @@ public sealed class DGMConnectionsEvents_SinkHelper : DGMConnectionsEvents
     public DGMConnectionsEvents_AfterChangeEventHandler m_AfterChangeDelegate;
 
     /// <summary>
-    /// As in every Before method here, the ref flag from the source is passed on as out, so a
-    /// handler must assign it. Without a handler the flag comes back unchanged. BeforeAdd passes a
+    /// As in every Before method here, the out flag from the source is passed on as out, so a
+    /// handler must assign it. Without a handler the flag comes back false. BeforeAdd passes a
     /// string where the other notifications pass an object.
     /// </summary>
-    public void BeforeAdd(string A_1, ref bool A_2)
+    public void BeforeAdd(string A_1, out bool A_2)
     {
+        A_2 = false;
         if (this.m_BeforeAddDelegate != null)
         {
             this.m_BeforeAddDelegate(A_1, out A_2);
@@ -50,8 +51,9 @@ public sealed class DGMConnectionsEvents_SinkHelper : DGMConnectionsEvents
         }
     }
 
-    public void BeforeDelete(object A_1, ref bool A_2)
+    public void BeforeDelete(object A_1, out bool A_2)
     {
+        A_2 = false;
         if (this.m_BeforeDeleteDelegate != null)
         {
             this.m_BeforeDeleteDelegate(A_1, out A_2);
@@ -66,8 +68,9 @@ public sealed class DGMConnectionsEvents_SinkHelper : DGMConnectionsEvents
         }
     }
 
-    public void BeforeConnect(object A_1, ref bool A_2)
+    public void BeforeConnect(object A_1, out bool A_2)
     {
+        A_2 = false;
         if (this.m_BeforeConnectDelegate != null)
         {
             this.m_BeforeConnectDelegate(A_1, out A_2);
@@ -82,8 +85,9 @@ public sealed class DGMConnectionsEvents_SinkHelper : DGMConnectionsEvents
         }
     }
 
-    public void BeforeDisconnect(object A_1, ref bool A_2)
+    public void BeforeDisconnect(object A_1, out bool A_2)
     {
+        A_2 = false;
         if (this.m_BeforeDisconnectDelegate != null)
         {
             this.m_BeforeDisconnectDelegate(A_1, out A_2);
@@ -98,8 +102,9 @@ public sealed class DGMConnectionsEvents_SinkHelper : DGMConnectionsEvents
         }
     }
 
-    public void BeforeAppend(object A_1, ref bool A_2)
+    public void BeforeAppend(object A_1, out bool A_2)
     {
+        A_2 = false;
         if (this.m_BeforeAppendDelegate != null)
         {
             this.m_BeforeAppendDelegate(A_1, out A_2);
@@ -114,8 +119,9 @@ public sealed class DGMConnectionsEvents_SinkHelper : DGMConnectionsEvents
         }
     }
 
-    public void BeforeRemove(object A_1, ref bool A_2)
+    public void BeforeRemove(object A_1, out bool A_2)
     {
+        A_2 = false;
         if (this.m_BeforeRemoveDelegate != null)
         {
             this.m_BeforeRemoveDelegate(A_1, out A_2);
@@ -134,8 +140,9 @@ public sealed class DGMConnectionsEvents_SinkHelper : DGMConnectionsEvents
     /// The int and the object are passed through unchanged ahead of the veto flag. AfterChange
     /// passes its int the same way ahead of the result flag.
     /// </summary>
-    public void BeforeChange(object A_1, int A_2, object A_3, ref bool A_4)
+    public void BeforeChange(object A_1, int A_2, object A_3, out bool A_4)
     {
+        A_4 = false;
         if (this.m_BeforeChangeDelegate != null)
         {
             this.m_BeforeChangeDelegate(A_1, A_2, A_3, out A_4);

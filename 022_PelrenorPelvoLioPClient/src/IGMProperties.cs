@@ -44,5 +44,11 @@ namespace Pelrenor.PelvoLio.PClient
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809349), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AppendNoCheck([MarshalAs(UnmanagedType.Interface), In] GMProperty pProperty);
+        /// <summary>
+        /// A property is looked up by its name; its DispId is a placeholder until checked against
+        /// the host's type library.
+        /// </summary>
+        [DispId(0)]
+        GMProperty this[[MarshalAs(UnmanagedType.Struct), In] object index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(0)] get; }
     }
 }

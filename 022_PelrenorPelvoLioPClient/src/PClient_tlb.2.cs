@@ -204,6 +204,9 @@ namespace Pelrenor.PelvoLio.PClient {
     [ClassInterface(ClassInterfaceType.None)]
     public class GeometryEditServiceClass : _DGMGeometryEditService, GeometryEditService {
         
+        [DispId(1610743808)]
+        public virtual extern object MapView { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In(), MarshalAs(UnmanagedType.IDispatch)] [DispId(1610743808)] set; }
+        
         /// <summary>
         /// The DispId values in this class must match the dispatch IDs of the server's interface;
         /// late-bound callers resolve members by these numbers, not by name.

@@ -158,6 +158,10 @@ namespace Pelrenor.PelvoLio.PClient {
     [TypeLibType((System.Int16)(TypeLibTypeFlags.FCanCreate))]
     public class GMCollectionClass : _GMCollection, GMCollection, IEnumerable
     {
+        [DispId(0)]
+        public virtual extern object this[[MarshalAs(UnmanagedType.Struct), In()] object vIndex] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] [DispId(0)] get; }
+        [DispId(1)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] get; }
         /// <summary>
         /// vBefore and vAfter are both optional positions for the new item; vKey is an optional
         /// lookup key for later Remove or index calls.
@@ -265,6 +269,9 @@ namespace Pelrenor.PelvoLio.PClient {
     [TypeLibType((System.Int16)(TypeLibTypeFlags.FCanCreate))]
     public class GMPropertiesClass : IGMProperties, GMProperties, ExtendedPropertySetEvents_Event, IEnumerable
     {
+        public virtual extern event ExtendedPropertySetEvents_ChangeEventHandler Change;
+        [DispId(0)]
+        public virtual extern GMProperty this[[In(), MarshalAs(UnmanagedType.Struct)] object index] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(0)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x60020000)]
@@ -308,6 +315,10 @@ namespace Pelrenor.PelvoLio.PClient {
     [ClassInterface(ClassInterfaceType.None)]
     public class GMPropertyClass : IGMProperty, GMProperty
     {
+        [DispId(0)]
+        public virtual extern object Value { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] [DispId(0)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In(), MarshalAs(UnmanagedType.Struct)] [DispId(0)] set; }
+        [DispId(1)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In(), MarshalAs(UnmanagedType.BStr)] [DispId(1)] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [TypeLibFunc((System.Int16)(TypeLibFuncFlags.FHidden))]

@@ -107,6 +107,9 @@ namespace Pelrenor.PelvoLio.PClient
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		Connection Remove([MarshalAs(UnmanagedType.Struct), In] object index);
+
+		[DispId(1610743808)]
+		int Count { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1610743808)] get; }
 	}
 	/// <summary>
 	/// Source interface for the whole collection. Apart from BeforeAdd, which gets only the name

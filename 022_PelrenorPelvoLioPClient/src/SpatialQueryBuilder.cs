@@ -50,6 +50,14 @@ namespace Pelrenor.PelvoLio.PClient {
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
+        /// The Change event of ExtendedPropertySetEvents_Event routes to add_Change and
+        /// remove_Change, so handlers added either way share one list and one lock.
+        /// </summary>
+        event ExtendedPropertySetEvents_ChangeEventHandler ExtendedPropertySetEvents_Event.Change {
+            add { this.add_Change(value); }
+            remove { this.remove_Change(value); }
+        }
+        /// <summary>
         /// Each call creates its own sink and makes its own Advise call. Adding the same delegate
         /// twice subscribes it twice, and it must then be removed twice.
         /// </summary>
@@ -137,8 +145,37 @@ namespace Pelrenor.PelvoLio.PClient {
         public void Dispose() {
             // Runs the finalizer's cleanup now, then suppresses finalization so that cleanup does
             // not run a second time.
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
+        }
+        /// <summary>
+        /// Reached only when Dispose was not called; it unadvises the handlers still added. As in the
+        /// finalizer type-library import writes, a failure here is dropped.
+        /// </summary>
+        ~ExtendedPropertySetEvents_EventProvider() {
+            try {
+                this.ReleaseConnection();
+            }
+            catch (System.Exception) {
+            }
+        }
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every sink still listed, then releases
+        /// the connection point.
+        /// </summary>
+        private void ReleaseConnection() {
+            if (this.m_aEventSinkHelpers != null) {
+                int c = this.m_aEventSinkHelpers.Count;
+                for (int i = 0 ; i < c ; i++) {
+                    ExtendedPropertySetEvents_SinkHelper helper = (ExtendedPropertySetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                this.m_aEventSinkHelpers = null;
+            }
+            if (this.m_ConnectionPoint != null) {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+            }
         }
     }
     
@@ -169,6 +206,7 @@ namespace Pelrenor.PelvoLio.PClient {
         System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)
     ]
     public class ClipboardServiceClass : UDTService,ClipboardService,DGMClipboardEvents_Event {
+        public virtual extern event DGMClipboardEvents_RecordProcessedEventHandler RecordProcessed;
         /// <summary>
         /// The view is marshalled as IDispatch, so the argument must be a COM object that exposes
         /// IDispatch.
@@ -205,6 +243,26 @@ namespace Pelrenor.PelvoLio.PClient {
 		System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)
 	]
 	public class ConnectionClass : DGMConnection,Connection,DGMConnectionEvents_Event {
+		[System.Runtime.InteropServices.DispId(1610743808)]
+		public virtual extern string Name { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743808)] get; [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743808)] set; }
+		[System.Runtime.InteropServices.DispId(1610743810)]
+		public virtual extern string Location { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743810)] get; [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743810)] set; }
+		[System.Runtime.InteropServices.DispId(1610743812)]
+		public virtual extern string Type { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743812)] get; [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743812)] set; }
+		[System.Runtime.InteropServices.DispId(1610743814)]
+		public virtual extern string ConnectInfo { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743814)] get; [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743814)] set; }
+		[System.Runtime.InteropServices.DispId(1610743816)]
+		public virtual extern int Mode { [param: System.Runtime.InteropServices.In] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743816)] set; }
+		[System.Runtime.InteropServices.DispId(1610743818)]
+		public virtual extern int Status { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743818)] get; }
+		[System.Runtime.InteropServices.DispId(1610743819)]
+		public virtual extern object Database { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743819)] get; }
+		public virtual extern event DGMConnectionEvents_BeforeConnectEventHandler BeforeConnect;
+		public virtual extern event DGMConnectionEvents_AfterConnectEventHandler AfterConnect;
+		public virtual extern event DGMConnectionEvents_BeforeDisconnectEventHandler BeforeDisconnect;
+		public virtual extern event DGMConnectionEvents_AfterDisconnectEventHandler AfterDisconnect;
+		public virtual extern event DGMConnectionEvents_BeforeChangeEventHandler BeforeChange;
+		public virtual extern event DGMConnectionEvents_AfterChangeEventHandler AfterChange;
 		/// <summary>
 		/// These dispatch IDs must stay equal to the ones on DGMConnection, which this class
 		/// implements, or late-bound calls reach the wrong member.
@@ -292,6 +350,22 @@ namespace Pelrenor.PelvoLio.PClient {
         System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)
     ]
     public class ConnectionsClass : DGMConnections,Connections,DGMConnectionsEvents_Event,System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(1610743808)]
+        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743808)] get; }
+        public virtual extern event DGMConnectionsEvents_BeforeAddEventHandler BeforeAdd;
+        public virtual extern event DGMConnectionsEvents_AfterAddEventHandler AfterAdd;
+        public virtual extern event DGMConnectionsEvents_BeforeDeleteEventHandler BeforeDelete;
+        public virtual extern event DGMConnectionsEvents_AfterDeleteEventHandler AfterDelete;
+        public virtual extern event DGMConnectionsEvents_BeforeConnectEventHandler BeforeConnect;
+        public virtual extern event DGMConnectionsEvents_AfterConnectEventHandler AfterConnect;
+        public virtual extern event DGMConnectionsEvents_BeforeDisconnectEventHandler BeforeDisconnect;
+        public virtual extern event DGMConnectionsEvents_AfterDisconnectEventHandler AfterDisconnect;
+        public virtual extern event DGMConnectionsEvents_BeforeAppendEventHandler BeforeAppend;
+        public virtual extern event DGMConnectionsEvents_AfterAppendEventHandler AfterAppend;
+        public virtual extern event DGMConnectionsEvents_BeforeRemoveEventHandler BeforeRemove;
+        public virtual extern event DGMConnectionsEvents_AfterRemoveEventHandler AfterRemove;
+        public virtual extern event DGMConnectionsEvents_BeforeChangeEventHandler BeforeChange;
+        public virtual extern event DGMConnectionsEvents_AfterChangeEventHandler AfterChange;
         // Distributed to DataSource
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall),System.Runtime.InteropServices.DispId(1610743813),System.Runtime.InteropServices.TypeLibFunc((System.Int16)System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]

@@ -741,11 +741,29 @@ namespace Pelrenor.PelvoLio.PClient {
         }
         
         /// <summary>
-        /// No-Impl dispose method
+        /// Unadvises every sink still listed, whichever event it was added for, then releases the
+        /// connection point.
+        /// </summary>
+        private void ReleaseConnection() {
+            if ((m_aEventSinkHelpers != null)) {
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; (index < count); index = (index + 1)) {
+                    Pelrenor.PelvoLio.PClient._DDocSelectedObjectsEvents_SinkHelper tempSinkHelper = ((Pelrenor.PelvoLio.PClient._DDocSelectedObjectsEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                }
+                m_aEventSinkHelpers = null;
+            }
+            if ((m_ConnectionPoint != null)) {
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
+        }
+        
+        /// <summary>
+        /// Unadvises every handler still added.
         /// </summary>
         public void Dispose() {
-            // This only suppresses finalization. Advised sinks stay connected until each handler
-            // is removed.
+            ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }

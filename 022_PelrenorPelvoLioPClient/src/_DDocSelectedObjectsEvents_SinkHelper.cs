@@ -86,23 +86,26 @@ namespace Pelrenor.PelvoLio.PClient {
         
         /// <summary>
         /// Cancel is an out argument to the handler, so the handler must assign it, and that value
-        /// replaces what the source passed in. With no handler, Cancel stays as passed.
+        /// goes back to the source. With no handler, Cancel comes back false.
         /// </summary>
-        public void BeforeAddObject(object Value, ref bool Cancel) {
+        public void BeforeAddObject(object Value, out bool Cancel) {
+            Cancel = false;
             if ((m_BeforeAddObjectDelegate != null)) {
                 m_BeforeAddObjectDelegate(Value, out Cancel);
                 return;
             }
         }
         
-        public void BeforeRemoveObject(object Value, ref bool Cancel) {
+        public void BeforeRemoveObject(object Value, out bool Cancel) {
+            Cancel = false;
             if ((m_BeforeRemoveObjectDelegate != null)) {
                 m_BeforeRemoveObjectDelegate(Value, out Cancel);
                 return;
             }
         }
         
-        public void BeforeClearObjects(ref bool Cancel) {
+        public void BeforeClearObjects(out bool Cancel) {
+            Cancel = false;
             if ((m_BeforeClearObjectsDelegate != null)) {
                 m_BeforeClearObjectsDelegate(out Cancel);
                 return;

@@ -65,6 +65,16 @@ namespace Pelrenor.PelvoLio.PClient
     [ComSourceInterfaces("Pelrenor.GeoMedia.PClient._DDocSelectedObjectsEvents\0\0")]
     public class DocSelectedObjectsClass : _DDocSelectedObjects, DocSelectedObjects, _DDocSelectedObjectsEvents_Event
     {
+        public virtual extern event _DDocSelectedObjectsEvents_AddObjectEventHandler AddObject;
+        public virtual extern event _DDocSelectedObjectsEvents_RemoveObjectEventHandler RemoveObject;
+        public virtual extern event _DDocSelectedObjectsEvents_ClearObjectsEventHandler ClearObjects;
+        public virtual extern event _DDocSelectedObjectsEvents_AfterAddObjectEventHandler AfterAddObject;
+        public virtual extern event _DDocSelectedObjectsEvents_AfterRemoveObjectEventHandler AfterRemoveObject;
+        public virtual extern event _DDocSelectedObjectsEvents_AfterClearObjectsEventHandler AfterClearObjects;
+        public virtual extern event _DDocSelectedObjectsEvents_BeforeAddObjectEventHandler BeforeAddObject;
+        public virtual extern event _DDocSelectedObjectsEvents_BeforeRemoveObjectEventHandler BeforeRemoveObject;
+        public virtual extern event _DDocSelectedObjectsEvents_BeforeClearObjectsEventHandler BeforeClearObjects;
+        public virtual extern event _DDocSelectedObjectsEvents__stubeventEventHandler _stubevent;
         /// <summary>
         /// Every member of this class is an extern COM call through InternalCall; the runtime
         /// forwards it to the registered coclass, so the signatures and DispIds must stay as the

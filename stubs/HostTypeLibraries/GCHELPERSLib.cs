@@ -1,0 +1,1 @@
+namespace Pelrenor.PelvoLio.GCHELPERSLib { public interface AddressDefinition {} public interface AddressTransformation {} }

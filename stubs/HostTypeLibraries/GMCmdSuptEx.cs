@@ -1,0 +1,1 @@
+namespace Pelrenor.PelvoLio.GMCmdSuptEx { public interface RecordsetService {} public class RecordsetServiceClass : RecordsetService {} }

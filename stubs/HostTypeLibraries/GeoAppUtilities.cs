@@ -1,0 +1,1 @@
+namespace Pelrenor.PelvoLio.GeoAppUtilities { public class MapViewToolTipText {} }

@@ -1,0 +1,1 @@
+namespace Pelrenor.PelvoLio.GeoMathSvc { public interface GeoMathService {} public class GeoMathServiceClass : GeoMathService {} }

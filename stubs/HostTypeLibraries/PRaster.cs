@@ -1,0 +1,1 @@
+namespace Pelrenor.PelvoLio.PRaster { public interface RasterLegendEntry {} }

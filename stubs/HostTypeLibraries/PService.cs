@@ -1,0 +1,1 @@
+namespace Pelrenor.PelvoLio.PService { public enum PreferenceSetConstants {} public interface DGMPreferenceSet {} }
