@@ -1,1 +1,9 @@
-namespace Pelrenor.PelvoLio.BaseApplication { }
+// Stands in for the host library Pelrenor.PelvoLio.BaseApplication. Part 014 (DialogService.cs) imports this namespace but names
+// nothing in it, so the stand-in declares no host type; the internal type below only makes the namespace exist,
+// so that the using directive binds.
+namespace Pelrenor.PelvoLio.BaseApplication
+{
+    internal static class NamespaceAnchor
+    {
+    }
+}

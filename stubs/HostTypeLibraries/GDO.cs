@@ -23,6 +23,12 @@ namespace Pelrenor.PelvoLio.GDO {
             get;
         }
 
+        [DispId(0x60020006)]
+        bool EOF {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)]
+            get;
+        }
+
         [DispId(0x60020008)]
         string Name {
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)]
@@ -52,6 +58,9 @@ namespace Pelrenor.PelvoLio.GDO {
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020015)]
         void MoveLast();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020016)]
+        void MoveNext();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020018)]
         void Update();
@@ -104,6 +113,9 @@ namespace Pelrenor.PelvoLio.GDO {
         int SubType {
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020015)]
             get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020015)]
+            [param: In]
+            set;
         }
 
         [DispId(0x60020017)]

@@ -1,1 +1,9 @@
-namespace Pelrenor.PelvoLio.GeoAppUtilities.Enums { }
+// Stands in for the host library Pelrenor.PelvoLio.GeoAppUtilities.Enums. Part 014 (PickQuickViewModel.cs) imports this namespace but names
+// nothing in it, so the stand-in declares no host type; the internal type below only makes the namespace exist,
+// so that the using directive binds.
+namespace Pelrenor.PelvoLio.GeoAppUtilities.Enums
+{
+    internal static class NamespaceAnchor
+    {
+    }
+}

@@ -1,7 +1,8 @@
 // Stands in for the host type library Pelrenor.PelvoLio.PBasic (the host's basic geometry library: points, the
-// geometry objects and the format/validate service). Declarations only, with the members that the parts call.
-// The host's type library is not at hand here: the GUIDs below are the stand-in's own, and the interfaces are
-// dispatch-only without dispatch ids, so a call reaches a host object through IDispatch by member name.
+// geometry objects and the format/validate service). Declarations only, with the members that the parts call. The
+// host's type library is not at hand here: the GUIDs below are the stand-in's own, and the interfaces are
+// dispatch-only (so that a subset of members binds by dispatch id rather than by vtable slot) and carry no dispatch
+// ids, since the host's are not known.
 namespace Pelrenor.PelvoLio.PBasic
 {
     using System;

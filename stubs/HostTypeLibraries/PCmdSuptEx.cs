@@ -1,1 +1,9 @@
-namespace Pelrenor.PelvoLio.PCmdSuptEx { }
+// Stands in for the host library Pelrenor.PelvoLio.PCmdSuptEx. Part 014 (ICustomEditColorDialog.cs) imports this namespace but names
+// nothing in it, so the stand-in declares no host type; the internal type below only makes the namespace exist,
+// so that the using directive binds.
+namespace Pelrenor.PelvoLio.PCmdSuptEx
+{
+    internal static class NamespaceAnchor
+    {
+    }
+}

@@ -381,9 +381,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
             vbCancel = false;
             try
             {
-                // This handler takes vbCancel by ref, so it sees the false default and may leave
-                // it unchanged. Out-style handlers must assign it.
-                BeforeWindowDeleteHandler?.Invoke(Caption, ref vbCancel);
+                // The handler takes vbCancel as out, so it must assign it; its value replaces the
+                // false default.
+                BeforeWindowDeleteHandler?.Invoke(Caption, out vbCancel);
             }
             catch (Exception)
             {
@@ -412,9 +412,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
             vbCancel = false;
             try
             {
-                // The handler receives the command's ProgID and can set vbCancel through ref.
+                // The handler receives the command's ProgID and can set vbCancel through out.
                 // Returning true asks the application to skip its own handling.
-                OverrideCommandHandler?.Invoke(ProgID, ref vbCancel);
+                OverrideCommandHandler?.Invoke(ProgID, out vbCancel);
             }
             catch (Exception)
             {
@@ -461,7 +461,7 @@ namespace Pelrenor.PelvoLio.GeoMedia
             vbCancel = false;
             try
             {
-                BeforeWindowNewHandler?.Invoke(ref vbCancel);
+                BeforeWindowNewHandler?.Invoke(out vbCancel);
             }
             catch (Exception)
             {

@@ -123,11 +123,11 @@ namespace Pelrenor.PelvoLio.GeoMedia
         public void BeforeQueryAppend(object Query, out bool vbCancel)
         {
             // The false default lets the change go ahead when no handler is attached. Handlers
-            // receive the value by ref and may set it to true to veto.
+            // assign the value through out and may set it to true to veto.
             vbCancel = false;
             if (BeforeQueryAppendHandler != null)
             {
-                BeforeQueryAppendHandler(Query, ref vbCancel);
+                BeforeQueryAppendHandler(Query, out vbCancel);
             }
         }
 
@@ -140,7 +140,7 @@ namespace Pelrenor.PelvoLio.GeoMedia
             vbCancel = false;
             if (BeforeQueryChangeHandler != null)
             {
-                BeforeQueryChangeHandler(Query, shChangeType, vNewValue, ref vbCancel);
+                BeforeQueryChangeHandler(Query, shChangeType, vNewValue, out vbCancel);
             }
         }
 
@@ -149,7 +149,7 @@ namespace Pelrenor.PelvoLio.GeoMedia
             vbCancel = false;
             if (BeforeQueryFolderAppendHandler != null)
             {
-                BeforeQueryFolderAppendHandler(QueryFolder, ref vbCancel);
+                BeforeQueryFolderAppendHandler(QueryFolder, out vbCancel);
             }
         }
 
@@ -158,7 +158,7 @@ namespace Pelrenor.PelvoLio.GeoMedia
             vbCancel = false;
             if (BeforeQueryFolderChangeHandler != null)
             {
-                BeforeQueryFolderChangeHandler(QueryFolder, shChangeType, vNewValue, ref vbCancel);
+                BeforeQueryFolderChangeHandler(QueryFolder, shChangeType, vNewValue, out vbCancel);
             }
         }
 
@@ -167,7 +167,7 @@ namespace Pelrenor.PelvoLio.GeoMedia
             vbCancel = false;
             if (BeforeQueryFolderRemoveHandler != null)
             {
-                BeforeQueryFolderRemoveHandler(QueryFolder, ref vbCancel);
+                BeforeQueryFolderRemoveHandler(QueryFolder, out vbCancel);
             }
         }
 
@@ -176,7 +176,7 @@ namespace Pelrenor.PelvoLio.GeoMedia
             vbCancel = false;
             if (BeforeQueryRemoveHandler != null)
             {
-                BeforeQueryRemoveHandler(Query, ref vbCancel);
+                BeforeQueryRemoveHandler(Query, out vbCancel);
             }
         }
         ~GMQueryFolderEventPackage()

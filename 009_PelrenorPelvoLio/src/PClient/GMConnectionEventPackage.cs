@@ -76,15 +76,15 @@ namespace Pelrenor.PelvoLio.PClient
         }
 
         /// <summary>
-        /// changeType and newValue are passed through unchanged. The handler takes cancel by ref,
-        /// so it starts from false and need not assign it.
+        /// changeType and newValue are passed through unchanged. The handler takes cancel as out,
+        /// so it must assign it.
         /// </summary>
         public void BeforeChange(int changeType, object newValue, out bool cancel)
         {
             cancel = false;
             if(BeforeChangeHandler != null)
             {
-                BeforeChangeHandler(changeType, newValue, ref cancel);
+                BeforeChangeHandler(changeType, newValue, out cancel);
             }
         }
 

@@ -258,15 +258,15 @@ namespace Pelrenor.PelvoLio.PClient
             }
         }
         /// <summary>
-        /// Handlers take cancel by ref and see the false default, so leaving it alone allows the
-        /// change.
+        /// Handlers take cancel as out and must assign it; without a handler the false default
+        /// allows the change.
         /// </summary>
         public void BeforeChange(object pConnection, int changeType, object newValue, out bool cancel)
         {
             cancel = false;
             if (BeforeChangeHandler != null)
             {
-                BeforeChangeHandler(pConnection, changeType, newValue, ref cancel);
+                BeforeChangeHandler(pConnection, changeType, newValue, out cancel);
             }
         }
 
