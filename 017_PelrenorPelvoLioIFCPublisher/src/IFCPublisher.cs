@@ -60,7 +60,7 @@ namespace Pelrenor.PelvoLio.IFCPublisher
             var notification = recordset.GetExtension("Notification") as Notification;
 
             // Closed recordsets are re-opened before publishing
-            if (notification != null && notification.Status == PClient.Status.disclosed)
+            if (notification != null && notification.Status == (int)PClient.ieNotificationStatus.Closed)
             {
                 notification.Reopen();
             }
