@@ -343,7 +343,7 @@ namespace Pelrenor.PelvoLio.PView {
         }
         
         [DispId(2)]
-        Pelrenor.PelvoLio.PService.LegendEntry LegendEntry {
+        Pelrenor.PelvoLio.PView.LegendEntry LegendEntry {
             [DispId(2)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;

@@ -351,6 +351,23 @@ namespace Pelrenor.PelvoLio.PView {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
+        
+        /// <summary>
+        /// Item is the default member (DispId 0); callers index from 1. Count's dispatch id is not
+        /// given in this code.
+        /// </summary>
+        [DispId(0)]
+        StyleFolder this[[In()][MarshalAs(UnmanagedType.Struct)] object vIndex] {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        int Count {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
     
     [ComImport()]
@@ -405,6 +422,23 @@ namespace Pelrenor.PelvoLio.PView {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new System.Collections.IEnumerator GetEnumerator();
+        
+        /// <summary>
+        /// Item is the default member (DispId 0); callers index from 1. Count's dispatch id is not
+        /// given in this code.
+        /// </summary>
+        [DispId(0)]
+        StyleDefinition this[[In()][MarshalAs(UnmanagedType.Struct)] object vIndex] {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        int Count {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
     
     

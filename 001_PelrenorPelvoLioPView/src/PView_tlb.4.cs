@@ -85,6 +85,8 @@ namespace Pelrenor.PelvoLio.PView
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
         public virtual extern void Delete([MarshalAs(UnmanagedType.Struct), In] object vIndex);
+        [DispId(0)]
+        public virtual extern StyleProperty this[[MarshalAs(UnmanagedType.Struct), In] object vIndex] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     /// <summary>

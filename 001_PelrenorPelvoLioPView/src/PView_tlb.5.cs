@@ -218,6 +218,12 @@ namespace Pelrenor.PelvoLio.PView
         void Fit();
         [DispId(1610743833), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Refresh();
+        /// <summary>
+        /// Properties that parts call (their dispatch ids are not given in this code): the legend's
+        /// entries, and the entries it displays.
+        /// </summary>
+        LegendEntries LegendEntries { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        LegendEntries DisplayEntries { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport, Guid("45BC1730-92F0-11CF-BED2-08003601E3E7"), TypeLibType((TypeLibTypeFlags.FDual | (TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible) | TypeLibTypeFlags.FDispatchable))]
@@ -232,6 +238,12 @@ namespace Pelrenor.PelvoLio.PView
         object Remove([MarshalAs(UnmanagedType.Struct), In] object index);
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
+        /// <summary>
+        /// Item is the default member (DispId 0); callers index from 1 and cast the entry they get.
+        /// </summary>
+        [DispId(0)]
+        object this[[MarshalAs(UnmanagedType.Struct), In] object index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 
     [ComImport, Guid("A11A41D3-2689-449C-941F-D6751B4538FC"), TypeLibType((TypeLibTypeFlags.FDual | (TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible) | TypeLibTypeFlags.FDispatchable))]
@@ -256,5 +268,16 @@ namespace Pelrenor.PelvoLio.PView
         /// </summary>
         [DispId(1610743845), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void LoadData([Optional, MarshalAs(UnmanagedType.Struct), In] object vbForceLoad);
+        /// <summary>
+        /// Properties that parts call (their dispatch ids are not given in this code). DisplayMode
+        /// takes a DisplayModeConstants value; Status is compared with the connection status values.
+        /// </summary>
+        string Title { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        int DisplayMode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        int Status { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        int GeometryCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        Pelrenor.PelvoLio.GDO.GRecordset InputRecordset { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        string GeometryFieldName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        object PropertySet { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
     }
 }

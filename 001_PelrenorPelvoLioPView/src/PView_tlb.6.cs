@@ -209,6 +209,16 @@ namespace Pelrenor.PelvoLio.PView {
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         StyleDefinition Remove([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vIndex);
+
+        /// <summary>
+        /// Item is the default member (DispId 0); the index is a VARIANT.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        StyleDefinition this[[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vIndex] {
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -227,6 +237,26 @@ namespace Pelrenor.PelvoLio.PView {
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         StyleDefinition Copy();
+
+        /// <summary>
+        /// Properties that parts call; their dispatch ids are not given in this code. A composite
+        /// style holds its parts in StyleDefinitions, and each style its settings in
+        /// StyleProperties.
+        /// </summary>
+        string Name {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+
+        _StyleDefinitions StyleDefinitions {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        StyleProperties StyleProperties {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
     }
 
     /// <summary>
@@ -316,6 +346,16 @@ namespace Pelrenor.PelvoLio.PView {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         void Delete([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vIndex);
+
+        /// <summary>
+        /// Item is the default member (DispId 0); callers index by property name.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        StyleProperty this[[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vIndex] {
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
     }
 }
 

@@ -747,11 +747,56 @@ namespace Pelrenor.PelvoLio.PView {
         }
         
         /// <summary>
-        /// Runs the finalization work now, then suppresses the finalizer so that work does not run
+        /// Reached only when Dispose was not called: unadvises the sinks still listed so the
+        /// legend stops calling into handlers nobody holds.
+        /// </summary>
+        ~_ILegendEvents_EventProvider() {
+            this.ReleaseConnection();
+        }
+        
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it
+        /// was added for, then releases the connection point. Both fields end null, so a second
+        /// call does nothing and a later add_* reconnects through Init. Errors are swallowed, and
+        /// then the fields keep what they held.
+        /// </summary>
+        private void ReleaseConnection() {
+            int count;
+            int i;
+            _ILegendEvents_SinkHelper sinkHelper;
+            bool bcs_lock = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref bcs_lock);
+                if ((this.m_aEventSinkHelpers != null)) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (i = 0; (i < count); i = (i + 1)) {
+                        sinkHelper = ((_ILegendEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    this.m_aEventSinkHelpers = null;
+                }
+                // After the Unadvise loop, which still needs the connection point.
+                if ((this.m_ConnectionPoint != null)) {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                }
+            }
+            catch (System.Exception) {
+                // A finalizer must not throw, so a failing Unadvise or release is dropped here.
+            }
+            finally {
+                if (bcs_lock) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Releases the connection now, then suppresses the finalizer so that work does not run
         /// a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }

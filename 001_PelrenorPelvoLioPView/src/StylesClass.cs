@@ -27,5 +27,8 @@ namespace Pelrenor.PelvoLio.PView
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+        [DispId(0)]
+        public virtual extern StyleDefinition this[[In, MarshalAs(UnmanagedType.Struct)] object vIndex] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }
