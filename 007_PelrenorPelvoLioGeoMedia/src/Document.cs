@@ -6,10 +6,11 @@ namespace Pelrenor.PelvoLio.GeoMedia
 	/// <summary>
 	/// Dispatch interface of the application's document (IGMApplication.Document). Its members
 	/// carry no DispId: the runtime binds them by name through GetIDsOfNames. Members whose types
-	/// belong to other type libraries (PClient Connections, PDBPipe QueryFolder and GMProperties,
-	/// PView StyleFolder, CoordSystems CoordSystemsMgr) come back as IDispatch objects for the
-	/// caller to cast. The IID is the one free slot (D8172C28) of the type library's D8172Cxx
-	/// series, between Accelerators and MapWindow.
+	/// belong to other type libraries are typed as type-library import types them (PClient
+	/// Connections and GMProperties, PDBPipe QueryFolder, CoordSystems CoordSystemsMgr); PView's
+	/// StyleFolder still comes back as an IDispatch object for the caller to cast. The IID is the
+	/// one free slot (D8172C28) of the type library's D8172Cxx series, between Accelerators and
+	/// MapWindow.
 	/// </summary>
 	[ComImport, Guid("D8172C28-6296-11D1-BC6B-080036D10B03")]
 	[TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -23,16 +24,16 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			get;
 		}
 
-		object Connections
+		Pelrenor.PelvoLio.PClient.Connections Connections
 		{
-			[return: MarshalAs(UnmanagedType.IDispatch)]
+			[return: MarshalAs(UnmanagedType.Interface)]
 			[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 			get;
 		}
 
-		object QueryFolder
+		Pelrenor.PelvoLio.PDBPipe.QueryFolder QueryFolder
 		{
-			[return: MarshalAs(UnmanagedType.IDispatch)]
+			[return: MarshalAs(UnmanagedType.Interface)]
 			[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 			get;
 		}
@@ -44,16 +45,16 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			get;
 		}
 
-		object CoordSystemsMgr
+		Pelrenor.CoordSystems.Interop.CoordSystemsMgr CoordSystemsMgr
 		{
-			[return: MarshalAs(UnmanagedType.IDispatch)]
+			[return: MarshalAs(UnmanagedType.Interface)]
 			[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 			get;
 		}
 
-		object PropertySet
+		Pelrenor.PelvoLio.PClient.GMProperties PropertySet
 		{
-			[return: MarshalAs(UnmanagedType.IDispatch)]
+			[return: MarshalAs(UnmanagedType.Interface)]
 			[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 			get;
 		}

@@ -648,8 +648,8 @@ namespace Pelrenor.PelvoLio.MapView {
 			get;
 		}
 
-		public virtual extern object CoordSystemsMgr {
-			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		public virtual extern Pelrenor.CoordSystems.Interop.CoordSystemsMgr CoordSystemsMgr {
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;
 		}

@@ -238,8 +238,9 @@ namespace Pelrenor.PelvoLio.MapView
 		/// <summary>
 		/// hWnd(): the stock window-handle property, DispId -515 (DISPID_HWND).
 		/// The properties after it carry no DispId: the runtime binds them by name through
-		/// GetIDsOfNames. Types of other type libraries (PView Legend, CoordSystems
-		/// CoordSystemsMgr, the host's MapWindow) come back as IDispatch objects for the caller to cast.
+		/// GetIDsOfNames. CoordSystemsMgr is typed from the CoordSystems library as type-library
+		/// import types it; the other types of other type libraries (PView Legend, the host's
+		/// MapWindow) come back as IDispatch objects for the caller to cast.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(-515)]
 		int HWnd
@@ -295,9 +296,9 @@ namespace Pelrenor.PelvoLio.MapView
 			get;
 		}
 		
-		object CoordSystemsMgr
+		Pelrenor.CoordSystems.Interop.CoordSystemsMgr CoordSystemsMgr
 		{
-			[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;
 		}

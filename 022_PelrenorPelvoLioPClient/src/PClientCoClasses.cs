@@ -112,24 +112,85 @@ namespace Pelrenor.PelvoLio.PClient
     {
     }
 
-    [ComImport, Guid("B9410FA4-904D-4728-802C-18D7BE9015ED"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    /// <summary>
+    /// Declared with a subset of its members, so it binds through IDispatch by the DispIds that
+    /// GeometryEditServiceClass gives them rather than by vtable slot.
+    /// </summary>
+    [ComImport, Guid("B9410FA4-904D-4728-802C-18D7BE9015ED"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DGMGeometryEditService
     {
         /// <summary>
         /// The map view whose display the service draws its geometries in.
         /// </summary>
         [DispId(1610743808)]
-        object MapView { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] [DispId(1610743808)] set; }
+        object MapView { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(1610743808)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] [DispId(1610743808)] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743811)]
         int AppendGeometry([In, MarshalAs(UnmanagedType.IDispatch)] object Geometry, [In, MarshalAs(UnmanagedType.IDispatch)] object geometryStyle, [In, Optional, MarshalAs(UnmanagedType.Struct)] object keyPointStyle);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743814)]
         void RemoveAllGeometries();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743835)]
+        void AddMapView([In, MarshalAs(UnmanagedType.IDispatch)] object newValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743836)]
+        void RemoveMapView([In, MarshalAs(UnmanagedType.IDispatch)] object newValue);
     }
 
     [ComImport, Guid("B9410FA4-904D-4728-802C-18D7BE9015ED"), CoClass(typeof(GeometryEditServiceClass))]
     public interface GeometryEditService : _DGMGeometryEditService
+    {
+    }
+
+    /// <summary>
+    /// Default interface of GeometryDigitizeServiceClass: it draws the geometries being digitized
+    /// in its map views, point by point. Neither its GUID nor its members' DispIds are in the
+    /// decompiled code: it is declared dispatch-only with no DispIds, so the runtime binds the
+    /// members by name through GetIDsOfNames; the GUID is a placeholder until checked against the
+    /// host's type library.
+    /// </summary>
+    [ComImport, Guid("1ED75DE1-AB81-422D-BB4E-F77AA9F61BF9"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DGMGeometryDigitizeService
+    {
+        object MapView { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+        int GeometryCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        /// <summary>
+        /// The last two arguments are optional; the callers leave them out or pass null.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int AppendGeometry([In, MarshalAs(UnmanagedType.IDispatch)] object Geometry, [In, MarshalAs(UnmanagedType.IDispatch)] object geometryStyle, [In, Optional, MarshalAs(UnmanagedType.Struct)] object keyPointStyle, [In, Optional, MarshalAs(UnmanagedType.Struct)] object vOption);
+        /// <summary>
+        /// Items are numbered from 1, so GeometryCount is the last one appended.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetGeometry([In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void RemoveGeometry([In, MarshalAs(UnmanagedType.Struct)] object Item);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void RemoveAllGeometries();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void AppendPoint([In, MarshalAs(UnmanagedType.Interface)] global::Pelrenor.PelvoLio.PBasic.point point, [In, Optional, MarshalAs(UnmanagedType.Struct)] object vOption);
+        /// <summary>
+        /// Moves the rubber-band point of the geometry being digitized, without appending it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DynamicPoint([In, MarshalAs(UnmanagedType.Interface)] global::Pelrenor.PelvoLio.PBasic.point point, [In, Optional, MarshalAs(UnmanagedType.Struct)] object vOption);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void RemoveAllPoints();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsGeometryComplete([In, Optional, MarshalAs(UnmanagedType.Struct)] object vOption);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsGeometryValid([In, Optional, MarshalAs(UnmanagedType.Struct)] object vOption);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void AddMapView([In, MarshalAs(UnmanagedType.IDispatch)] object newValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void RemoveMapView([In, MarshalAs(UnmanagedType.IDispatch)] object newValue);
+    }
+
+    [ComImport, Guid("1ED75DE1-AB81-422D-BB4E-F77AA9F61BF9"), CoClass(typeof(GeometryDigitizeServiceClass))]
+    public interface GeometryDigitizeService : _DGMGeometryDigitizeService
     {
     }
 
@@ -145,6 +206,11 @@ namespace Pelrenor.PelvoLio.PClient
 
     [ComImport, Guid("AD7A78A5-77CF-49B2-99BD-F97F33180C98"), CoClass(typeof(MeasurementServiceClass))]
     public interface MeasurementService : DGMMeasurementService2
+    {
+    }
+
+    [ComImport, Guid("3BACB621-206C-11D1-B880-00609738317A"), CoClass(typeof(SnapServiceClass))]
+    public interface SnapService : DGMSnapService
     {
     }
 

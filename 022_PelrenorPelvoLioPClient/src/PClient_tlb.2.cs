@@ -205,7 +205,7 @@ namespace Pelrenor.PelvoLio.PClient {
     public class GeometryEditServiceClass : _DGMGeometryEditService, GeometryEditService {
         
         [DispId(1610743808)]
-        public virtual extern object MapView { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In(), MarshalAs(UnmanagedType.IDispatch)] [DispId(1610743808)] set; }
+        public virtual extern object MapView { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(1610743808)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In(), MarshalAs(UnmanagedType.IDispatch)] [DispId(1610743808)] set; }
         
         /// <summary>
         /// The DispId values in this class must match the dispatch IDs of the server's interface;

@@ -259,6 +259,15 @@ namespace Pelrenor.PelvoLio.PClient
     public interface DGMSnapService
     {
         /// <summary>
+        /// The snap radius in world units and the bit mask of the snap types to look for. They
+        /// take the DispIds and vtable slots ahead of FindAllSnapPoints (0x60020004), two to each
+        /// property as in the interfaces beside it.
+        /// </summary>
+        [DispId( 0x60020000 )]
+        double SnapTolerance { [DispId( 0x60020000 )][MethodImpl( MethodImplOptions.InternalCall)] get; [param: In] [DispId( 0x60020000 )][MethodImpl( MethodImplOptions.InternalCall)] set; }
+        [DispId( 0x60020002 )]
+        int SnapTypes { [DispId( 0x60020002 )][MethodImpl( MethodImplOptions.InternalCall)] get; [param: In] [DispId( 0x60020002 )][MethodImpl( MethodImplOptions.InternalCall)] set; }
+        /// <summary>
         /// Every result except the bool return comes back as an out VARIANT or interface; the
         /// caller reads the snap type, distance and key-point indices from the boxed objects.
         /// </summary>

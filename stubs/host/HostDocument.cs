@@ -8,14 +8,14 @@ namespace PelvoLioHost
     {
         public string Name { get; set; }
 
-        public object Connections { get; set; }
+        public Pelrenor.PelvoLio.PClient.Connections Connections { get; set; }
 
-        public object QueryFolder { get; set; }
+        public Pelrenor.PelvoLio.PDBPipe.QueryFolder QueryFolder { get; set; }
 
         public object StyleFolder { get; set; }
 
-        public object CoordSystemsMgr { get; set; }
+        public Pelrenor.CoordSystems.Interop.CoordSystemsMgr CoordSystemsMgr { get; set; }
 
-        public object PropertySet { get; set; }
+        public Pelrenor.PelvoLio.PClient.GMProperties PropertySet { get; set; }
     }
 }

@@ -8,10 +8,11 @@ namespace Pelrenor.PelvoLio.GMCmdSuptEx
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Pelrenor.PelvoLio.GDO;
+    using GMCollection = Pelrenor.PelvoLio.PClient.GMCollection;
 
     /// <summary>
     /// Finds the pipes a record set was built from: GetOriginatingPipes fills the collection of originating
-    /// pipes and the collection of authority-record pipes (PClient collections, passed as IDispatch).
+    /// pipes and the collection of authority-record pipes (PClient collections).
     /// Application must be set first.
     /// </summary>
     [ComImport, Guid("FEACDF9F-DF82-487F-9152-30B18EC9C5B6"), CoClass(typeof(RecordsetServiceClass))]
@@ -29,7 +30,7 @@ namespace Pelrenor.PelvoLio.GMCmdSuptEx
         }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void GetOriginatingPipes([In, MarshalAs(UnmanagedType.Interface)] GRecordset Recordset, [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object OriginatingPipes, [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object AuthorityRecordPipes);
+        void GetOriginatingPipes([In, MarshalAs(UnmanagedType.Interface)] GRecordset Recordset, [In, Out, MarshalAs(UnmanagedType.Interface)] ref GMCollection OriginatingPipes, [In, Out, MarshalAs(UnmanagedType.Interface)] ref GMCollection AuthorityRecordPipes);
     }
 
     [ComImport, Guid("84DE141B-2E5C-4A81-9130-8D30E1DEBA5F"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -38,6 +39,6 @@ namespace Pelrenor.PelvoLio.GMCmdSuptEx
         public virtual extern object Application { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void GetOriginatingPipes([In, MarshalAs(UnmanagedType.Interface)] GRecordset Recordset, [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object OriginatingPipes, [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object AuthorityRecordPipes);
+        public virtual extern void GetOriginatingPipes([In, MarshalAs(UnmanagedType.Interface)] GRecordset Recordset, [In, Out, MarshalAs(UnmanagedType.Interface)] ref GMCollection OriginatingPipes, [In, Out, MarshalAs(UnmanagedType.Interface)] ref GMCollection AuthorityRecordPipes);
     }
 }
