@@ -6,10 +6,12 @@ namespace Pelrenor.PelvoLio.GMService {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Pelrenor.GeoMedia.GMService.__GeocodingDirectoryService\0\0")]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Pelrenor.PelvoLio.GMService.__GeocodingDirectoryService\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("0184AADC-1F16-4130-9764-EC4B2B13055B")]
     public class GeocodingDirectoryServiceClass : _GeocodingDirectoryService, GeocodingDirectoryService, __GeocodingDirectoryService_Event {
+        
+        public virtual extern event __GeocodingDirectoryService_ErrOccuredEventHandler ErrOccured;
         
         /// <summary>
         /// SelectedDefinition is In and Out, so the native call may replace the definition object

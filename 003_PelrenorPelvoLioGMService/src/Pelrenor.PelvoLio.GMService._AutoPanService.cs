@@ -34,5 +34,25 @@ namespace Pelrenor.PelvoLio.GMService
         [System.Runtime.InteropServices.DispId(0x6003000A)]
         [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void TimerExpired();
+        
+        /// <summary>
+        /// Properties that parts call (014's map-view event relay); their dispatch ids are not
+        /// given in this code. MapView is the map view the service pans, null detaching it;
+        /// AutoPanZoneSize is the zone's size as a fraction (0.08 for 8 percent).
+        /// </summary>
+        object MapView
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            set;
+        }
+        
+        double AutoPanZoneSize
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
     }
 }

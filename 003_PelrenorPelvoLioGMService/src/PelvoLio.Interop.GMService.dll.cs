@@ -11,6 +11,10 @@ using Pelrenor.PelvoLio.PClient;
 using Pelrenor.PelvoLio.PDBPipe;
 using Pelrenor.PelvoLio.PService;
 using Pelrenor.PelvoLio.PView;
+// PClient and PDBPipe both declare GRecordset and GField: _CoordGeocodePipe takes PClient's
+// recordset, IFieldProviderCallback PDBPipe's field.
+using GField = Pelrenor.PelvoLio.PDBPipe.GField;
+using GRecordset = Pelrenor.PelvoLio.PClient.GRecordset;
 
 namespace Pelrenor.PelvoLio.GMService
 {
@@ -89,6 +93,16 @@ namespace Pelrenor.PelvoLio.GMService
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
 			m_ConnectionPoint = (IConnectionPoint)ppCP;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// The Change event of __PreferenceSet_Event routes to add_Change and remove_Change, so a
+		/// handler added on the coclass reaches the connection point through them.
+		/// </summary>
+		event __PreferenceSet_ChangeEventHandler __PreferenceSet_Event.Change
+		{
+			add { add_Change(value); }
+			remove { remove_Change(value); }
 		}
 
 		public void add_Change(__PreferenceSet_ChangeEventHandler A_1)
@@ -192,12 +206,62 @@ namespace Pelrenor.PelvoLio.GMService
 		}
 
 		/// <summary>
+		/// Reached only when Dispose was not called: unadvises the sinks still listed, so the
+		/// source stops calling into handlers nobody holds.
+		/// </summary>
+		~__PreferenceSet_EventProvider()
+		{
+			ReleaseConnection();
+		}
+
+		/// <summary>
+		/// Shared by Dispose and the finalizer: unadvises every listed sink, then releases the
+		/// connection point. Both fields end null, so a second call does nothing and a later add
+		/// reconnects through Init. A failing Unadvise or release is dropped, as a finalizer
+		/// must not throw; the fields then keep what they held.
+		/// </summary>
+		private void ReleaseConnection()
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__PreferenceSet_SinkHelper sinkHelper = (__PreferenceSet_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					m_aEventSinkHelpers = null;
+				}
+				// After the Unadvise loop, which still needs the connection point.
+				if (m_ConnectionPoint != null)
+				{
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
 		/// Dispose runs the finalizer logic directly, then suppresses finalization so the cleanup
 		/// does not run a second time.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseConnection();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -259,6 +323,15 @@ namespace Pelrenor.PelvoLio.GMService
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
 			m_ConnectionPoint = (IConnectionPoint)ppCP;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// Routes to add_Panned and remove_Panned, as Change does.
+		/// </summary>
+		event __AutoPanService_PannedEventHandler __AutoPanService_Event.Panned
+		{
+			add { add_Panned(value); }
+			remove { remove_Panned(value); }
 		}
 
 		/// <summary>
@@ -344,9 +417,52 @@ namespace Pelrenor.PelvoLio.GMService
 			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)A_1);
 		}
 
+		~__AutoPanService_EventProvider()
+		{
+			ReleaseConnection();
+		}
+
+		/// <summary>
+		/// Same cleanup as __PreferenceSet_EventProvider.ReleaseConnection.
+		/// </summary>
+		private void ReleaseConnection()
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__AutoPanService_SinkHelper sinkHelper = (__AutoPanService_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					m_aEventSinkHelpers = null;
+				}
+				// After the Unadvise loop, which still needs the connection point.
+				if (m_ConnectionPoint != null)
+				{
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseConnection();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -412,6 +528,15 @@ namespace Pelrenor.PelvoLio.GMService
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
 			m_ConnectionPoint = (IConnectionPoint)ppCP;
 			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// Routes to add_ErrOccured and remove_ErrOccured, as Change does.
+		/// </summary>
+		event __GeocodingDirectoryService_ErrOccuredEventHandler __GeocodingDirectoryService_Event.ErrOccured
+		{
+			add { add_ErrOccured(value); }
+			remove { remove_ErrOccured(value); }
 		}
 
 		/// <summary>
@@ -496,9 +621,52 @@ namespace Pelrenor.PelvoLio.GMService
 			m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)A_1);
 		}
 
+		~__GeocodingDirectoryService_EventProvider()
+		{
+			ReleaseConnection();
+		}
+
+		/// <summary>
+		/// Same cleanup as __PreferenceSet_EventProvider.ReleaseConnection.
+		/// </summary>
+		private void ReleaseConnection()
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						__GeocodingDirectoryService_SinkHelper sinkHelper = (__GeocodingDirectoryService_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					m_aEventSinkHelpers = null;
+				}
+				// After the Unadvise loop, which still needs the connection point.
+				if (m_ConnectionPoint != null)
+				{
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseConnection();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -539,11 +707,28 @@ namespace Pelrenor.PelvoLio.GMService
 	/// </summary>
 	[ComImport]
 	[Guid("74389327-A25F-11D1-B8AA-00609738317A")]
-	[ComSourceInterfaces("Pelrenor.GeoMedia.GMService.__AutoPanService\0\0")]
+	[ComSourceInterfaces("Pelrenor.PelvoLio.GMService.__AutoPanService\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class AutoPanServiceClass : _AutoPanService, AutoPanService, __AutoPanService_Event
 	{
+		public virtual extern event __AutoPanService_PannedEventHandler Panned;
+
+		public virtual extern object MapView
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.IDispatch)]
+			set;
+		}
+
+		public virtual extern double AutoPanZoneSize
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+
 		[DispId(1610809351)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void AutoPan([In] int WindowX, [In] int WindowY);
