@@ -75,14 +75,4 @@ namespace Pelrenor.PelvoLio.PCmdSupt {
         [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern void set_Color([In, Out, ComAliasName("stdole.OLE_COLOR")] ref uint A_1);
     }
-
-/// <summary>
-/// The numeric values cross the COM boundary, so they must stay 0 and 1.
-/// </summary>
-[Guid("96C747CC-F2EF-452F-BD9C-F0717F306594")]
-public enum ColorPopupElementTypeConstants
-{
-   gmcpdLinear = 0,
-   gmcpdArea = 1
-}
 }

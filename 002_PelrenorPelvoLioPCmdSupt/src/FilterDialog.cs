@@ -4,6 +4,9 @@ using System.Runtime.CompilerServices;
 
 using Pelrenor.PelvoLio.GDO;
 using Pelrenor.PelvoLio.PClient;
+// PClient holds its own copies of these two data-object interfaces; the ones meant here are GDO's.
+using GRecordset = Pelrenor.PelvoLio.GDO.GRecordset;
+using GField = Pelrenor.PelvoLio.GDO.GField;
 
 namespace Pelrenor.PelvoLio.PCmdSupt 
 {
@@ -14,6 +17,7 @@ namespace Pelrenor.PelvoLio.PCmdSupt
 	/// values; appending after ColorPopupElementTextFont is the only change that leaves every value
 	/// below it unchanged.
 	/// </summary>
+	[Guid("96C747CC-F2EF-452F-BD9C-F0717F306594")]
 	public enum ColorPopupElementTypeConstants : int																																{
 		ColorPopupElementAreaFill  = 0,
 		ColorPopupElementFillPattern  = 1,
@@ -31,7 +35,46 @@ namespace Pelrenor.PelvoLio.PCmdSupt
 		ColorPopupElementPointFontExpanded  = (ColorPopupElementPointFont + 1),
 		ColorPopupElementPointImage  = (ColorPopupElementPointFontExpanded + 1),
 		ColorPopupElementPointSymbol  = (ColorPopupElementPointImage + 1),
-		ColorPopupElementTextFont  = (ColorPopupElementPointSymbol + 1)
+		ColorPopupElementTextFont  = (ColorPopupElementPointSymbol + 1),
+
+		// The names the ColorDialog and GMColorPopupDlg copies of this enum gave (ColorDialog.cs,
+		// PCmdSupt.cs), kept here with the values they had there.
+
+		/// <summary>
+		/// The numeric values cross the COM boundary, so they must stay 0 and 1.
+		/// </summary>
+		gmcpdLinear = 0,
+		gmcpdArea = 1,
+
+		// Constants for selecting the subset of symoblogy fields used to compose an element when
+		// using the GMColorPopupDlg dialog box. These fields determine what symbology fields are
+		// available for styling via the GMColorPopupDlg.PropertySet property.
+
+		/// <summary>
+		/// The <see cref="GMColorPopupDlg.PropertySet"/> property will be assigned a
+		/// &quot;GMEXT_label&quot; <see cref="PropertySet"/> which may contain fields
+		/// named &quot;SYMBOLOGY_COLOR_RGB&quot; and/or &quot;CS_SYMBOLOGY_COLOR_RGB&quot; fields.
+		/// </summary>
+		gmcetText = 0,
+
+		/// <summary>
+		/// The <see cref="GMColorPopupDlg.PropertySet"/> property will be assigned a
+		/// &quot;GMEXT_Polygon&quot; <see cref="PropertySet"/> which may contain fields
+		/// named &quot;SYMBOLOGY_COLOR_RGB&quot; or &quot;CS_SYMBOLOGY_COLOR_RGB&quot;,
+		/// as well as symoblogy fields &quot;SYMBOLOGY_FILL_STYLE&quot; and
+		/// &quot;SYMBOLOGY_FILL_BACKGROUND_COLOR_RGB&quot;, and their respective
+		/// &quot;CS_SYMBOLOGY&quot; counterparts.
+		/// </summary>
+		gmcetFill = 1,
+
+		/// <summary>
+		/// The <see cref="GMColorPopupDlg.PropertySet"/> property will be assigned a
+		/// &quot;GMEXT_Border&quot; fields named &quot;SYMBOLOGY_COLOR_RGB&quot; or
+		/// &quot;CS_SYMBOLOGY_COLOR_RGB&quot; fields, as well as symoblogy fields
+		/// &quot;SYMBOLOGY_LINE_STYLE&quot; and &quot;SYMBOLOGY_LINE_WEIGHT&quot;, and
+		/// their respective &quot;CS_SYMBOLOGY&quot; counterparts.
+		/// </summary>
+		gmcetBorder = 2
 	}
 
 	#endregion
@@ -344,14 +387,11 @@ namespace Pelrenor.PelvoLio.PCmdSupt
 	{
 		/// <summary>
 		/// The set accessor is declared before the get accessor; this order is part of the vtable
-		/// layout and must be kept.
+		/// layout and must be kept. A property, as GMICCustomFilterServiceClass implements it: the
+		/// value goes in by value.
 		/// </summary>
 		[DispId(1745027072)]
-		void set_collectionOfIDs([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object value);
-		
-		[DispId(1745027072)]
-		[return: MarshalAs(UnmanagedType.IDispatch)]
-		object get_collectionOfIDs();
+		object collectionOfIDs { [param: In, MarshalAs(UnmanagedType.IDispatch)] set; [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 		
 		/// <summary>
 		/// The recordset is passed by reference, so the service may replace the caller's GRecordset

@@ -1,5 +1,7 @@
 using Pelrenor.PelvoLio.GDO;
 using Pelrenor.PelvoLio.PClient;
+// PClient holds its own copy of GRecordset; the one meant here is GDO's.
+using GRecordset = Pelrenor.PelvoLio.GDO.GRecordset;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
@@ -211,9 +213,9 @@ namespace Pelrenor.PelvoLio.PCmdSupt
         public virtual extern void set_DialogTop([In, Out] ref int A_1);
 
         /// <summary>
-        /// ElementType uses the ColorPopupElementTypeConstants declared below. That enum's implicit
-        /// values 0, 1 and 2 are what cross the interface, so inserting or reordering its members
-        /// changes the meaning of stored values.
+        /// ElementType uses the ColorPopupElementTypeConstants declared in FilterDialog.cs. Its
+        /// gmcetText, gmcetFill and gmcetBorder values 0, 1 and 2 are what cross the interface, so
+        /// changing them changes the meaning of stored values.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027072)]
         public virtual extern ColorPopupElementTypeConstants get_ElementType();
@@ -355,44 +357,6 @@ namespace Pelrenor.PelvoLio.PCmdSupt
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809360)]
         public virtual extern int Show();
     }
-
-    #region ColorPopupElementTypeConstants Enumeration
-    /// <summary>
-    /// Constants for selecting the subset of symoblogy fields used to compose an
-    /// element when using the <see cref="GMColorPopupDlg"/> dialog box.  These
-    /// fields determine what symbology fields are available for styling via the
-    /// <see cref="GMColorPopupDlg.PropertySet"/> property.
-    /// </summary>
-    /// <seealso cref="GMColorPopupDlg"/>
-    public enum ColorPopupElementTypeConstants
-    {
-        /// <summary>
-        /// The <see cref="GMColorPopupDlg.PropertySet"/> property will be assigned a
-        /// &quot;GMEXT_label&quot; <see cref="PropertySet"/> which may contain fields
-        /// named &quot;SYMBOLOGY_COLOR_RGB&quot; and/or &quot;CS_SYMBOLOGY_COLOR_RGB&quot; fields.
-        /// </summary>
-        gmcetText,
-
-        /// <summary>
-        /// The <see cref="GMColorPopupDlg.PropertySet"/> property will be assigned a
-        /// &quot;GMEXT_Polygon&quot; <see cref="PropertySet"/> which may contain fields
-        /// named &quot;SYMBOLOGY_COLOR_RGB&quot; or &quot;CS_SYMBOLOGY_COLOR_RGB&quot;,
-        /// as well as symoblogy fields &quot;SYMBOLOGY_FILL_STYLE&quot; and
-        /// &quot;SYMBOLOGY_FILL_BACKGROUND_COLOR_RGB&quot;, and their respective
-        /// &quot;CS_SYMBOLOGY&quot; counterparts.
-        /// </summary>
-        gmcetFill,
-
-        /// <summary>
-        /// The <see cref="GMColorPopupDlg.PropertySet"/> property will be assigned a
-        /// &quot;GMEXT_Border&quot; fields named &quot;SYMBOLOGY_COLOR_RGB&quot; or
-        /// &quot;CS_SYMBOLOGY_COLOR_RGB&quot; fields, as well as symoblogy fields
-        /// &quot;SYMBOLOGY_LINE_STYLE&quot; and &quot;SYMBOLOGY_LINE_WEIGHT&quot;, and
-        /// their respective &quot;CS_SYMBOLOGY&quot; counterparts.
-        /// </summary>
-        gmcetBorder
-    };
-    #endregion
 
     #region FunctionalAttributeDialogModeConstants Enumeration
 	/// <summary>

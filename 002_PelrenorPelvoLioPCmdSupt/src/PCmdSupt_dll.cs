@@ -39,7 +39,7 @@ namespace Pelrenor.PelvoLio.PCmdSupt
 	}
 
 	[ComImport, CoClass(typeof(LegendEntryPropertiesDialogClass)), Guid("D80DB63F-FA2D-44e8-A7AA-737B12791DD4")]
-	public interface LegendEntryPropertiesDialog : _LegendEntryPropertiesDialog
+	public interface LegendEntryPropertiesDialog : _LegendEntryPropertiesDialog, __LegendEntryPropertiesDialog_Event
 	{
 	}
 
@@ -215,6 +215,16 @@ namespace Pelrenor.PelvoLio.PCmdSupt
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1610809349)]
 		public virtual extern int Show();
+
+		/// <summary>
+		/// __LegendEntryPropertiesDialog_Event: the runtime routes these to
+		/// __LegendEntryPropertiesDialog_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Apply(__LegendEntryPropertiesDialog_ApplyEventHandler A_1);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Apply(__LegendEntryPropertiesDialog_ApplyEventHandler A_1);
 	}
 
 	/// <summary>
@@ -336,6 +346,17 @@ namespace Pelrenor.PelvoLio.PCmdSupt
 	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("AF97E949-65E2-11D1-A004-0800368EFF02"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class LoadDataServiceClass : _LoadDataService, LoadDataService
 	{
+		/// <summary>
+		/// The application the data is loaded into, as GMControls' explorer sets it before
+		/// LoadData. Its dispatch id is not given in this code.
+		/// </summary>
+		public virtual extern object Application
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In, MarshalAs(UnmanagedType.IDispatch)]
+			set;
+		}
+
 		/// <summary>
 		/// The window is passed as IDispatch, so the object given must be late-bindable.
 		/// </summary>

@@ -3,6 +3,8 @@ namespace Pelrenor.PelvoLio.PCmdSupt
     using Pelrenor.PelvoLio.GDO;
     using Pelrenor.PelvoLio.PClient;
     using Pelrenor.PelvoLio.PDBPipe;
+    // PClient and PDBPipe both declare GDatabase (one COM interface, one GUID); PDBPipe's is taken.
+    using GDatabase = Pelrenor.PelvoLio.PDBPipe.GDatabase;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

@@ -5,7 +5,8 @@ namespace Pelrenor.PelvoLio.PCmdSupt
 	
 	
 	/// <summary>
-	/// Delegate declaration.
+	/// Delegate declaration. Handler type for the dialog's Apply notification; it takes no
+	/// arguments and returns nothing.
 	/// </summary>
 	[
 	ComVisible(false)
@@ -35,5 +36,20 @@ namespace Pelrenor.PelvoLio.PCmdSupt
 		void Apply();
 		
 		#endregion
+	}
+	
+	/// <summary>
+	/// Event view of __LegendEntryPropertiesDialog; calls on it go to
+	/// __LegendEntryPropertiesDialog_EventProvider.
+	/// </summary>
+	[
+	ComEventInterface(typeof(__LegendEntryPropertiesDialog), typeof(__LegendEntryPropertiesDialog_EventProvider))
+	, TypeLibType(TypeLibTypeFlags.FHidden)
+	, ComVisible(false)
+	]
+	public interface __LegendEntryPropertiesDialog_Event
+	{
+		void add_Apply(__LegendEntryPropertiesDialog_ApplyEventHandler A_1);
+		void remove_Apply(__LegendEntryPropertiesDialog_ApplyEventHandler A_1);
 	}
 }

@@ -7,11 +7,6 @@ using Pelrenor.PelvoLio.PCmdSupt;
 
 namespace Pelrenor.PelvoLio.PCmdSupt
  {    
-   /// <summary>
-   /// Handler type for the dialog's Apply notification; it takes no arguments and returns nothing.
-   /// </summary>
-   public delegate void __LegendEntryPropertiesDialog_ApplyEventHandler();
-   
    internal sealed partial class __LegendEntryPropertiesDialog_EventProvider : __LegendEntryPropertiesDialog_Event, IDisposable
    {
       /// <summary>
@@ -108,9 +103,57 @@ namespace Pelrenor.PelvoLio.PCmdSupt
         WeakReference((IConnectionPointContainer)A_1, false);
       }
       
+      /// <summary>
+      /// Reached only when Dispose was not called: unadvises the sinks still listed so the dialog
+      /// stops calling into handlers nobody holds.
+      /// </summary>
+      ~__LegendEntryPropertiesDialog_EventProvider()
+      {
+         ReleaseConnection();
+      }
+
+      /// <summary>
+      /// Shared by Dispose and the finalizer: unadvises every listed sink, then releases the
+      /// connection point. Both fields end null, so a second call does nothing and a later
+      /// add_Apply reconnects through Init. Errors are swallowed, and then the fields keep what
+      /// they held.
+      /// </summary>
+      private void ReleaseConnection()
+      {
+         int t_count,t_index;
+         __LegendEntryPropertiesDialog_SinkHelper t_SinkHelper;
+
+         lock(this)
+         {
+            try
+            {
+               if (m_aEventSinkHelpers != null)
+               {
+                  t_count= m_aEventSinkHelpers.Count;
+                  for (t_index=0; t_index < t_count; t_index++)
+                  {
+                     t_SinkHelper= (__LegendEntryPropertiesDialog_SinkHelper)m_aEventSinkHelpers[t_index];
+                     m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
+                  }
+                  m_aEventSinkHelpers= null;
+               }
+               // After the Unadvise loop, which still needs the connection point.
+               if (m_ConnectionPoint != null)
+               {
+                  Marshal.ReleaseComObject(m_ConnectionPoint);
+                  m_ConnectionPoint=null;
+               }
+            }
+            catch (Exception)
+            {
+               // A finalizer must not throw, so a failing Unadvise or release is dropped here.
+            }
+         } // lock(this)
+      }
+
       public void Dispose()
       {
-         Finalize();
+         ReleaseConnection();
          System.GC.SuppressFinalize(this);
       }
    }
