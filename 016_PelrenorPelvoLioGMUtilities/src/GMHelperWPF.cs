@@ -95,7 +95,7 @@ namespace Pelrenor.PelvoLio.GMUtilities
             string applicationName = "GeoMedia Professional";
             // The key path includes the value of Version.GetVersion(), so help is looked up only
             // under that version's key.
-            string registryHelpKeyPath = registryRootKeyPath + applicationName + "\\" + Version.GetVersion() + registrySubKeyPath;
+            string registryHelpKeyPath = registryRootKeyPath + applicationName + "\\" + Pelrenor.PelvoLio.Utilities.Version.GetVersion() + registrySubKeyPath;
 
             // Check name of the help file
             if (String.IsNullOrEmpty(helpFileName))

@@ -3,7 +3,8 @@ using System.Linq;
 using System.Runtime.InteropServices;
 
 using Pelrenor.PelvoLio.GeoMedia;
-using Pelrenor.PelvoLio.MapviewLib;
+using Pelrenor.PelvoLio.MapView;
+using MapviewLib = Pelrenor.PelvoLio.MapView;
 using Pelrenor.PelvoLio.GDO;
 using Pelrenor.PelvoLio.PClient;
 using Pelrenor.PelvoLio.PBasic;
@@ -88,13 +89,13 @@ namespace Pelrenor.PelvoLio.GMUtilities
                     }
                     else
                     {
-                        // The loop does not stop at a match, so with several spatial fields the
-                        // last one is returned.
+                        // The first spatial field is taken.
                         foreach (Pelrenor.PelvoLio.PClient.GField gField in gFields)
                         {
                             if (gField.Type == (short)GDO.DataTypeConstants.gdbSpatial)
                             {
                                 primaryGeometryField = gField;
+                                break;
                             }
                         }
                         // Graphic fields are considered only when no spatial field exists.
@@ -105,6 +106,7 @@ namespace Pelrenor.PelvoLio.GMUtilities
                                 if (gField.Type == (short)GDO.DataTypeConstants.gdbGraphic)
                                 {
                                     primaryGeometryField = gField;
+                                    break;
                                 }
                             }
                         }

@@ -4,12 +4,13 @@ using Pelrenor.PelvoLio.PBasic;
 using Pelrenor.PelvoLio.GMAdvanceSnap;
 using Pelrenor.PelvoLio.GeoMedia;
 using Pelrenor.PelvoLio.GeoMathSvc;
-using Pelrenor.PelvoLio.MapviewLib;
+using Pelrenor.PelvoLio.MapView;
 using Pelrenor.PelvoLio.PClient;
 using Pelrenor.PelvoLio.PControl;
 using Pelrenor.PelvoLio.GMService;
 using Pelrenor.PelvoLio.PView;
 using Pelrenor.PelvoLio.GDO;
+using GField = Pelrenor.PelvoLio.GDO.GField;
 namespace Pelrenor.PelvoLio.GMUtilities
 {
     public class LocateAndSnapService : IDisposable
@@ -387,7 +388,7 @@ namespace Pelrenor.PelvoLio.GMUtilities
                     double x = 0.0, y = 0.0, z = 0.0;
                     // A move updates only the readout and only when the preference allows it. A
                     // click always sets the anchor point, whether or not the readout is updated.
-                    if (MouseEventsType.geoMouseMove == MoveOrClickValue)
+                    if (MouseEventsType.pccMouseMove == MoveOrClickValue)
                     {
                         bool coordType = _Preferences.CoordinatesUpdateOnMouseMove;
                         if (_Preferences.CoordinatesUpdateOnMouseMove)
@@ -398,7 +399,7 @@ namespace Pelrenor.PelvoLio.GMUtilities
                             gmPrecisionCoordinate.DisplayWorldPoint(ref x, ref y, ref z);
                         }
                     }
-                    else if (MouseEventsType.geoMouseClick == MoveOrClickValue)
+                    else if (MouseEventsType.pccMouseClick == MoveOrClickValue)
                     {
 
                         if (_Preferences.CoordinatesUpdateOnClick)

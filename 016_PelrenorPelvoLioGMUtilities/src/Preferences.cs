@@ -85,11 +85,23 @@ namespace Pelrenor.PelvoLio.GMUtilities
 
         /// <summary>
         /// Returns null until a PreferenceSet has been assigned; the getters below cannot read
-        /// stored values without one.
+        /// stored values without one. Setting it unhooks the previous set's Change event, hooks
+        /// the new set's and loads its values.
         /// </summary>
         public PreferenceSet PreferenceSet
         {
             get { return _PreferenceSet; }
+            set
+            {
+                if (_PreferenceSet != null)
+                    _PreferenceSet.Change -= _PreferenceSet_Change;
+                _PreferenceSet = value;
+                if (_PreferenceSet != null)
+                {
+                    _PreferenceSet.Change += _PreferenceSet_Change;
+                    PopulatePreferenceSetValues();
+                }
+            }
         }
 
         /// <summary>
@@ -261,6 +273,12 @@ namespace Pelrenor.PelvoLio.GMUtilities
                     break;
                 case "PanMapWindowsAutomatically":
                     PanMapWindowsAutomatically = (bool)value;
+                    break;
+                case "CoordinatesUpdateOnMouseMove":
+                    CoordinatesUpdateOnMouseMove = (bool)value;
+                    break;
+                case "CoordinatesUpdateOnClick":
+                    CoordinatesUpdateOnClick = (bool)value;
                     break;
                 default:
                     break;
