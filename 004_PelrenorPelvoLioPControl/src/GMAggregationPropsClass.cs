@@ -38,5 +38,13 @@ namespace Pelrenor.PelvoLio.PControl
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809390)]
 		public virtual extern void RemoveFromCallbackList([In(), MarshalAs(UnmanagedType.Interface)] Pelrenor.PelvoLio.PCmdSupt.IChangePropertiesCallback CallbackInterface);
+		
+		/// <summary>
+		/// __GMAggregationProps_Event: the runtime routes these to __GMAggregationProps_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(__GMAggregationProps_ChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(__GMAggregationProps_ChangeEventHandler A_1);
 	}
 }

@@ -46,5 +46,13 @@ namespace Pelrenor.PelvoLio.PControl
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809389)]
 		public virtual extern bool Validate();
+		
+		/// <summary>
+		/// __GMBufferZoneProps_Event: the runtime routes these to __GMBufferZoneProps_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(__GMBufferZoneProps_ChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(__GMBufferZoneProps_ChangeEventHandler A_1);
 	}
 }

@@ -158,6 +158,24 @@ namespace Pelrenor.PelvoLio.PControl
             m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) A_1);
         }
 
+        /// <summary>
+        /// Reached only when Dispose was not called: unadvises the sinks still listed, so the control
+        /// stops calling into handlers nobody holds.
+        /// </summary>
+        ~__GMGeomInfoPipeProps_EventProvider()
+        {
+            this.ReleaseConnection();
+        }
+
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it was
+        /// added for, then releases the connection point (EventProviderConnection.Release).
+        /// </summary>
+        private void ReleaseConnection()
+        {
+            EventProviderConnection.Release(this, ref this.m_aEventSinkHelpers, ref this.m_ConnectionPoint, sinkHelper => ((__GMGeomInfoPipeProps_SinkHelper)sinkHelper).m_dwCookie);
+        }
+
         // Implements System.IDisposable.
         public void Dispose()
         {
@@ -165,7 +183,7 @@ namespace Pelrenor.PelvoLio.PControl
             System.GC.SuppressFinalize(this);
             // The finalizer's work runs once here, after the garbage collector has been told to
             // skip it.
-            Finalize();
+            ReleaseConnection();
         }
     }
     #endregion _GMGeomInfoPipeProps_EventProvider_ConnectionPoint

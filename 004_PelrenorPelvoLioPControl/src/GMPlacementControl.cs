@@ -242,9 +242,27 @@ namespace Pelrenor.PelvoLio.PControl
             }
         }
 
+        /// <summary>
+        /// Reached only when Dispose was not called: unadvises the sinks still listed, so the control
+        /// stops calling into handlers nobody holds.
+        /// </summary>
+        ~__GMPlacementControl_EventProvider()
+        {
+            this.ReleaseConnection();
+        }
+
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it was
+        /// added for, then releases the connection point (EventProviderConnection.Release).
+        /// </summary>
+        private void ReleaseConnection()
+        {
+            EventProviderConnection.Release(this, ref this.m_aEventSinkHelpers, ref this.m_ConnectionPoint, sinkHelper => ((__GMPlacementControl_SinkHelper)sinkHelper).m_dwCookie);
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseConnection();
             GC.SuppressFinalize(this);
         }
     }

@@ -61,5 +61,13 @@ namespace Pelrenor.PelvoLio.PControl
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_OutputRecordSet([In, MarshalAs(UnmanagedType.Interface), Out] ref Pelrenor.PelvoLio.PDBPipe.GRecordset A_1);
+
+		/// <summary>
+		/// __GMSpatialDifferenceProps_Event: the runtime routes these to __GMSpatialDifferenceProps_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(__GMSpatialDifferenceProps_ChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(__GMSpatialDifferenceProps_ChangeEventHandler A_1);
 	}
 }

@@ -157,13 +157,31 @@ namespace Pelrenor.PelvoLio.PControl
             m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) A_1);
         }
 
+        /// <summary>
+        /// Reached only when Dispose was not called: unadvises the sinks still listed, so the control
+        /// stops calling into handlers nobody holds.
+        /// </summary>
+        ~__GMSpatialIntersectionProps_EventProvider()
+        {
+            this.ReleaseConnection();
+        }
+
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it was
+        /// added for, then releases the connection point (EventProviderConnection.Release).
+        /// </summary>
+        private void ReleaseConnection()
+        {
+            EventProviderConnection.Release(this, ref this.m_aEventSinkHelpers, ref this.m_ConnectionPoint, sinkHelper => ((__GMSpatialIntersectionProps_SinkHelper)sinkHelper).m_dwCookie);
+        }
+
         // Implements System.IDisposable.
         public void Dispose()
         {
             // Tell GC not to call Finalize.
             System.GC.SuppressFinalize(this);
             // The finalizer is suppressed and its work is run directly, so it happens only once.
-            Finalize();
+            ReleaseConnection();
         }
     }
     #endregion _GMSpatialIntersectionProps_EventProvider_ConnectionPoint

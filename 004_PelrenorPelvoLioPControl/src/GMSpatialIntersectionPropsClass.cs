@@ -57,5 +57,13 @@ namespace Pelrenor.PelvoLio.PControl
 		[DispId(1610809360)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void RaiseAnException([In, Out] ref int lErrorNumber);
+
+		/// <summary>
+		/// __GMSpatialIntersectionProps_Event: the runtime routes these to __GMSpatialIntersectionProps_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(__GMSpatialIntersectionProps_ChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(__GMSpatialIntersectionProps_ChangeEventHandler A_1);
 	}
 }

@@ -49,5 +49,13 @@ namespace Pelrenor.PelvoLio.PControl
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_OutputRecordSet([In, MarshalAs(UnmanagedType.Interface), Out] ref Pelrenor.PelvoLio.PDBPipe.GRecordset A_1);
+
+		/// <summary>
+		/// __GMSpatialSubsetProps_Event: the runtime routes these to __GMSpatialSubsetProps_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(__GMSpatialSubsetProps_ChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(__GMSpatialSubsetProps_ChangeEventHandler A_1);
 	}
 }

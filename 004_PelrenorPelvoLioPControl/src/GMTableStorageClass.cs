@@ -52,5 +52,13 @@ namespace Pelrenor.PelvoLio.PControl
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern bool Validate();
+
+		/// <summary>
+		/// __GMTableStorage_Event: the runtime routes these to __GMTableStorage_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(__GMTableStorage_ChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(__GMTableStorage_ChangeEventHandler A_1);
 	}
 }

@@ -54,5 +54,13 @@ namespace Pelrenor.PelvoLio.PControl
 		[DispId(1745027072)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Application([In, MarshalAs(UnmanagedType.IDispatch), Out] ref object A_1);
+
+		/// <summary>
+		/// __GMTextConflictDetection_Event: the runtime routes these to __GMTextConflictDetection_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(__GMTextConflictDetection_ChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(__GMTextConflictDetection_ChangeEventHandler A_1);
 	}
 }

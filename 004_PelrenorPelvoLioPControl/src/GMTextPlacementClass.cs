@@ -31,5 +31,45 @@ namespace Pelrenor.PelvoLio.PControl
 		[DispId(1610809378)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool ValidateSpaces();
+
+		/// <summary>
+		/// __GMTextPlacement_Event: the runtime routes these to __GMTextPlacement_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_FeatureClassChanged(__GMTextPlacement_FeatureClassChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_FeatureClassChanged(__GMTextPlacement_FeatureClassChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_AlignmentChanged(__GMTextPlacement_AlignmentChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AlignmentChanged(__GMTextPlacement_AlignmentChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_TextChanged(__GMTextPlacement_TextChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_TextChanged(__GMTextPlacement_TextChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_PointPlacementModeChanged(__GMTextPlacement_PointPlacementModeChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_PointPlacementModeChanged(__GMTextPlacement_PointPlacementModeChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_PlacementAngleChanged(__GMTextPlacement_PlacementAngleChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_PlacementAngleChanged(__GMTextPlacement_PlacementAngleChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_SpacesChanged(__GMTextPlacement_SpacesChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_SpacesChanged(__GMTextPlacement_SpacesChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyUp(__GMTextPlacement_KeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyUp(__GMTextPlacement_KeyUpEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_AutoIncrementChanged(__GMTextPlacement_AutoIncrementChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AutoIncrementChanged(__GMTextPlacement_AutoIncrementChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_IncrementChanged(__GMTextPlacement_IncrementChangedEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_IncrementChanged(__GMTextPlacement_IncrementChangedEventHandler A_1);
 	}
 }

@@ -34,5 +34,13 @@ namespace Pelrenor.PelvoLio.PControl
 		[DispId(1610809371)]
 		[MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Pelrenor.PelvoLio.GDO.GField GetPrimaryGeometryField([In, MarshalAs(UnmanagedType.Interface), Out] ref Pelrenor.PelvoLio.GDO.GRecordset objRecordSet);
+
+		/// <summary>
+		/// __GMUnion_Event: the runtime routes these to __GMUnion_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(__GMUnion_ChangeEventHandler A_1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(__GMUnion_ChangeEventHandler A_1);
 	}
 }

@@ -37,4 +37,12 @@ public class GMWebBrowserClass : _GMWebBrowser, GMWebBrowser, __GMWebBrowser_Eve
     /// </summary>
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(-552)]
     public virtual extern void ShowAboutBox();
+
+    /// <summary>
+    /// __GMWebBrowser_Event: the runtime routes these to __GMWebBrowser_EventProvider.
+    /// </summary>
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_CaptionChange(global::Pelrenor.PelvoLio.PControl.__GMWebBrowser_CaptionChangeEventHandler A_1);
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_CaptionChange(global::Pelrenor.PelvoLio.PControl.__GMWebBrowser_CaptionChangeEventHandler A_1);
 }

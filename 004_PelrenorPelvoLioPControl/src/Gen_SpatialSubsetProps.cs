@@ -144,8 +144,24 @@ namespace Pelrenor.PelvoLio.PControl {
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1)), false);
         }
         
+        /// <summary>
+        /// Reached only when Dispose was not called: unadvises the sinks still listed, so the control
+        /// stops calling into handlers nobody holds.
+        /// </summary>
+        ~__GMSpatialSubsetProps_EventProvider() {
+            this.ReleaseConnection();
+        }
+        
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it was
+        /// added for, then releases the connection point (EventProviderConnection.Release).
+        /// </summary>
+        private void ReleaseConnection() {
+            EventProviderConnection.Release(this, ref this.m_aEventSinkHelpers, ref this.m_ConnectionPoint, sinkHelper => ((__GMSpatialSubsetProps_SinkHelper)sinkHelper).m_dwCookie);
+        }
+        
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }

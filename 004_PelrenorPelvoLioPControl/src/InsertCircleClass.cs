@@ -59,4 +59,20 @@ public class InsertCircleClass : _InsertCircle, InsertCircle, __InsertCircle_Eve
     /// </summary>
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(1610809377)]
     public virtual extern void SetFocus();
+
+    /// <summary>
+    /// __InsertCircle_Event: the runtime routes these to __InsertCircle_EventProvider.
+    /// </summary>
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnRadiusChanged(global::Pelrenor.PelvoLio.PControl.__InsertCircle_OnRadiusChangedEventHandler A_1);
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnRadiusChanged(global::Pelrenor.PelvoLio.PControl.__InsertCircle_OnRadiusChangedEventHandler A_1);
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_KeyUp(global::Pelrenor.PelvoLio.PControl.__InsertCircle_KeyUpEventHandler A_1);
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_KeyUp(global::Pelrenor.PelvoLio.PControl.__InsertCircle_KeyUpEventHandler A_1);
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void add_KeyDown(global::Pelrenor.PelvoLio.PControl.__InsertCircle_KeyDownEventHandler A_1);
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern void remove_KeyDown(global::Pelrenor.PelvoLio.PControl.__InsertCircle_KeyDownEventHandler A_1);
 }

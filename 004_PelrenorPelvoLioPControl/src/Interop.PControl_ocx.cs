@@ -64,6 +64,14 @@ namespace Pelrenor.PelvoLio.PControl {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ShowAboutBox();
+        
+        /// <summary>
+        /// __GMCoordGeocodeProperties_Event: the runtime routes these to __GMCoordGeocodeProperties_EventProvider.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__GMCoordGeocodeProperties_ChangeEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__GMCoordGeocodeProperties_ChangeEventHandler A_1);
     }
     
     /// <summary>
@@ -151,6 +159,7 @@ namespace Pelrenor.PelvoLio.PControl {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("F1AE349A-AF83-11D1-B683-08003654C802")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Pelrenor.GeoMedia.PControl.__GMFeatureComboboxInput\0\0")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
     public class GMFeatureComboboxInputClass : _GMFeatureComboboxInput, GMFeatureComboboxInput, __GMFeatureComboboxInput_Event {
         
         /// <summary>
@@ -409,6 +418,14 @@ namespace Pelrenor.PelvoLio.PControl {
         [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_SpatialModelsVisible([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool A_1);
+        
+        /// <summary>
+        /// __GMFeatureComboboxInput_Event: the runtime routes these to __GMFeatureComboboxInput_EventProvider.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__GMFeatureComboboxInput_ChangeEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__GMFeatureComboboxInput_ChangeEventHandler A_1);
     }
     
     /// <summary>
@@ -518,5 +535,13 @@ namespace Pelrenor.PelvoLio.PControl {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ShowAboutBox();
+        
+        /// <summary>
+        /// __GMFeatureListboxInput_Event: the runtime routes these to __GMFeatureListboxInput_EventProvider.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__GMFeatureListboxInput_ChangeEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__GMFeatureListboxInput_ChangeEventHandler A_1);
     }
 }

@@ -47,6 +47,18 @@ namespace Pelrenor.PelvoLio.PControl {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         public virtual extern void ShowAboutBox();
+        
+        /// <summary>
+        /// __GMPlacementControl_Event: the runtime routes these to __GMPlacementControl_EventProvider.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_FeatureClassChanged(__GMPlacementControl_FeatureClassChangedEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_FeatureClassChanged(__GMPlacementControl_FeatureClassChangedEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_GeometryTypeChanged(__GMPlacementControl_GeometryTypeChangedEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GeometryTypeChanged(__GMPlacementControl_GeometryTypeChangedEventHandler A_1);
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -68,6 +80,22 @@ namespace Pelrenor.PelvoLio.PControl {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809361)]
         public virtual extern bool ValidatePlacementAngle();
+        
+        /// <summary>
+        /// __GMPointPlacement_Event: the runtime routes these to __GMPointPlacement_EventProvider.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_PointPlacementModeChanged(__GMPointPlacement_PointPlacementModeChangedEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PointPlacementModeChanged(__GMPointPlacement_PointPlacementModeChangedEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_PlacementAngleChanged(__GMPointPlacement_PlacementAngleChangedEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PlacementAngleChanged(__GMPointPlacement_PlacementAngleChangedEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__GMPointPlacement_KeyUpEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__GMPointPlacement_KeyUpEventHandler A_1);
     }
     
     /// <summary>
@@ -248,6 +276,14 @@ namespace Pelrenor.PelvoLio.PControl {
         [System.Runtime.InteropServices.DispIdAttribute(1610809363)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern bool Validate();
+        
+        /// <summary>
+        /// __GMQueryStorage_Event: the runtime routes these to __GMQueryStorage_EventProvider.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__GMQueryStorage_ChangeEventHandler A_1);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__GMQueryStorage_ChangeEventHandler A_1);
     }
     
     /// <summary>

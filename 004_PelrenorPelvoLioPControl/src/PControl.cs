@@ -103,6 +103,18 @@ namespace Pelrenor.PelvoLio.PControl
         /// </summary>
         [DispId(0x600300A8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void InvokeMultipleAttributes([In, MarshalAs(UnmanagedType.BStr)] string FunctionName, [In, MarshalAs(UnmanagedType.Struct)] object Attributes);
+
+        /// <summary>
+        /// __GMFunctionalAttributesControl_Event: the runtime routes these to __GMFunctionalAttributesControl_EventProvider.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Change(__GMFunctionalAttributesControl_ChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Change(__GMFunctionalAttributesControl_ChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_PopupMenu(__GMFunctionalAttributesControl_PopupMenuEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_PopupMenu(__GMFunctionalAttributesControl_PopupMenuEventHandler A_1);
     }
 
     /// <summary>
@@ -130,6 +142,14 @@ namespace Pelrenor.PelvoLio.PControl
         public virtual extern void AddToCallbackList([In, MarshalAs(UnmanagedType.Interface)] Pelrenor.PelvoLio.PCmdSupt.IChangePropertiesCallback CallbackInterface);
         [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RemoveFromCallbackList([In, MarshalAs(UnmanagedType.Interface)] Pelrenor.PelvoLio.PCmdSupt.IChangePropertiesCallback CallbackInterface);
+
+        /// <summary>
+        /// __GMFunctionalAttributesProps_Event: the runtime routes these to __GMFunctionalAttributesProps_EventProvider.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Change(__GMFunctionalAttributesProps_ChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Change(__GMFunctionalAttributesProps_ChangeEventHandler A_1);
     }
 
     /// <summary>
@@ -166,6 +186,14 @@ namespace Pelrenor.PelvoLio.PControl
         /// </summary>
         [DispId(-552), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ShowAboutBox();
+
+        /// <summary>
+        /// __GMGeomInfoPipeProps_Event: the runtime routes these to __GMGeomInfoPipeProps_EventProvider.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Change(__GMGeomInfoPipeProps_ChangeEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Change(__GMGeomInfoPipeProps_ChangeEventHandler A_1);
     }
 
     /// <summary>

@@ -870,11 +870,28 @@ namespace Pelrenor.PelvoLio.PControl
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1)), false);
         }
         /// <summary>
-        /// Only finalization is suppressed here. No connection is unadvised, so subscriptions stay
-        /// until each one is removed.
+        /// Reached only when Dispose was not called: unadvises the sinks still listed, so the control
+        /// stops calling into handlers nobody holds.
+        /// </summary>
+        ~__GMInsertText_EventProvider()
+        {
+            this.ReleaseConnection();
+        }
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it was
+        /// added for, then releases the connection point (EventProviderConnection.Release).
+        /// </summary>
+        private void ReleaseConnection()
+        {
+            EventProviderConnection.Release(this, ref this.m_aEventSinkHelpers, ref this.m_ConnectionPoint, sinkHelper => ((__GMInsertText_SinkHelper)sinkHelper).m_dwCookie);
+        }
+        /// <summary>
+        /// Unadvises every sink still listed, then suppresses the finalizer, which would only do the
+        /// same.
         /// </summary>
         public void Dispose()
         {
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1046,10 +1063,28 @@ namespace Pelrenor.PelvoLio.PControl
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1)), false);
         }
         /// <summary>
-        /// Only finalization is suppressed. Active connections are not unadvised here.
+        /// Reached only when Dispose was not called: unadvises the sinks still listed, so the control
+        /// stops calling into handlers nobody holds.
+        /// </summary>
+        ~__GMTextConflictDetection_EventProvider()
+        {
+            this.ReleaseConnection();
+        }
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it was
+        /// added for, then releases the connection point (EventProviderConnection.Release).
+        /// </summary>
+        private void ReleaseConnection()
+        {
+            EventProviderConnection.Release(this, ref this.m_aEventSinkHelpers, ref this.m_ConnectionPoint, sinkHelper => ((__GMTextConflictDetection_SinkHelper)sinkHelper).m_dwCookie);
+        }
+        /// <summary>
+        /// Unadvises every sink still listed, then suppresses the finalizer, which would only do the
+        /// same.
         /// </summary>
         public void Dispose()
         {
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1212,10 +1247,28 @@ namespace Pelrenor.PelvoLio.PControl
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1)), false);
         }
         /// <summary>
-        /// Only finalization is suppressed. Active connections are not unadvised here.
+        /// Reached only when Dispose was not called: unadvises the sinks still listed, so the control
+        /// stops calling into handlers nobody holds.
+        /// </summary>
+        ~__GMAggregationProps_EventProvider()
+        {
+            this.ReleaseConnection();
+        }
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it was
+        /// added for, then releases the connection point (EventProviderConnection.Release).
+        /// </summary>
+        private void ReleaseConnection()
+        {
+            EventProviderConnection.Release(this, ref this.m_aEventSinkHelpers, ref this.m_ConnectionPoint, sinkHelper => ((__GMAggregationProps_SinkHelper)sinkHelper).m_dwCookie);
+        }
+        /// <summary>
+        /// Unadvises every sink still listed, then suppresses the finalizer, which would only do the
+        /// same.
         /// </summary>
         public void Dispose()
         {
+            this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
     }

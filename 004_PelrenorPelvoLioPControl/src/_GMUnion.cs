@@ -32,7 +32,7 @@ namespace Pelrenor.PelvoLio.PControl
 		/// </summary>
 		[DispId(0x6003001b), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		GField GetPrimaryGeometryField([Out, MarshalAs(UnmanagedType.Interface), In] 
+		GDO.GField GetPrimaryGeometryField([Out, MarshalAs(UnmanagedType.Interface), In] 
 			ref GDO.GRecordset objRecordSet);
 	}
 }

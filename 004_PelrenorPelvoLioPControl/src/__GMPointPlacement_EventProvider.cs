@@ -199,12 +199,28 @@ namespace Pelrenor.PelvoLio.PControl
       m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)A_1,false);
     }
 
+    /// <summary>
+    /// Reached only when Dispose was not called: unadvises the sinks still listed, so the control
+    /// stops calling into handlers nobody holds.
+    /// </summary>
+    ~__GMPointPlacement_EventProvider()
+    {
+      this.ReleaseConnection();
+    }
+
+    /// <summary>
+    /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it was
+    /// added for, then releases the connection point (EventProviderConnection.Release).
+    /// </summary>
+    private void ReleaseConnection()
+    {
+      EventProviderConnection.Release(this, ref this.m_aEventSinkHelpers, ref this.m_ConnectionPoint, sinkHelper => ((__GMPointPlacement_SinkHelper)sinkHelper).m_dwCookie);
+    }
+
     // Releases the event connections and suppresses finalization.
     public void Dispose()
     {
-      // Dispose calls the Finalize method through reflection by name; if the type declares none,
-      // GetMethod returns null and Invoke throws.
-      GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+      ReleaseConnection();
       // Finalization is suppressed so the same cleanup does not run again on the finalizer thread.
       System.GC.SuppressFinalize((Object)this);
     }

@@ -769,6 +769,24 @@ namespace Pelrenor.PelvoLio.PControl
             m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) A_1);
         }
 
+        /// <summary>
+        /// Reached only when Dispose was not called: unadvises the sinks still listed, so the control
+        /// stops calling into handlers nobody holds.
+        /// </summary>
+        ~__GMTextPlacement_EventProvider()
+        {
+            this.ReleaseConnection();
+        }
+
+        /// <summary>
+        /// Shared by Dispose and the finalizer: unadvises every listed sink, whichever event it was
+        /// added for, then releases the connection point (EventProviderConnection.Release).
+        /// </summary>
+        private void ReleaseConnection()
+        {
+            EventProviderConnection.Release(this, ref this.m_aEventSinkHelpers, ref this.m_ConnectionPoint, sinkHelper => ((__GMTextPlacement_SinkHelper)sinkHelper).m_dwCookie);
+        }
+
         // Implements System.IDisposable.
         public void Dispose()
         {
@@ -776,7 +794,7 @@ namespace Pelrenor.PelvoLio.PControl
             System.GC.SuppressFinalize(this);
             // SuppressFinalize runs first, so the finalizer's work is done here only once, instead
             // of again by the garbage collector.
-            Finalize();
+            ReleaseConnection();
         }
     }
     #endregion GMTextPlacement_EventProvider_ConnectionPoint
