@@ -7,10 +7,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 	/// Dispatch interface of the application's document (IGMApplication.Document). Its members
 	/// carry no DispId: the runtime binds them by name through GetIDsOfNames. Members whose types
 	/// belong to other type libraries are typed as type-library import types them (PClient
-	/// Connections and GMProperties, PDBPipe QueryFolder, CoordSystems CoordSystemsMgr); PView's
-	/// StyleFolder still comes back as an IDispatch object for the caller to cast. The IID is the
-	/// one free slot (D8172C28) of the type library's D8172Cxx series, between Accelerators and
-	/// MapWindow.
+	/// Connections and GMProperties, PDBPipe QueryFolder, PView StyleFolder, CoordSystems
+	/// CoordSystemsMgr). The IID is the one free slot (D8172C28) of the type library's D8172Cxx
+	/// series, between Accelerators and MapWindow.
 	/// </summary>
 	[ComImport, Guid("D8172C28-6296-11D1-BC6B-080036D10B03")]
 	[TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -38,9 +37,9 @@ namespace Pelrenor.PelvoLio.GeoMedia
 			get;
 		}
 
-		object StyleFolder
+		Pelrenor.PelvoLio.PView.StyleFolder StyleFolder
 		{
-			[return: MarshalAs(UnmanagedType.IDispatch)]
+			[return: MarshalAs(UnmanagedType.Interface)]
 			[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 			get;
 		}

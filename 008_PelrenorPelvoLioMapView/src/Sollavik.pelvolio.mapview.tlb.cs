@@ -642,8 +642,8 @@ namespace Pelrenor.PelvoLio.MapView {
 			get;
 		}
 
-		public virtual extern object Legend {
-			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		public virtual extern Pelrenor.PelvoLio.PView.Legend Legend {
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;
 		}

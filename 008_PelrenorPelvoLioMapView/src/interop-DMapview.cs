@@ -238,9 +238,9 @@ namespace Pelrenor.PelvoLio.MapView
 		/// <summary>
 		/// hWnd(): the stock window-handle property, DispId -515 (DISPID_HWND).
 		/// The properties after it carry no DispId: the runtime binds them by name through
-		/// GetIDsOfNames. CoordSystemsMgr is typed from the CoordSystems library as type-library
-		/// import types it; the other types of other type libraries (PView Legend, the host's
-		/// MapWindow) come back as IDispatch objects for the caller to cast.
+		/// GetIDsOfNames. Legend and CoordSystemsMgr are typed from the PView and CoordSystems
+		/// libraries as type-library import types them; the host's MapWindow comes back as an
+		/// IDispatch object for the caller to cast.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(-515)]
 		int HWnd
@@ -289,9 +289,9 @@ namespace Pelrenor.PelvoLio.MapView
 			get;
 		}
 		
-		object Legend
+		Pelrenor.PelvoLio.PView.Legend Legend
 		{
-			[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+			[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
 			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;
 		}

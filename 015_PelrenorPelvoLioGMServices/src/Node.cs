@@ -137,6 +137,13 @@ namespace Pelrenor.PelvoLio.GMServices
             NodeType = NodeTypeConstant.ExplorerRoot;
         }
 
+        /// <summary>
+        /// A node with no parent yet; the caller sets Parent when it adds the node to a ChildNodes list.
+        /// </summary>
+        public Node() : this(null)
+        {
+        }
+
         #endregion
 
         #region Public member methods
@@ -201,6 +208,14 @@ namespace Pelrenor.PelvoLio.GMServices
             {
                 node.SortChildSubtree(orderOfPopulation);
             }
+        }
+
+        /// <summary>
+        /// Sort all child subtrees, each level by the default order of its node type
+        /// </summary>
+        public void SortChildSubtree()
+        {
+            SortChildSubtree(null);
         }
 
         /// <summary>

@@ -16,6 +16,9 @@ using Pelrenor.PelvoLio.GeoMedia;
 using Pelrenor.Support;
 using System.Resources;
 using Common.Logging;
+using GMPropertyClass = Pelrenor.PelvoLio.PDBPipe.GMPropertyClass;
+using GRecordset = Pelrenor.PelvoLio.GDO.GRecordset;
+using IGMProperty = Pelrenor.PelvoLio.PDBPipe.IGMProperty;
 
 namespace Pelrenor.PelvoLio.GMServices
 {
@@ -204,7 +207,7 @@ namespace Pelrenor.PelvoLio.GMServices
                 // only a fallback when no application is running or it reports an empty version.
                 if (string.IsNullOrEmpty(version))
                 {
-                    version = Version.GetVersion();
+                    version = GetVersion();
                 }
 
                 // The RasterEngines key sits under the version subkey, for example "...\GeoMedia
@@ -726,7 +729,7 @@ namespace Pelrenor.PelvoLio.GMServices
                         ModelResult modelResult = new ModelResult();
                         // Output types are compared by their enum names as strings. Any type other
                         // than recordset or raster image gets a ModelResult with no name or value.
-                        if (item.OutputType.ToString() == SpatialModels.ParameterType.eParameterTypeRecordset.ToString())
+                        if (item.OutputType.ToString() == SpatialModels.ParameterType.Features.ToString())
                         {
                             modelResult.OutputType = SpatialModelerType.Features;
                             // Add polygon layer / point layer in the query sub-folder path
@@ -928,7 +931,7 @@ namespace Pelrenor.PelvoLio.GMServices
 
                             modelResult.Value = ifcRecordSet;
                         }
-                        else if (item.OutputType.ToString() == SpatialModels.ParameterType.eParameterTypeRasterImage.ToString())
+                        else if (item.OutputType.ToString() == SpatialModels.ParameterType.Raster.ToString())
                         {
                             modelResult.OutputType = SpatialModelerType.Raster;
                             // Add raster result in the query sub-folder path
@@ -1095,7 +1098,7 @@ namespace Pelrenor.PelvoLio.GMServices
             if (tempIFCfiles.Count > 0)
             {
                 //Create a file to log the information about the temporary caches to be deleted.
-                File.WriteAllLines(@GetCacheFileLocation() + @"\" + "TempIFCFileToBeDeleted" + Process.GetCurrentProcess().Id + ".txt", tempIFCfiles);
+                File.WriteAllLines(@GetCacheFileLocation() + Path.DirectorySeparatorChar + "TempIFCFileToBeDeleted" + Process.GetCurrentProcess().Id + ".txt", tempIFCfiles);
             }
 
             return result1;

@@ -9,6 +9,10 @@ using Pelrenor.PelvoLio.GMServices;
 using Pelrenor.PelvoLio.GMServices.Properties;
 using System.Collections.Generic;
 using Pelrenor.PelvoLio.PClient;
+using ExtendedPropertySet = Pelrenor.PelvoLio.PDBPipe.ExtendedPropertySet;
+using GField = Pelrenor.PelvoLio.PDBPipe.GField;
+using GFields = Pelrenor.PelvoLio.PDBPipe.GFields;
+using GRecordset = Pelrenor.PelvoLio.PDBPipe.GRecordset;
 
 namespace Pelrenor.PelvoLio.GMServices
 {
@@ -423,10 +427,8 @@ namespace Pelrenor.PelvoLio.GMServices
                         if (objTreeNode == null)
                         {
                             objTreeNode = new Node();
-                            // DisplayName and Name use the opposite constants from the other
-                            // branches. This branch is found again by NodeType, not by name.
-                            objTreeNode.DisplayName = TreeViewBranchNames.StylesRootName;
-                            objTreeNode.Name = TreeViewBranchNames.STR_STYLES_ROOT_NAME;
+                            objTreeNode.DisplayName = TreeViewBranchNames.STR_STYLES_ROOT_NAME;
+                            objTreeNode.Name = TreeViewBranchNames.StylesRootName;
                             objTreeNode.NodeType = NodeTypeConstant.GeoWorkspaceStyles;
                             objTreeNode.DisplayImage = BitmapToBitmapImageConverter(Resources.StyleBtnCtl);
                             PopulateStyles(objTreeNode);

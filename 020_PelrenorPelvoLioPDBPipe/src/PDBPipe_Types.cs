@@ -18,22 +18,52 @@ namespace Pelrenor.PelvoLio.PDBPipe
     {
     }
 
-    [ComImport, Guid("E4C5BE2D-6729-4083-B0B8-12CE5F40FB4A")] // placeholder
-    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface GTableDef
-    {
-    }
-
-    [ComImport, Guid("0452F5FB-748F-4135-A5AB-34962E79E311")] // placeholder
-    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface GTableDefs
-    {
-    }
-
     [ComImport, Guid("AF935A97-8E3D-4872-B6AF-2F2AF5E317D7")] // placeholder
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface SortKey
     {
+    }
+
+    // Table definitions of a database (GDatabase.GTableDefs), which callers enumerate. The DispIds
+    // are placeholders too; PClient's copy of GTableDef uses the same ones.
+
+    /// <summary>
+    /// A table of the database: its name and its fields.
+    /// </summary>
+    [ComImport, Guid("E4C5BE2D-6729-4083-B0B8-12CE5F40FB4A")] // placeholder
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface GTableDef
+    {
+        [DispId(0x60020001)]
+        GFields GFields
+        {
+            [DispId(0x60020001)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(0x60020002)]
+        string Name
+        {
+            [DispId(0x60020002)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+    }
+
+    [ComImport, Guid("0452F5FB-748F-4135-A5AB-34962E79E311")] // placeholder
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface GTableDefs : _IGDynaCollection
+    {
+        /// <summary>
+        /// The same enumeration contract as GFields and GIndexes. Items are cast to GTableDef by
+        /// the caller.
+        /// </summary>
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
     }
 
     // Default interfaces of classes declared here.
@@ -411,6 +441,55 @@ namespace Pelrenor.PelvoLio.PDBPipe
         GRecordset OutputRecordset
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
+
+    /// <summary>
+    /// Reads the IFC file named by InputFileName and hands its contents out as OutputRecordset;
+    /// a recordset it feeds carries it as its "IFCOriginatingPipe" extension.
+    /// </summary>
+    [ComImport, Guid("60D54658-3248-4B07-BCC9-50EE7C55E039"), CoClass(typeof(IFCOriginatingPipeClass))] // placeholder
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface IFCOriginatingPipe
+    {
+        string InputFileName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        GRecordset OutputRecordset
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
+
+    [ComImport, Guid("776C0ACE-67B2-4C80-8BA8-08EBAFFA5192")] // placeholder
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class IFCOriginatingPipeClass : IFCOriginatingPipe
+    {
+        public virtual extern string InputFileName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        public virtual extern GRecordset OutputRecordset
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }

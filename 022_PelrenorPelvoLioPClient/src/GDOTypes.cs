@@ -8,7 +8,7 @@ namespace Pelrenor.PelvoLio.PClient
     // GIndexes, GRecordset, DGMServerTransService, GeometryStorageServiceClass), with the members
     // other parts call through this namespace. The GUIDs and DispIds are those of the same
     // interfaces in Pelrenor.PelvoLio.PDBPipe (GTableDef's and GTableDefs' are placeholders
-    // there too); GTableDef.GIndexes has a placeholder DispId.
+    // there too); GTableDef's DispIds are placeholders, GFields the same as in PDBPipe's copy.
 
     [ComImport, Guid("05F57EB0-720B-11CF-8357-08003601E5F9"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _IGDynaCollection : IEnumerable
@@ -59,5 +59,7 @@ namespace Pelrenor.PelvoLio.PClient
     {
         [DispId(0x60020000)]
         GIndexes GIndexes { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x60020000)] get; }
+        [DispId(0x60020001)]
+        GFields GFields { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x60020001)] get; }
     }
 }

@@ -12,7 +12,7 @@ namespace PelvoLioHost
 
         public Pelrenor.PelvoLio.PDBPipe.QueryFolder QueryFolder { get; set; }
 
-        public object StyleFolder { get; set; }
+        public Pelrenor.PelvoLio.PView.StyleFolder StyleFolder { get; set; }
 
         public Pelrenor.CoordSystems.Interop.CoordSystemsMgr CoordSystemsMgr { get; set; }
 
