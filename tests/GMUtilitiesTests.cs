@@ -197,6 +197,7 @@ namespace Pelrenor.PelvoLio.Tests
             public object GetExtension(string Name) => Extensions.TryGetValue(Name, out object extension) ? extension : null;
 
             public bool EOF => throw new NotSupportedException();
+            public object Bookmark { set => throw new NotSupportedException(); }
             public string Name => throw new NotSupportedException();
             public bool Updatable => throw new NotSupportedException();
             public void AddNew() => throw new NotSupportedException();

@@ -97,6 +97,7 @@ namespace Pelrenor.PelvoLio.Tests
             public string Name => "Roads";
             public bool Updatable => false;
             public bool EOF => position >= rows.Length;
+            public object Bookmark { set => throw new NotSupportedException(); }
 
             public object GetExtension(string Name) =>
                 Name == "ExtendedPropertySet" && Properties.Count > 0 ? new FakePropertySet(Properties) : null;
@@ -148,6 +149,9 @@ namespace Pelrenor.PelvoLio.Tests
             public bool Required { get; set; }
             public int Size { get; set; }
             public string SourceTable { get; set; } = "Roads";
+            public int Attributes { get; set; }
+            public bool DataUpdatable { get; set; }
+            public string DefaultValue { get; set; }
 
             public object GetExtension(string Name) =>
                 Name == "ExtendedPropertySet" && key ? new FakePropertySet(new Dictionary<string, object> { { "Key", true } }) : null;

@@ -21,6 +21,11 @@ namespace Pelrenor.PelvoLio.PView
         gmgroSequenceTypeLongDashMediumDash,
         gmgroSequenceTypeLongDashDoubleMediumDash,
         /// <summary>
+        /// Named by ARCSforGIS, not in the decompiled code: the value is a guess (the next preset
+        /// after the run 0 to 13) until checked against the host's type library.
+        /// </summary>
+        gmcRepeatLast,
+        /// <summary>
         /// 0x7fff (32767) marks a custom sequence, kept apart from the contiguous predefined values
         /// 0 to 13 so new presets can be added below it.
         /// </summary>

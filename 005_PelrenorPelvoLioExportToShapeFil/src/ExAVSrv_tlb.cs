@@ -43,7 +43,12 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_RecordProcessed(IEventNotify_RecordProcessedEventHandler handler)
+        public event IEventNotify_RecordProcessedEventHandler RecordProcessed
+        {
+            add { AddRecordProcessed(value); }
+            remove { RemoveRecordProcessed(value); }
+        }
+        private void AddRecordProcessed(IEventNotify_RecordProcessedEventHandler handler)
         {
             // Add and remove lock the same object, so the sink list and the connection point
             // change together.
@@ -66,7 +71,7 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
                 m_aEventSinkHelpers.Add(eventSink);
             }
         }
-        public void remove_RecordProcessed(IEventNotify_RecordProcessedEventHandler handler)
+        private void RemoveRecordProcessed(IEventNotify_RecordProcessedEventHandler handler)
         {
             lock (this)
             {
@@ -158,10 +163,11 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(7)]
         public virtual extern int Execute();
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void add_RecordProcessed(IEventNotify_RecordProcessedEventHandler A_1);
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void remove_RecordProcessed(IEventNotify_RecordProcessedEventHandler A_1);
+        public virtual extern object InputRecordset { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] set; }
+        public virtual extern string GeometryFieldName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        public virtual extern int GeometryType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] set; }
+        public virtual extern string OutputFileName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        public virtual extern event IEventNotify_RecordProcessedEventHandler RecordProcessed;
     }
     /// <summary>
     /// Coclass interface of ExportToShapeFileServiceClass: the default interface IAVExport with
@@ -185,6 +191,16 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(7)]
         int Execute();
+        /// <summary>
+        /// What the service exports (a record set, one of its geometry fields and the geometry type of the
+        /// features taken) and where to (a path without extension). The names are the caller's; their
+        /// DispIds are not in the decompiled code, so they bind by name. The record set comes from the host's
+        /// data-object library, so it is passed as an object.
+        /// </summary>
+        object InputRecordset { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] set; }
+        string GeometryFieldName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        int GeometryType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In] set; }
+        string OutputFileName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
     }
     [
         System.Runtime.InteropServices.ComImport,
@@ -198,8 +214,8 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
         void RecordProcessed([System.Runtime.InteropServices.In] int lNumberOfRecordsProcessed, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool vbCancelRemainingRecords);
     }
     /// <summary>
-    /// Events of IEventNotify as add_/remove_ methods; the runtime creates IEventNotify_EventProvider
-    /// over the service object to serve them.
+    /// Events of IEventNotify; the runtime creates IEventNotify_EventProvider over the service object
+    /// to serve them.
     /// </summary>
     [
         System.Runtime.InteropServices.ComEventInterface(typeof(IEventNotify), typeof(IEventNotify_EventProvider)),
@@ -208,8 +224,7 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
     ]
     public interface IEventNotify_Event
     {
-        void add_RecordProcessed(IEventNotify_RecordProcessedEventHandler A_1);
-        void remove_RecordProcessed(IEventNotify_RecordProcessedEventHandler A_1);
+        event IEventNotify_RecordProcessedEventHandler RecordProcessed;
     }
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IEventNotify_RecordProcessedEventHandler([System.Runtime.InteropServices.In] int lNumberOfRecordsProcessed, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool vbCancelRemainingRecords);

@@ -33,6 +33,12 @@ namespace Pelrenor.CoordSystems.Interop
         void FormatValueString([In] CSValueStringConstants ValueStringType, [In] double Value, [MarshalAs(UnmanagedType.BStr)] out string ValueString);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)]
         void ParseValueString([In] CSValueStringConstants ValueStringType, [In, MarshalAs(UnmanagedType.BStr)] string ValueString, out double Value);
+        [DispId(0x60020007)]
+        string DistUnit { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020007)] get; }
+        [DispId(0x60020008)]
+        string AzimuthUnit { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)] get; }
+        [DispId(0x60020009)]
+        string BearingUnit { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] get; }
     }
 
     [ComImport, Guid("663D3930-3FE1-4D7E-9384-441F49007A71"), CoClass(typeof(UnitAndFormatSpecClass))]
@@ -57,6 +63,12 @@ namespace Pelrenor.CoordSystems.Interop
         public virtual extern void FormatValueString([In] CSValueStringConstants ValueStringType, [In] double Value, [MarshalAs(UnmanagedType.BStr)] out string ValueString);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)]
         public virtual extern void ParseValueString([In] CSValueStringConstants ValueStringType, [In, MarshalAs(UnmanagedType.BStr)] string ValueString, out double Value);
+        [DispId(0x60020007)]
+        public virtual extern string DistUnit { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020007)] get; }
+        [DispId(0x60020008)]
+        public virtual extern string AzimuthUnit { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)] get; }
+        [DispId(0x60020009)]
+        public virtual extern string BearingUnit { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] get; }
     }
 
     [ComImport, Guid("EED1C59F-F42C-40F1-914D-02560D36FF4C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]

@@ -16,6 +16,10 @@ using Pelrenor.PelvoLio.PDBPipe;
 using Pelrenor.PelvoLio.PRaster;
 using Pelrenor.PelvoLio.PView;
 using Pelrenor.CoordSystems.Interop;
+using GField = Pelrenor.PelvoLio.GDO.GField;
+using GFields = Pelrenor.PelvoLio.GDO.GFields;
+using GRecordset = Pelrenor.PelvoLio.GDO.GRecordset;
+using ExtendedPropertySet = Pelrenor.PelvoLio.PDBPipe.ExtendedPropertySet;
 
 namespace Pelrenor.PelvoLio.DataTransfer
 {
@@ -1506,13 +1510,14 @@ namespace Pelrenor.PelvoLio.DataTransfer
                         }
                         catch (Exception ex)
                         {
-                            // no PrimaryGeometryFieldName set up, fall back to a geometry field
+                            // no PrimaryGeometryFieldName set up, fall back to the first geometry field
                             foreach (GField field in currQ.Recordset.GFields)
                             {
                                 if (field.Type == (int)DataTypeConstants.gdbSpatial ||
                                     field.Type == (int)DataTypeConstants.gdbGraphic) 
                                 {
                                     primaryGeomColumn = field.Name;
+                                    break;
                                 }
                             }
                         }

@@ -106,5 +106,20 @@ namespace Pelrenor.PelvoLio.PDBPipe
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void BindArguments([In, MarshalAs(UnmanagedType.Struct)] object vArgumentValues);
+		/// <summary>
+		/// The context the inputs are resolved against, and the field type Validate found. Their
+		/// place and DispIds are not in the decompiled code: they come last, bound by name.
+		/// </summary>
+		int Context
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+		int Type
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 	}
 }

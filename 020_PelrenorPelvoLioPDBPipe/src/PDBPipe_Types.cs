@@ -434,13 +434,60 @@ namespace Pelrenor.PelvoLio.PDBPipe
         }
     }
 
-    [ComImport, Guid("4556F28E-C0DF-466D-A199-C33522D225B6")] // placeholder
+    [ComImport, Guid("4556F28E-C0DF-466D-A199-C33522D225B6"), CoClass(typeof(SpatialFilterPipeClass))] // placeholder
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface SpatialFilterPipe
     {
+        GRecordset InputRecordset
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        string InputGeometryFieldName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
         GRecordset OutputRecordset
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
+
+    [ComImport, Guid("407EF320-25BB-42C2-A046-9CE770F72583")] // placeholder
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class SpatialFilterPipeClass : SpatialFilterPipe
+    {
+        public virtual extern GRecordset InputRecordset
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        public virtual extern string InputGeometryFieldName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        public virtual extern GRecordset OutputRecordset
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }

@@ -561,6 +561,17 @@ namespace Pelrenor.PelvoLio.PDBPipe {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void BindArguments([In()] [MarshalAs(UnmanagedType.Struct)] object vArgumentValues);
         
+        public virtual extern int Context {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+        
+        public virtual extern int Type {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         /// <summary>
         /// Returns an int result for whether this object can evaluate the given expression.
         /// </summary>

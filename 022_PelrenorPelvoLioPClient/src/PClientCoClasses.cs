@@ -286,4 +286,14 @@ namespace Pelrenor.PelvoLio.PClient
     {
         gmcsConnected = ConnectionConstants.gmcStatusOpen
     }
+
+    /// <summary>
+    /// The values Connection.Status and a legend entry's Status report for a closed and an open
+    /// data source, as ConnectionConstants gives them.
+    /// </summary>
+    public enum ODMLStatus_Constant
+    {
+        odmlClosed = ConnectionConstants.gmcStatusClosed,
+        odmlOpen = ConnectionConstants.gmcStatusOpen
+    }
 }

@@ -23,6 +23,16 @@ namespace Pelrenor.PelvoLio.GDO {
             get;
         }
 
+        /// <summary>
+        /// The current record's bookmark (an array, as a VARIANT); setting it moves to that record.
+        /// </summary>
+        [DispId(0x60020002)]
+        object Bookmark {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)]
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
         [DispId(0x60020006)]
         bool EOF {
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)]
@@ -83,6 +93,25 @@ namespace Pelrenor.PelvoLio.GDO {
             set;
         }
 
+        [DispId(0x60020004)]
+        int Attributes {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
+            get;
+        }
+
+        [DispId(0x60020009)]
+        bool DataUpdatable {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)]
+            get;
+        }
+
+        [DispId(0x6002000a)]
+        string DefaultValue {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000a)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
         [DispId(0x6002000c)]
         string Name {
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000c)]
@@ -94,6 +123,9 @@ namespace Pelrenor.PelvoLio.GDO {
         bool Required {
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000e)]
             get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000e)]
+            [param: In]
+            set;
         }
 
         [DispId(0x60020010)]
@@ -230,6 +262,14 @@ namespace Pelrenor.PelvoLio.GDO {
     public enum GAttColumnTypeConstants {
         gatBinary = 11,
         gatMemo = 12
+    }
+
+    /// <summary>
+    /// Open modes of a database, as a connection's Mode takes them: gdoOpenReadOnly is the connection's
+    /// read-only mode (PClient's ConnectionConstants.gmcModeReadOnly, 0).
+    /// </summary>
+    public enum EGOpenMode {
+        gdoOpenReadOnly = 0
     }
 
     /// <summary>

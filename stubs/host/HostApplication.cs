@@ -68,8 +68,9 @@ namespace PelvoLioHost
         /// <summary>The stand-in host has no help file.</summary>
         public string HelpFileName => string.Empty;
 
-        /// <summary>The stand-in host has no main window of its own: dialogs it owns have the desktop as owner.</summary>
-        public int AppMainhWnd => 0;
+        /// <summary>The stand-in host has no main window of its own: dialogs it owns have the desktop as owner, unless a
+        /// window's handle is given here.</summary>
+        public int AppMainhWnd { get; set; }
 
         public object Application => this;
 
