@@ -53,8 +53,8 @@ namespace Pelrenor.PelvoLio.Commands
 
         #region "  Class Implementation "
         /// <summary>
-        /// The finalizer passes false, but Dispose(bool) clears the same references either way, so
-        /// the result matches an explicit Dispose.
+        /// The finalizer passes false: Dispose(bool) clears the same references either way, but only
+        /// an explicit Dispose unadvises the application event package.
         /// </summary>
         ~ModalCommand()
         {
@@ -111,8 +111,10 @@ namespace Pelrenor.PelvoLio.Commands
                 }
 
                 // These two fields are cleared with no null check, because assigning null to a
-                // null field is harmless.
+                // null field is harmless. On an explicit Dispose the event package is disposed
+                // first, so it unadvises from the application's events.
                 this._rcwGeoViewListeners = null;
+                if (disposing && this._rcwGeoAppEvents != null) this._rcwGeoAppEvents.Dispose();
                 this._rcwGeoAppEvents = null;
 
                 // The flag is set last and is never reset, so a disposed command stays disposed

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Pelrenor.PelvoLio.GeoMedia;
 using Pelrenor.PelvoLio.GMControls;
 using Pelrenor.PelvoLio.GMUtilities;
-using Pelrenor.PelvoLio.MapviewLib;
+using Pelrenor.PelvoLio.MapView;
 using Pelrenor.PelvoLio.PCmdMgr;
 using Pelrenor.PelvoLio.PClient;
 using Pelrenor.PelvoLio.GMService;
@@ -21,7 +21,7 @@ namespace Pelrenor.PelvoLio.Commands
     {
         #region Private Members
 
-        private CursorType _cursorType = CursorType.NotSpecified;
+        private CursorType _cursorType = CursorType.Undefined;
 
         List<Object> _DynamicsServices;
         MapviewEvents _mapEvents;
@@ -133,6 +133,11 @@ namespace Pelrenor.PelvoLio.Commands
             _mapEvents = new MapviewEvents();
 
             _rcwPrefSet = (((DGMApplication)_rcwGeoApplication).PreferenceSet as PreferenceSet);
+            // Changes of the locate tolerance preference reach the map windows through this handler.
+            if (_rcwPrefSet != null)
+            {
+                _rcwPrefSet.Change += PreferenceSetChanged;
+            }
 
             // Handlers are wired once here, from the DeactivateOnEscape and DeactivateOnRightClick
             // values in effect at this point. A subclass constructor runs before Initialize, so
@@ -146,6 +151,11 @@ namespace Pelrenor.PelvoLio.Commands
             // command is initialized again.
             _DynamicsServices.Clear();
             DetachMapviewEvents();
+            _mapEvents.Dispose();
+            if (_rcwPrefSet != null)
+            {
+                _rcwPrefSet.Change -= PreferenceSetChanged;
+            }
             _rcwPrefSet = null;
             Dispose();
         }
@@ -548,7 +558,7 @@ namespace Pelrenor.PelvoLio.Commands
         private void AddCursor()
         {
             //If _cursorType is not already set to any value 
-            if (_cursorType == CursorType.NotSpecified) return;
+            if (_cursorType == CursorType.Undefined) return;
 
             //If _rcwGeoApplication is not yet initialized.
             if (_rcwGeoApplication == null) return;
@@ -581,7 +591,7 @@ namespace Pelrenor.PelvoLio.Commands
         private void AddCursor(MapWindow mw)
         {
             //If _cursorType is not already set to any value (-1) 
-            if (_cursorType == CursorType.NotSpecified) return;
+            if (_cursorType == CursorType.Undefined) return;
 
             GMMapView mapView = null;
             try
@@ -655,7 +665,7 @@ namespace Pelrenor.PelvoLio.Commands
             int newActivePosition = 0;
             try
             {
-                rcwMyObject = _DynamicsServices[1];
+                rcwMyObject = _DynamicsServices[0];
                 if (rcwMyObject is GeometryDigitizeService)
                 {
                     rcwGeometryDigitizeService = rcwMyObject as GeometryDigitizeService;
@@ -666,6 +676,9 @@ namespace Pelrenor.PelvoLio.Commands
                     rcwGeometryEditService = rcwMyObject as GeometryEditService;
                     DynamicsServiceMapview = rcwGeometryEditService.MapView as _DMapview;
                 }
+                // The view the dynamics are bound to, and the windows to look through.
+                rcwMyMapView = DynamicsServiceMapview as GMMapView;
+                rcwWindows = ((DGMApplication)_rcwGeoApplication).Windows as Windows;
 
 
                 // This branch runs when the view being removed is the one the dynamics are bound
@@ -786,6 +799,7 @@ namespace Pelrenor.PelvoLio.Commands
                 }
                 else
                 {
+                    rcwMapView = MapViewToDelete;
                     foreach (Object service in _DynamicsServices)
                     {
                         if (service is GeometryDigitizeService)

@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 using Pelrenor.PelvoLio.PClient;
 using System.Windows.Interop;
 using Microsoft.Win32;
+using OpenFileDialog = Microsoft.Win32.OpenFileDialog;
 namespace Pelrenor.PelvoLio.GMControls
 {
     /// <summary>

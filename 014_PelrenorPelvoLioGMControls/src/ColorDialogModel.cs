@@ -13,6 +13,7 @@ namespace Pelrenor.PelvoLio.GMControls
     using GMS = Pelrenor.PelvoLio.GMService;
     using PropertySet = Pelrenor.PelvoLio.PClient.GMProperties;
     using Resources = Pelrenor.PelvoLio.GMControls.Properties.Resources;
+    using Version = Pelrenor.PelvoLio.Utilities.Version;
     #endregion
 
     /// <summary>

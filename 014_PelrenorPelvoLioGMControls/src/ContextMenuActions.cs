@@ -138,22 +138,22 @@ namespace Pelrenor.PelvoLio.GMControls
                 // selection made only of such nodes returns an empty list.
                 switch (node.NodeType)
                 {
-                    case NodeTypeConstant.nodeGeoWorkspaceBranch:
+                    case NodeTypeConstant.GeoWorkspaceBranch:
                         {
                             masterList.Add(gwsBranch);
                             break;
                         }
-                    case NodeTypeConstant.nodeCategoriesMaster:
+                    case NodeTypeConstant.GeoWorkspaceCategories:
                         {
                             masterList.Add(categories);
                             break;
                         }
-                    case NodeTypeConstant.nodeCategory:
+                    case NodeTypeConstant.GeoWorkspaceCategory:
                         {
                             masterList.Add(category);
                             break;
                         }
-                    case NodeTypeConstant.nodeFeatureClass:
+                    case NodeTypeConstant.GeoWorkspaceFeatureClass:
                         {
                             // A feature class counts as non-graphic when Properties is null or
                             // "IsGeometryFC" is missing or null. A present value must be a boxed
@@ -176,42 +176,42 @@ namespace Pelrenor.PelvoLio.GMControls
                                 masterList.Add(fcnongraphic);
                             break;
                         }
-                    case NodeTypeConstant.nodeQueriesMaster:
+                    case NodeTypeConstant.GeoWorkspaceQueries:
                         {
                             masterList.Add(queries);
                             break;
                         }
-                    case NodeTypeConstant.nodeQuery:
+                    case NodeTypeConstant.GeoWorkspaceQuery:
                         {
                             masterList.Add(query);
                             break;
                         }
-                    case NodeTypeConstant.nodeSpatialModelingBranch:
+                    case NodeTypeConstant.MAppChestBranch:
                         {
                             masterList.Add(smappBranch);
                             break;
                         }
-                    case NodeTypeConstant.nodeSpatialModelingMaster:
+                    case NodeTypeConstant.GeoWorkspaceSpatialModels:
                         {
                             masterList.Add(spatialmodels);
                             break;
                         }
-                    case NodeTypeConstant.nodeSpatialModel:
+                    case NodeTypeConstant.GeoWorkspaceSpatialModel:
                         {
                             masterList.Add(spatialmodel);
                             break;
                         }
-                    case NodeTypeConstant.nodeSpatialModelResult:
+                    case NodeTypeConstant.GeoWorkspaceSpatialModelResult:
                         {
                             masterList.Add(spatialmodelResult);
                             break;
                         }
-                    case NodeTypeConstant.nodeConnectionsMaster:
+                    case NodeTypeConstant.GeoWorkspaceWarehouseConnections:
                         {
                             masterList.Add(connections);
                             break;
                         }
-                    case NodeTypeConstant.nodeConnection:
+                    case NodeTypeConstant.GeoWorkspaceConnection:
                         {
                             masterList.Add(conn);
                             break;

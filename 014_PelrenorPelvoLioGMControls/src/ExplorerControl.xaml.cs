@@ -175,6 +175,54 @@ namespace Pelrenor.PelvoLio.GMControls
         }
 
         /// <summary>
+        /// The tree's and the context menu's events go to the view model's commands, each with the
+        /// tree or the event arguments that the command works on.
+        /// </summary>
+        private void explorerTreeView_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.SelectedItemsCommand, this.explorerTreeView);
+        }
+
+        private void explorerTreeView_ContextMenuOpening(object sender, ContextMenuEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.TreeViewContextMenuOpeningCommand, e);
+        }
+
+        private void explorerTreeView_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.MouseButtonDownCommand, e);
+        }
+
+        private void explorerTreeView_PreviewMouseRightButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.TreeViewRightMouseButtonDownCommand, e);
+        }
+
+        private void radctxmenu_Opening(object sender, Telerik.Windows.RadRoutedEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.OpeningContextMenuCommand, e);
+        }
+
+        private void radctxmenu_Closed(object sender, Telerik.Windows.RadRoutedEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.ClosedContextMenuCommand, e);
+        }
+
+        private void radctxmenu_ItemClick(object sender, Telerik.Windows.RadRoutedEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.ContextMenuItemClickCommand, e);
+        }
+
+        private void ExecuteViewModelCommand(Func<ExplorerViewModel, ICommand> command, object parameter)
+        {
+            ExplorerViewModel viewModel = this.DataContext as ExplorerViewModel;
+            if (viewModel != null && command(viewModel) != null && command(viewModel).CanExecute(parameter))
+            {
+                command(viewModel).Execute(parameter);
+            }
+        }
+
+        /// <summary>
         /// Called when data is first dragged over the control.
         /// </summary>
         /// <param name="sender">Sender (control) of event.</param>
@@ -201,9 +249,9 @@ namespace Pelrenor.PelvoLio.GMControls
             // KeyboardMods for the transfer call.
             int kb = 0;
             if ((e.KeyStates & DragDropKeyStates.AltKey) != 0)
-                kb += (int)DataTransfer.KeyboardMods.geoAlt;
+                kb += (int)DataTransfer.KeyboardMods.Alt;
             if ((e.KeyStates & DragDropKeyStates.ShiftKey) != 0)
-                kb += (int)DataTransfer.KeyboardMods.geoShift;
+                kb += (int)DataTransfer.KeyboardMods.Shift;
             if ((e.KeyStates & DragDropKeyStates.ControlKey) != 0)
                 kb++;
 
@@ -216,7 +264,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     // note that you can have more than one file.
                     string[] FileList = e.Data.GetData(DataFormats.FileDrop) as string[];
                     DataTransfer.IDragAndDropSupport ds = new DataTransfer.DragAndDropSupport();
-                    ds.Drop(FileList, gmAppObj, this, (DataTransfer.KeyboardMods)kb, DataTransfer.TargetTypes.geoExplorer, 1);
+                    ds.Drop(FileList, gmAppObj, this, (DataTransfer.KeyboardMods)kb, DataTransfer.TargetTypes.ExplorerView, 1);
                     e.Handled = true;
                 }
             }

@@ -40,7 +40,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 // branch are filled in only when that branch is created, before population.
                 for (int i = 0; i < rootNode.ChildNodes.Count; i++)
                 {
-                    if (rootNode.ChildNodes[i] != null && rootNode.ChildNodes[i].NodeType == NodeTypeConstant.GMDocument)
+                    if (rootNode.ChildNodes[i] != null && rootNode.ChildNodes[i].NodeType == NodeTypeConstant.GeoWorkspaceBranch)
                     {
                         nodeIndex = i;
                         break;
@@ -64,7 +64,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 try
                 {
                     TreeViewService gmTreeService = new TreeViewService() { Application = gmApp };
-                    gmTreeService.Populate(geoWorkspaceBranchNode, PopulateItems.GeoWorkspace | PopulateItems.Document | PopulateItems.Connection | PopulateItems.Fdo | PopulateItems.Joins | PopulateItems.SpatialQuery);
+                    gmTreeService.Populate(geoWorkspaceBranchNode, PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels);
                     geoWorkspaceBranchNode.SortChildNodes(null);
                 }
                 catch (GMApplicationNotFoundException)
@@ -93,7 +93,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 // gives "GeoWorkspace\tConn\tRoads". With no GeoWorkspace ancestor, the path runs
                 // up to the root.
                 strCategorypath = actualNode.DisplayName + "\t" + strCategorypath;
-                if (actualNode.NodeType == NodeTypeConstant.GeoWorkspace)
+                if (actualNode.NodeType == NodeTypeConstant.GeoWorkspaceBranch)
                 {
                     break;
                 }
@@ -240,7 +240,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 for (var index = selectedNodes.Count - 1; index >= 0; index--)
                 {
                     Node selectedNode = selectedNodes[index];
-                    if (selectedNode.NodeType == NodeTypeConstant.ExportedView)
+                    if (selectedNode.NodeType == NodeTypeConstant.GeoWorkspaceSpatialModel)
                     {
                         try
                         {
@@ -399,7 +399,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 case "SMDateTime":
                     return SpatialModelerType.DateTime;
                 case "SMDirectory":
-                    return SpatialModelerType.Directory;
+                    return SpatialModelerType.Folder;
                 case "SMDouble":
                     return SpatialModelerType.Double;
                 case "SMFeatures":
@@ -448,14 +448,14 @@ namespace Pelrenor.PelvoLio.GMControls
                         }
 
                         node.DisplayImage = TreeViewService.BitmapToBitmapImageConverter(GMServices.Properties.Resources.GeoMedia);
-                        node.NodeType = NodeTypeConstant.GMDocument;
+                        node.NodeType = NodeTypeConstant.GeoWorkspaceBranch;
                     }
                     else
                     {
                         node.DisplayName = Resources.GMExplorer_GWSExplorer_Caption;
                         node.Name = Resources.GMExplorer_GWSExplorer_Caption;
                         node.DisplayImage = TreeViewService.BitmapToBitmapImageConverter(GMServices.Properties.Resources.GeoMedia);
-                        node.NodeType = NodeTypeConstant.GMDocument;
+                        node.NodeType = NodeTypeConstant.GeoWorkspaceBranch;
                     }
                 }
             }
@@ -479,18 +479,18 @@ namespace Pelrenor.PelvoLio.GMControls
 
         private void DisplayTheLegendEntry(PView.LegendEntry newLegendEntry)
         {
-            MapviewLib.GMMapView gmMapView = null;
+            MapView.GMMapView gmMapView = null;
             MapWindow activeMapWindow = _GMApp.ActiveWindow as MapWindow;
             if (activeMapWindow != null)
             {
-                gmMapView = activeMapWindow.MapView as MapviewLib.GMMapView;
+                gmMapView = activeMapWindow.MapView as MapView.GMMapView;
             }
 
             if (gmMapView != null)
             {
                 PView.LegendEntries LegendEntries = null;
 
-                LegendEntries = gmMapView.Legend.LegendEntries;
+                LegendEntries = (gmMapView.Legend as PView.Legend).LegendEntries;
 
                 // The first legend entry is appended with 0, 0. Later entries use 1 and null.
                 if (LegendEntries.Count == 0)
@@ -619,8 +619,8 @@ namespace Pelrenor.PelvoLio.GMControls
             strErrorMsg = string.Format(CultureInfo.CurrentCulture, Resources.GMExplorer_E_ExportToShapeFileFailure, selectedNode.DisplayName);
             try
             {
-                if (selectedNode.NodeType == NodeTypeConstant.Connection || selectedNode.NodeType == NodeTypeConstant.Join ||
-                   selectedNode.NodeType == NodeTypeConstant.SpatialQuery)
+                if (selectedNode.NodeType == NodeTypeConstant.GeoWorkspaceFeatureClass || selectedNode.NodeType == NodeTypeConstant.GeoWorkspaceQuery ||
+                   selectedNode.NodeType == NodeTypeConstant.GeoWorkspaceSpatialModelResult)
                 {
                     string sParentNode = NodePathConstructer(selectedNode.Parent);
 
@@ -634,7 +634,7 @@ namespace Pelrenor.PelvoLio.GMControls
 
                     switch (selectedNode.NodeType)
                     {
-                        case NodeTypeConstant.Connection:
+                        case NodeTypeConstant.GeoWorkspaceFeatureClass:
                             {
                                 PClient.OriginatingPipe objOriginatingPipe = null;
                                 ((PClient.DGMConnection)selectedNode.Properties["ConnObjRef"]).CreateOriginatingPipe(out objOriginatingPipe);
@@ -656,12 +656,12 @@ namespace Pelrenor.PelvoLio.GMControls
                                 }
                             }
                             break;
-                        case NodeTypeConstant.Join:
+                        case NodeTypeConstant.GeoWorkspaceQuery:
                             {
                                 objRecordSet = ((PDBPipe.Query)selectedNode.Properties["QueryObject"]).Recordset as GDO.GRecordset;
                             }
                             break;
-                        case NodeTypeConstant.SpatialQuery:
+                        case NodeTypeConstant.GeoWorkspaceSpatialModelResult:
                             {
                                 PDBPipe.Query query = null;
                                 try
@@ -831,7 +831,7 @@ namespace Pelrenor.PelvoLio.GMControls
             // This gives a dotted path from just below the GMDocument node down to the given node.
             // For example, the parents Doc > Conn1 > Folder give "Conn1.Folder". If the node
             // passed in is null, or is itself the document, the result is an empty string.
-            while (selectedNode != null && selectedNode.NodeType != NodeTypeConstant.GMDocument)
+            while (selectedNode != null && selectedNode.NodeType != NodeTypeConstant.GeoWorkspaceBranch)
             {
                 if (string.IsNullOrEmpty(sNodePath))
                 {
@@ -1046,7 +1046,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     // pipe outputs into it and not into the document's own manager.
                     objCoordSys.CopyTo(objCoordSystemMgr.CoordSystem);
 
-                    objCSSPipe.InputRecordset = InputRecset;
+                    objCSSPipe.InputRecordset = InputRecset as PDBPipe.GRecordset;
                     objCSSPipe.InputGeometryFieldName = GetPrimaryGeometryField(InputRecset).Name;
                     objCSSPipe.CoordSystemsMgr = objCoordSystemMgr;
                     objReturnResults = objCSSPipe.OutputRecordset as GDO.GRecordset;

@@ -114,6 +114,63 @@ namespace Pelrenor.PelvoLio.GMControls
         public CommandRelay MouseButtonDownCommand { get; set; }
         #endregion
 
+        /// <summary>
+        /// Builds the tree of the application's workspace and listens to the application, its
+        /// connections and its query folders, so the tree follows their changes.
+        /// </summary>
+        public ExplorerViewModel(Pelrenor.PelvoLio.GeoMedia.Application app)
+        {
+            _GMApp = app;
+            _gmTreeviewService = new TreeViewService() { Application = _GMApp };
+            _rootNode = new Node(null);
+            _selectedItemsOnTree = new ObservableCollection<Node>();
+            _contextMenuActions = ContextMenuActions.GetInstance();
+            ContextMenuItemsList = GetContextMenuItems();
+
+            _modelObject = new ExplorerModel(_GMApp);
+            _modelObject.MessageBoxhandler += new ExplorerModel.DelegateMessageBoxHandler(_modelObject_MessageBoxhandler);
+            _modelObject.ParametersDialogRequested += new ExplorerModel.DelegateParametersDialog(_modelObject_ParametersDialogRequested);
+
+            // The view hands the tree, or the event arguments, to these commands.
+            SelectedItemsCommand = new CommandRelay(GetSelectedItems);
+            TreeViewContextMenuOpeningCommand = new CommandRelay(TreeViewContextMenuOpeningCommandHandler);
+            OpeningContextMenuCommand = new CommandRelay(OpeningContextMenuCommandHandler, CanExecuteOnSelectedNodes);
+            ClosedContextMenuCommand = new CommandRelay(ClosedContextMenuCommandHandler);
+            ContextMenuItemClickCommand = new CommandRelay(ContextMenuItemClickCommandHandler, CanExecuteOnSelectedItems);
+            TreeViewRightMouseButtonDownCommand = new CommandRelay(TreeViewRightMouseButtonDownCommandHandler);
+            MouseButtonDownCommand = new CommandRelay(MouseButtonDownCommandHandler);
+
+            m_ApplicationEventPackage = new Pelrenor.PelvoLio.GeoMedia.GMApplicationEventPackage(_GMApp);
+            m_ApplicationEventPackage.AfterDocumentCloseHandler += _GMApp_AfterDocumentClose;
+            m_ApplicationEventPackage.AfterDocumentSaveHandler += _GMApp_AfterDocumentSave;
+
+            Pelrenor.PelvoLio.GeoMedia.Document document = _GMApp.Document as Pelrenor.PelvoLio.GeoMedia.Document;
+            if (document != null)
+            {
+                m_ConnectionEventPackage = new Pelrenor.PelvoLio.PClient.GMConnectionsEventPackage(document.Connections as Pelrenor.PelvoLio.PClient.Connections);
+                m_ConnectionEventPackage.AfterConnectHandler += m_ConnectionEventPackage_AfterConnectHandler;
+                m_ConnectionEventPackage.AfterDeleteHandler += m_ConnectionEventPackage_AfterDeleteHandler;
+                m_ConnectionEventPackage.AfterDisconnectHandler += m_ConnectionEventPackage_AfterDisconnectHandler;
+                m_ConnectionEventPackage.BeforeChangeHandler += m_ConnectionEventPackage_BeforeChangeHandler;
+                m_ConnectionEventPackage.AfterChangeHandler += m_ConnectionEventPackage_AfterChangeHandler;
+
+                m_QueryFolderEventPackage = new Pelrenor.PelvoLio.GeoMedia.GMQueryFolderEventPackage(document.QueryFolder as Pelrenor.PelvoLio.PDBPipe.QueryFolder);
+                m_QueryFolderEventPackage.AfterQueryFolderAppendHandler += M_QueryFolderEventPackage_AfterQueryFolderAppendHandler;
+                m_QueryFolderEventPackage.AfterQueryAppendHandler += M_QueryFolderEventPackage_AfterQueryAppendHandler;
+                m_QueryFolderEventPackage.BeforeQueryFolderRemoveHandler += M_QueryFolderEventPackage_BeforeQueryFolderRemoveHandler;
+                m_QueryFolderEventPackage.AfterQueryFolderRemoveHandler += M_QueryFolderEventPackage_AfterQueryFolderRemoveHandler;
+                m_QueryFolderEventPackage.AfterQueryFolderChangeHandler += M_QueryFolderEventPackage_AfterQueryFolderChangeHandler;
+                m_QueryFolderEventPackage.BeforeQueryRemoveHandler += M_QueryFolderEventPackage_BeforeQueryRemoveHandler;
+                m_QueryFolderEventPackage.AfterQueryRemoveHandler += M_QueryFolderEventPackage_AfterQueryRemoveHandler;
+                m_QueryFolderEventPackage.AfterQueryChangeHandler += M_QueryFolderEventPackage_AfterQueryChangeHandler;
+            }
+
+            // The first population, as a refresh of all branches does it.
+            _modelObject.PopulateBranches(_rootNode, _GMApp, BranchNodes.AllBranches);
+            _rootNode.SortChildNodes(null);
+            ExplorerTreeViewNodes = _rootNode.ChildNodes;
+        }
+
         private void GetSelectedItems(object obj)
         {
             var treeView = obj as Telerik.Windows.Controls.RadTreeView;
@@ -358,7 +415,7 @@ namespace Pelrenor.PelvoLio.GMControls
                             _modelObject.PopulateBranches(_rootNode, _GMApp, BranchNodes.AllBranches);
                             _rootNode.SortChildNodes(null);
                             ExplorerTreeViewNodes = _rootNode.ChildNodes;
-                            int indexAt = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.GeoWorkspaceNode);
+                            int indexAt = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.GeoWorkspaceBranch);
 
                             if (indexAt >= 0 && indexAt < _rootNode.ChildNodes.Count)
                             {
@@ -401,7 +458,7 @@ namespace Pelrenor.PelvoLio.GMControls
                                 if (!isRunExecuted)
                                     break;
 
-                                int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.GeoWorkspaceNode);
+                                int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.GeoWorkspaceBranch);
                                 if (index < 0 || index >= _rootNode.ChildNodes.Count)
                                     break;
                                 _gmTreeviewService.Application = _GMApp;
@@ -409,7 +466,7 @@ namespace Pelrenor.PelvoLio.GMControls
                                 // workspace node is added to the selection. If a handler is
                                 // attached to SelectedNodesInTree, it sees that selection before
                                 // it is cleared again.
-                                _gmTreeviewService.Populate(ExplorerTreeViewNodes[index], PopulateItems.AllItems);
+                                _gmTreeviewService.Populate(ExplorerTreeViewNodes[index], PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels);
 
                                 _selectedItemsOnTree.Add(_rootNode.ChildNodes[index]);
 
@@ -608,7 +665,7 @@ namespace Pelrenor.PelvoLio.GMControls
             {
                 // Only category leaves and query leaves count. Branch and folder nodes are
                 // ignored.
-                if (node.NodeType == NodeTypeConstant.CategoryLeaf || node.NodeType == NodeTypeConstant.QueryLeaf)
+                if (node.NodeType == NodeTypeConstant.GeoWorkspaceFeatureClass || node.NodeType == NodeTypeConstant.GeoWorkspaceQuery)
                 {
                     leaves++;
                 }
@@ -649,14 +706,14 @@ namespace Pelrenor.PelvoLio.GMControls
         private void m_ConnectionEventPackage_AfterConnectHandler(object pConnection, bool canceled)
         {
             _gmTreeviewService.Application = _GMApp;
-            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.DataSourceBranch);
+            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.GeoWorkspaceBranch);
 
             if (index >= 0 && index < _rootNode.ChildNodes.Count)
             {
                 // ExplorerTreeViewNodes is indexed with a position found in _rootNode.ChildNodes.
                 // This only works while the two point to the same collection, which every
                 // reassignment in this class keeps.
-                _gmTreeviewService.Populate(ExplorerTreeViewNodes[index], PopulateItems.AllItems);
+                _gmTreeviewService.Populate(ExplorerTreeViewNodes[index], PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels);
             }
 
             if (this.SelectedNodesInTree != null)
@@ -677,11 +734,11 @@ namespace Pelrenor.PelvoLio.GMControls
         private void m_ConnectionEventPackage_AfterDeleteHandler(object pConnection, bool canceled)
         {
             _gmTreeviewService.Application = _GMApp;
-            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.DataSourceBranch);
+            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.GeoWorkspaceBranch);
 
             if (index >= 0 && index < _rootNode.ChildNodes.Count)
             {
-                _gmTreeviewService.Populate(ExplorerTreeViewNodes[index], PopulateItems.AllItems);
+                _gmTreeviewService.Populate(ExplorerTreeViewNodes[index], PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels);
             }
             if (this.SelectedNodesInTree != null)
             {
@@ -701,11 +758,11 @@ namespace Pelrenor.PelvoLio.GMControls
         private void m_ConnectionEventPackage_AfterDisconnectHandler(object pConnection, bool canceled)
         {
             _gmTreeviewService.Application = _GMApp;
-            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.DataSourceBranch);
+            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.GeoWorkspaceBranch);
 
             if (index >= 0 && index < _rootNode.ChildNodes.Count)
             {
-                _gmTreeviewService.Populate(ExplorerTreeViewNodes[index], PopulateItems.AllItems);
+                _gmTreeviewService.Populate(ExplorerTreeViewNodes[index], PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels);
             }
 
             if (this.SelectedNodesInTree != null)
@@ -726,17 +783,17 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             try
             {
-                PopulateItems pi = PopulateItems.AllNonAttachedItems;
+                PopulateItems pi = PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels;
                 string folderPath = ((Pelrenor.PelvoLio.PDBPipe.QueryFolder)queryFolder).FolderPath;
                 // The folder path prefix decides which set of items is repopulated. Anything that
                 // matches no prefix falls back to all non-attached items.
                 if (folderPath.StartsWith("Categories."))
                 {
-                    pi = PopulateItems.VisibleCategories;
+                    pi = PopulateItems.GeoMediaCategories;
                 }
                 else if (folderPath.StartsWith("SpatialModels"))
                 {
-                    pi = PopulateItems.SpatialModels;
+                    pi = PopulateItems.GeoMediaSpatialModels;
                 }
                 // Exceptions are swallowed so that a malformed event object cannot break the
                 // host's event dispatch.
@@ -752,19 +809,19 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             try
             {
-                PopulateItems pi = PopulateItems.AllNonAttachedItems;
+                PopulateItems pi = PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels;
                 string folderpath = ((Pelrenor.PelvoLio.PDBPipe.Query)query).FolderPath;
                 if (folderpath.Equals("Queries") || folderpath.Equals("AttachedData"))
                 {
-                    pi = PopulateItems.Queries;
+                    pi = PopulateItems.GeoMediaQueries;
                 }
                 else if (folderpath.StartsWith("Categories."))
                 {
-                    pi = PopulateItems.VisibleCategories;
+                    pi = PopulateItems.GeoMediaCategories;
                 }
                 else if (folderpath.StartsWith("SpatialModels."))
                 {
-                    pi = PopulateItems.SpatialModels;
+                    pi = PopulateItems.GeoMediaSpatialModels;
                 }
                 RepopulateTreeView(pi, folderpath, false, query);
             }
@@ -789,21 +846,21 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             try
             {
-                PopulateItems pi = PopulateItems.AllNonAttachedItems;
+                PopulateItems pi = PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels;
                 // folderPath comes from the Before handler. If the Before event did not fire
                 // first, this is null and throws; the finally block resets the field, but nothing
                 // catches the exception.
                 if (folderPath.Equals("Queries") || folderPath.Equals("AttachedData"))
                 {
-                    pi = PopulateItems.Queries;
+                    pi = PopulateItems.GeoMediaQueries;
                 }
                 else if (folderPath.StartsWith("Categories."))
                 {
-                    pi = PopulateItems.VisibleCategories;
+                    pi = PopulateItems.GeoMediaCategories;
                 }
                 else if (folderPath.StartsWith("SpatialModels."))
                 {
-                    pi = PopulateItems.SpatialModels;
+                    pi = PopulateItems.GeoMediaSpatialModels;
                 }
 
                 RepopulateTreeView(pi);
@@ -822,19 +879,19 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             try
             {
-                PopulateItems pi = PopulateItems.AllNonAttachedItems;
+                PopulateItems pi = PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels;
                 string folderpath = ((Pelrenor.PelvoLio.PDBPipe.Query)query).FolderPath;
                 if (folderpath.Equals("Queries") || folderpath.Equals("AttachedData"))
                 {
-                    pi = PopulateItems.Queries;
+                    pi = PopulateItems.GeoMediaQueries;
                 }
                 else if (folderpath.StartsWith("Categories."))
                 {
-                    pi = PopulateItems.VisibleCategories;
+                    pi = PopulateItems.GeoMediaCategories;
                 }
                 else if (folderpath.StartsWith("SpatialModels."))
                 {
-                    pi = PopulateItems.SpatialModels;
+                    pi = PopulateItems.GeoMediaSpatialModels;
                 }
                 RepopulateTreeView(pi);
             }
@@ -851,18 +908,18 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             try
             {
-                PopulateItems pi = PopulateItems.AllNonAttachedItems;
+                PopulateItems pi = PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels;
                 if (folderPath.Equals("Queries") || folderPath.Equals("AttachedData"))
                 {
-                    pi = PopulateItems.Queries;
+                    pi = PopulateItems.GeoMediaQueries;
                 }
                 else if (folderPath.StartsWith("Categories."))
                 {
-                    pi = PopulateItems.VisibleCategories;
+                    pi = PopulateItems.GeoMediaCategories;
                 }
                 else if (folderPath.StartsWith("SpatialModels."))
                 {
-                    pi = PopulateItems.SpatialModels;
+                    pi = PopulateItems.GeoMediaSpatialModels;
                 }
 
                 RepopulateTreeView(pi);
@@ -877,15 +934,15 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             try
             {
-                PopulateItems pi = PopulateItems.AllNonAttachedItems;
+                PopulateItems pi = PopulateItems.GeoMediaConnections | PopulateItems.GeoMediaCategories | PopulateItems.GeoMediaQueries | PopulateItems.GeoMediaSpatialModels;
                 string folderpath = ((Pelrenor.PelvoLio.PDBPipe.QueryFolder)queryFolder).FolderPath;
                 if (folderpath.StartsWith("Categories."))
                 {
-                    pi = PopulateItems.VisibleCategories;
+                    pi = PopulateItems.GeoMediaCategories;
                 }
                 else if (folderpath.StartsWith("SpatialModels."))
                 {
-                    pi = PopulateItems.SpatialModels;
+                    pi = PopulateItems.GeoMediaSpatialModels;
                 }
                 RepopulateTreeView(pi);
             }
@@ -898,7 +955,7 @@ namespace Pelrenor.PelvoLio.GMControls
             if (changeType == 1 && !canceled)
             {
                 var node = ((Pelrenor.PelvoLio.PClient.Connection)pConnection).Name;
-                RepopulateTreeView(PopulateItems.MacrosAndLayerDefSettings);
+                RepopulateTreeView(PopulateItems.GeoMediaConnections);
             }
         }
 
@@ -910,7 +967,7 @@ namespace Pelrenor.PelvoLio.GMControls
         private void RepopulateTreeView(PopulateItems pi, string path, bool folder, object objQuery)
         {
             _gmTreeviewService.Application = _GMApp;
-            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.DataSourceBranch);
+            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.GeoWorkspaceBranch);
             if (index >= 0 && index < _rootNode.ChildNodes.Count)
             {
                 _gmTreeviewService.AddNode(ExplorerTreeViewNodes[index], pi, path, folder, objQuery);
@@ -920,7 +977,7 @@ namespace Pelrenor.PelvoLio.GMControls
         private void RepopulateTreeView(PopulateItems pi)
         {
             _gmTreeviewService.Application = _GMApp;
-            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.DataSourceBranch);
+            int index = GetNodeIndex(_rootNode.ChildNodes, NodeTypeConstant.GeoWorkspaceBranch);
             if (index >= 0 && index < _rootNode.ChildNodes.Count)
             {
                 _gmTreeviewService.Populate(ExplorerTreeViewNodes[index], pi);
@@ -959,6 +1016,16 @@ namespace Pelrenor.PelvoLio.GMControls
         private void _modelObject_MessageBoxhandler(string strDisplayText, System.Windows.MessageBoxButton mbButton, System.Windows.MessageBoxImage mbImage, out System.Windows.MessageBoxResult userChoice)
         {
             userChoice = ShowMessage(strDisplayText, mbButton, mbImage);
+        }
+
+        private bool _modelObject_ParametersDialogRequested(string[] names, ModelParametersValuesViewModel viewModel)
+        {
+            // The view shows the parameters dialog; without a view the run is not confirmed.
+            if (this.InvokeParametersDialog != null)
+            {
+                return this.InvokeParametersDialog(names, viewModel);
+            }
+            return false;
         }
 
         protected virtual void Dispose(bool disposing)

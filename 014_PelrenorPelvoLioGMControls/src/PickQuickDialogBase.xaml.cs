@@ -673,6 +673,34 @@ namespace Pelrenor.PelvoLio.GMControls
         }
 
         /// <summary>
+        /// Once the dialog has been laid out the list's item containers exist, so a list of more
+        /// than six items (the navigator is shown) is sized to show six of them.
+        /// </summary>
+        internal void BtnLayoutUpdated()
+        {
+            ResizeLayoutToView6Items(viewModelObject == null || viewModelObject.IsNavigatorVisible != Visibility.Visible);
+        }
+
+        /// <summary>
+        /// The selected item numbers go to the view model, which keeps the selection, updates the
+        /// tooltip and tells the host.
+        /// </summary>
+        private void LstBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (viewModelObject != null && viewModelObject.SelectionChangedCommand.CanExecute(LstBox.SelectedItems))
+                viewModelObject.SelectionChangedCommand.Execute(LstBox.SelectedItems);
+        }
+
+        /// <summary>
+        /// A click on an item picks it, as OK does, when only one item can be selected.
+        /// </summary>
+        private void ListBoxItem_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            if (viewModelObject != null && viewModelObject.OKCommand.CanExecute("ListboxItem"))
+                viewModelObject.OKCommand.Execute("ListboxItem");
+        }
+
+        /// <summary>
         /// To handle RTL Tips orientation issue of PickQuick.
         /// </summary>
         /// <param name="sender"></param>

@@ -1,6 +1,6 @@
 using Pelrenor.PelvoLio.GeoMedia;
 using Pelrenor.PelvoLio.Interfaces;
-using Pelrenor.PelvoLio.MapviewLib;
+using Pelrenor.PelvoLio.MapView;
 using Pelrenor.PelvoLio.PControl;
 using Microsoft.Win32;
 using System;

@@ -9,7 +9,7 @@ using Pelrenor.PelvoLio.GeoMedia;
 using Pelrenor.PelvoLio.GMControls.Properties;
 using Pelrenor.PelvoLio.GMService;
 using Pelrenor.PelvoLio.GMUtilities;
-using Pelrenor.PelvoLio.MapviewLib;
+using Pelrenor.PelvoLio.MapView;
 using Pelrenor.PelvoLio.PBasic;
 using Pelrenor.PelvoLio.PClient;
 using Pelrenor.PelvoLio.PControl;
@@ -506,7 +506,7 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             // Mouse-move readouts are dropped while mouse move or all events are ignored, and also
             // when the move checkbox is off.
-            if (this.MouseEventsToIgnore != MouseEventsType.MouseEventsType_MOUSE_MOVE && this.MouseEventsToIgnore != MouseEventsType.MouseEventsType_ALL)
+            if (this.MouseEventsToIgnore != MouseEventsType.pccMouseMove && this.MouseEventsToIgnore != MouseEventsType.pccMouseMoveAndClick)
             {
                 if (this.IsUpdateOnMouseMoveChecked)
                 {
@@ -707,7 +707,7 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             // A click updates the readout only if click updates are on, but the anchor moves on
             // every key-1 click, so later distance readouts measure from the last click.
-            if (this.MouseEventsToIgnore != MouseEventsType.MouseEventsType_MOUSE_MOVE && this.MouseEventsToIgnore != MouseEventsType.MouseEventsType_ALL)
+            if (this.MouseEventsToIgnore != MouseEventsType.pccMouseClick && this.MouseEventsToIgnore != MouseEventsType.pccMouseMoveAndClick)
             {
                 if (key == 1)
                 {

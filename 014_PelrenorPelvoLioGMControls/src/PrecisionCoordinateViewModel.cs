@@ -3,7 +3,7 @@ using Pelrenor.PelvoLio.BaseClasses;
 using Pelrenor.PelvoLio.Interfaces;
 using Pelrenor.PelvoLio.Utilities;
 using Pelrenor.PelvoLio.GMUtilities;
-using Pelrenor.PelvoLio.MapviewLib;
+using Pelrenor.PelvoLio.MapView;
 using Pelrenor.PelvoLio.PControl;
 using System;
 using System.Linq;
@@ -238,8 +238,30 @@ namespace Pelrenor.PelvoLio.GMControls
 
             set
             {
+                // The readout follows the map views whose events this relay brings: a move updates
+                // it, a click updates it and moves the anchor.
+                if (eventControl != null)
+                {
+                    eventControl.MouseMove -= EventControl_MouseMove;
+                    eventControl.MouseClick -= EventControl_MouseClick;
+                }
                 eventControl = value;
+                if (eventControl != null)
+                {
+                    eventControl.MouseMove += EventControl_MouseMove;
+                    eventControl.MouseClick += EventControl_MouseClick;
+                }
             }
+        }
+
+        private void EventControl_MouseMove(object sender, MouseArgs e)
+        {
+            UpdateCoordinateInformation(e.MapviewDispatch as GMMapView, e.WorldX, e.WorldY, e.WorldZ);
+        }
+
+        private void EventControl_MouseClick(object sender, MouseArgs e)
+        {
+            UpdateCoordinateInformation(e.MapviewDispatch as GMMapView, (int)e.Button, e.WorldX, e.WorldY, e.WorldZ);
         }
 
         /// <summary>
@@ -437,7 +459,7 @@ namespace Pelrenor.PelvoLio.GMControls
         /// <param name="dblWorldX">value in world co-ordinates</param>
         /// <param name="dblWorldY">value in world co-ordinates</param>
         /// <param name="dblWorldZ">value in world co-ordinates</param>
-        public void UpdateCoordinateInformation(Pelrenor.PelvoLio.MapviewLib.GMMapView newMapviewDispatch, int keyPressed, double dblWorldX, double dblWorldY, double dblWorldZ)
+        public void UpdateCoordinateInformation(Pelrenor.PelvoLio.MapView.GMMapView newMapviewDispatch, int keyPressed, double dblWorldX, double dblWorldY, double dblWorldZ)
         {
             if (ModelObject != null)
             {

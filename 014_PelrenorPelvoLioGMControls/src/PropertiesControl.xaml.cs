@@ -15,6 +15,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Navigation;
 using Telerik.Windows.Controls;
+using MenuItem = System.Windows.Controls.MenuItem;
 
 namespace Pelrenor.PelvoLio.GMControls
 {
@@ -33,19 +34,6 @@ namespace Pelrenor.PelvoLio.GMControls
         //////////////////
 
         #region Public Setup
-        [SuppressMessage("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
-        internal PropertiesControl GMPropertiesUserControl;
-        [SuppressMessage("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
-        internal Grid GMPropertiesGrid;
-        [SuppressMessage("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
-        internal RadTabItem GeneralTab;
-        [SuppressMessage("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
-        internal RadGridView GeneralRadGridView;
-        [SuppressMessage("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
-        internal RadTabItem AttributeTab;
-        [SuppressMessage("Microsoft.Performance", "CA1823:AvoidUnusedPrivateFields")]
-        internal RadGridView AttributeRadGridView;
-
         public static readonly DependencyProperty NewRecordProperty = DependencyProperty.Register("NewRecord", typeof(bool), typeof(PropertiesControl),
                                                                                                   new UIPropertyMetadata(false, OnNewRecordChanged));
         public static readonly DependencyProperty ReadOnlyProperty = DependencyProperty.Register("ReadOnly", typeof(bool), typeof(PropertiesControl),
@@ -360,6 +348,7 @@ namespace Pelrenor.PelvoLio.GMControls
         private static void OnTabOnTopChanged(DependencyObject D, DependencyPropertyChangedEventArgs e)
         {
             (D as PropertiesControl).ModelObject.TabOnTop = (Int64)e.NewValue;
+            (D as PropertiesControl).ShowTabs();
         }
 
         // TabsEnabled Property
@@ -380,6 +369,21 @@ namespace Pelrenor.PelvoLio.GMControls
         private static void OnTabsEnabledChanged(DependencyObject D, DependencyPropertyChangedEventArgs e)
         {
             (D as PropertiesControl).ModelObject.TabsEnabled = (Int64)e.NewValue;
+            (D as PropertiesControl).ShowTabs();
+        }
+
+        /// <summary>
+        /// TabsEnabled holds a bit for each tab (1 the General tab, 2 the Attributes tab) and
+        /// TabOnTop the tab shown (1 General, 2 Attributes).
+        /// </summary>
+        private void ShowTabs()
+        {
+            this.GeneralTab.IsEnabled = (this.TabsEnabled & 1) != 0;
+            this.AttributeTab.IsEnabled = (this.TabsEnabled & 2) != 0;
+            if (this.TabOnTop == 1)
+                this.GeneralTab.IsSelected = true;
+            else
+                this.AttributeTab.IsSelected = true;
         }
 
         // Bookmark Property
@@ -550,6 +554,31 @@ namespace Pelrenor.PelvoLio.GMControls
             }
 
             e.Handled = true;
+        }
+
+        /// <summary>
+        /// When an edited attribute value is committed, the row is asked for its error, as the grid
+        /// validates a row: that stores the value in the record set, and an error is shown.
+        /// Pick-list, Boolean and hypertext values are stored as soon as they are chosen.
+        /// </summary>
+        private void AttributeRadGridView_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
+        {
+            if (e.EditAction != DataGridEditAction.Commit)
+                return;
+
+            System.ComponentModel.IDataErrorInfo row = e.Row.Item as System.ComponentModel.IDataErrorInfo;
+            if (row != null)
+            {
+                // The editing element writes its value when the edit is committed, after this event.
+                this.Dispatcher.BeginInvoke((Action)(() =>
+                {
+                    string error = row["Value"];
+                    if (!string.IsNullOrEmpty(error))
+                    {
+                        RtlAwareMessageBox.Show(error);
+                    }
+                }));
+            }
         }
 
         private void TextBox_KeyDown(object sender, KeyEventArgs e)

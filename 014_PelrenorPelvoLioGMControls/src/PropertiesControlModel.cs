@@ -14,6 +14,7 @@ using System.Windows.Media;
 using GMUtil = Pelrenor.PelvoLio.GMUtilities;
 using Pelrenor.PelvoLio.Interfaces;
 using Pelrenor.PelvoLio.Utilities;
+using Pelrenor.PelvoLio.GMUtilities;
 
 
 namespace Pelrenor.PelvoLio.GMControls
@@ -28,10 +29,10 @@ namespace Pelrenor.PelvoLio.GMControls
 		#region Application
 
 		[Mics.DllImport("PSupt1.dll", SetLastError = true)]
-		public static extern PelvoLio.Application GetGMApplicationDispatch();
+		public static extern GeoMedia.Application GetGMApplicationDispatch();
 		private GMPCmdSupt.PickListService mPickListService = new GMPCmdSupt.PickListService();
-		private PelvoLio.Application GMApp;
-		private PelvoLio.Application GMAppUnitTest;
+		private GeoMedia.Application GMApp;
+		private GeoMedia.Application GMAppUnitTest;
 		#endregion
 
 		private bool _disposed = false;										//Standard pattern for implementing IDiposable
@@ -211,11 +212,11 @@ namespace Pelrenor.PelvoLio.GMControls
 
 			if (!(GMApp == null))
 			{				
-				mPrefSet = (GMService.PreferenceSet)((PelvoLio.DGMApplication)GMApp).PreferenceSet;
+				mPrefSet = (GMService.PreferenceSet)((GeoMedia.DGMApplication)GMApp).PreferenceSet;
 			} else if(GMAppUnitTest != null)
 			{
 				GMApp = GMAppUnitTest;
-				mPrefSet = (GMService.PreferenceSet)((PelvoLio.DGMApplication)GMApp).PreferenceSet;
+				mPrefSet = (GMService.PreferenceSet)((GeoMedia.DGMApplication)GMApp).PreferenceSet;
 			}
 
 			

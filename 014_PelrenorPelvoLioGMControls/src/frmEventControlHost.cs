@@ -434,7 +434,7 @@ namespace Pelrenor.PelvoLio.GMControls
         //***********************************
         //  Add MapView to listen for events.
         //***********************************
-        public void AddMapView(Pelrenor.PelvoLio.MapviewLib.GMMapView view, object eventServer)
+        public void AddMapView(Pelrenor.PelvoLio.MapView.GMMapView view, object eventServer)
         {
             // Registers a map view with the ActiveX event control so that its events come back
             // through the host form. eventServer is passed to the control unchanged.
@@ -444,14 +444,13 @@ namespace Pelrenor.PelvoLio.GMControls
         /// <summary>
         /// Stops the event control from reporting events for this view.
         /// </summary>
-        public void RemoveMapView(Pelrenor.PelvoLio.MapviewLib.GMMapView view)
+        public void RemoveMapView(Pelrenor.PelvoLio.MapView.GMMapView view)
         {
             _frmEventControlHost._EventControl.RemoveMapView(view);
         }
         /// <summary>
         /// Forwards a pan done by the service to Panned subscribers, but only when _UseAutoPan is
-        /// true. In the code shown it starts out false and is never set, so this stays silent
-        /// unless it is set elsewhere.
+        /// true. It starts out false and is set through UseAutoPan.
         /// </summary>
         private void _rcwAutoPanSrv_Panned(ref object MapView, int WindowX, int WindowY)
         {
@@ -609,11 +608,84 @@ namespace Pelrenor.PelvoLio.GMControls
         }
 
 
+        /// <summary>
+        /// The preference set the auto-pan settings are read from. Its Change event keeps them
+        /// current while the application runs.
+        /// </summary>
+        public PreferenceSet PreferenceSet
+        {
+            set
+            {
+                if (_PrefSet != null)
+                {
+                    _PrefSet.Change -= _PrefSet_Change;
+                }
+                _PrefSet = value;
+                if (_PrefSet != null)
+                {
+                    _PrefSet.Change += _PrefSet_Change;
+                }
+                SetAutoPanPreferences();
+            }
+        }
+
+        /// <summary>
+        /// Turns auto-pan on or off. The first time it is turned on, the host's auto-pan service is
+        /// created; OnMouseMove drives it and its pans are relayed through Panned.
+        /// </summary>
+        public bool UseAutoPan
+        {
+            set
+            {
+                _UseAutoPan = value;
+                if (_UseAutoPan && _rcwAutoPanSrv == null)
+                {
+                    _rcwAutoPanSrv = new Pelrenor.PelvoLio.GMService.AutoPanServiceClass();
+                    _rcwAutoPanSrv.Panned += _rcwAutoPanSrv_Panned;
+                    SetAutoPanPreferences();
+                }
+            }
+        }
+
         //disposal implementation
         public void Dispose()
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// On an explicit Dispose the preference set and the auto-pan service are let go and the
+        /// hidden host form, with its event control, is disposed. The finalizer path only marks
+        /// the object disposed.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (!_disposed)
+            {
+                if (disposing)
+                {
+                    if (_PrefSet != null)
+                    {
+                        _PrefSet.Change -= _PrefSet_Change;
+                        _PrefSet = null;
+                    }
+
+                    if (_rcwAutoPanSrv != null)
+                    {
+                        _rcwAutoPanSrv.Panned -= _rcwAutoPanSrv_Panned;
+                        _rcwAutoPanSrv = null;
+                    }
+
+                    if (_frmEventControlHost != null)
+                    {
+                        _frmEventControlHost.Dispose();
+                        _frmEventControlHost = null;
+                    }
+                }
+
+                _disposed = true;
+            }
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
        DependencyProperty.Register("ctlBrowseMode",
                                    typeof(GMServices.SpatialModelerType),
                                    typeof(BrowseControl),
-                                   new PropertyMetadata(GMServices.SpatialModelerType.FILE_OPEN_TYPE, OnctlBrowseModeChanged));
+                                   new PropertyMetadata(GMServices.SpatialModelerType.File, OnctlBrowseModeChanged));
 
         /// <summary>
         /// The mapping is one-way, from this control to CommonBrowse. A later mode change made
@@ -52,10 +52,10 @@ namespace Pelrenor.PelvoLio.SpatialModels
             BrowseControl browseCtrl = d as BrowseControl;
             switch ((GMServices.SpatialModelerType)e.NewValue)
             {
-                case GMServices.SpatialModelerType.FILE_OPEN_TYPE:
+                case GMServices.SpatialModelerType.File:
                     browseCtrl.commonBrowseControl.cbBrowseMode = BrowseMode.FileOpen;
                     break;
-                case GMServices.SpatialModelerType.FILE_FOLDER_TYPE:
+                case GMServices.SpatialModelerType.Folder:
                     browseCtrl.commonBrowseControl.cbBrowseMode = BrowseMode.FolderOpen;
                     break;
             }
@@ -111,7 +111,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
                                     });
         /// <summary>
         /// The check uses ctlBrowseMode as it is when the value changes. Setting the path before
-        /// the mode therefore checks it against the default FILE_OPEN_TYPE.
+        /// the mode therefore checks it against the default File.
         /// </summary>
         private static void OnStringFormateValueChanged(DependencyObject d,
                                DependencyPropertyChangedEventArgs e)
@@ -122,13 +122,13 @@ namespace Pelrenor.PelvoLio.SpatialModels
             BrowseControl browseCtrl = d as BrowseControl;
             switch (browseCtrl.ctlBrowseMode)
             {
-                case GMServices.SpatialModelerType.FILE_OPEN_TYPE:
+                case GMServices.SpatialModelerType.File:
                     // File.Exists returns false for null or empty input rather than throwing, so a
                     // cleared path also records FILE_NOT_FOUND.
                     if (!File.Exists((string)e.NewValue))
                         browseCtrl.errorMessage = Properties.Resources.FILE_NOT_FOUND;
                     break;
-                case GMServices.SpatialModelerType.FILE_FOLDER_TYPE:
+                case GMServices.SpatialModelerType.Folder:
                     if (!Directory.Exists((string)e.NewValue))
                         browseCtrl.errorMessage = Properties.Resources.FOLDER_NOT_FOUND;
                     break;

@@ -364,7 +364,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
             // through to the checks below.
             if ((!anyValueFound) && (somelist.Contains(cbDialogTitle)))
             {
-                var WareHouseDirectory = Pelrenor.PelvoLio.GMUtilities.GMTools.GetValueFromPreferenceSet(Pelrenor.PelvoLio.GMServices.RunSpatialModelService.GetGMApplicationDispatch(), "WarehouseFileLocation", GMService.PreferenceSetConstants.GMPREF_KERNELCONDITIONS_TYPE) as string;
+                var WareHouseDirectory = Pelrenor.PelvoLio.GMUtilities.GMTools.GetValueFromPreferenceSet(Pelrenor.PelvoLio.GMServices.RunSpatialModelService.GetGMApplicationDispatch(), "WarehouseFileLocation", PService.PreferenceSetConstants.GMPREF_KERNELCONDITIONS_TYPE) as string;
                 if(WareHouseDirectory!="")
                 {
                     initialDirectoryPath = WareHouseDirectory;

@@ -16,15 +16,15 @@ namespace Pelrenor.PelvoLio.SpatialModels
 		/// </summary>
 		private static List<SpatialModelerType> priorityTypeCollection = new List<SpatialModelerType>()
 		{
-			SpatialModelerType.Boolean,
+			SpatialModelerType.Bool,
 			SpatialModelerType.Unsigned,
 			SpatialModelerType.Int,
 			SpatialModelerType.Double,
 			SpatialModelerType.DateTime,
 			SpatialModelerType.File,
 			SpatialModelerType.Folder,
-			SpatialModelerType.Text,
-			SpatialModelerType.Undefined
+			SpatialModelerType.String,
+			SpatialModelerType.Other
 		};
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
 
 			switch (type)
 			{
-				case SpatialModelerType.Boolean:
+				case SpatialModelerType.Bool:
 					// Case-insensitive, so TRUE and False are both accepted.
 					return String.Compare(sVal, "true", true) == 0 || String.Compare(sVal, "false", true) == 0;
 				case SpatialModelerType.DateTime:
@@ -116,7 +116,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
 					if (ret3)
 						result = uiVal.ToString(System.Globalization.CultureInfo.InvariantCulture);
 					return ret3;
-				// Text, Undefined and any other type accept every value.
+				// String, Other and any other type accept every value.
 				default: return true;
 			}
 		}

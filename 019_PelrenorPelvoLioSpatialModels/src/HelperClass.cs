@@ -7,77 +7,77 @@ namespace Pelrenor.PelvoLio.SpatialModels
         /// <summary>
         /// Compares exactly against the localized resource strings, so the input must be the
         /// display text from ConvertSpatialModelerTypeToString in the same culture. Any other text,
-        /// and a null input, gives spmoSpatialModelerUndefined.
+        /// and a null input, gives Other.
         /// </summary>
         public static GMServices.SpatialModelerType ConvertStringToSpatialModelerType(string input)
         {
-            // The buffer-distance text maps to spmoSpatialModelerWindowFilterSpec; the reverse
+            // The buffer-distance text maps to BufferDistance; the reverse
             // method maps it back the same way, so a round trip keeps the value.
             if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_INT) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerInteger;
+                return GMServices.SpatialModelerType.Int;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_DOUBLE) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerDouble;
+                return GMServices.SpatialModelerType.Double;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_DATE_TIME) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerDateTime;
+                return GMServices.SpatialModelerType.DateTime;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_FEATURES) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerFeatures;
+                return GMServices.SpatialModelerType.Features;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_UNSIGNED_INTEGER) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerUinteger;
+                return GMServices.SpatialModelerType.Unsigned;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_BOOLEAN) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerBoolean;
+                return GMServices.SpatialModelerType.Bool;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_FOLDER) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerFolder;
+                return GMServices.SpatialModelerType.Folder;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_FILE) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerFile;
+                return GMServices.SpatialModelerType.File;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_BUFFER_DISTANCE) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerWindowFilterSpec;
+                return GMServices.SpatialModelerType.BufferDistance;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_STRING) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerString;
+                return GMServices.SpatialModelerType.String;
             else if (string.Compare(input, Properties.Resources.SPATIALMODELERTYPE_RASTER) == 0)
-                return GMServices.SpatialModelerType.spmoSpatialModelerRaster;
+                return GMServices.SpatialModelerType.Raster;
 
-            return GMServices.SpatialModelerType.spmoSpatialModelerUndefined;
+            return GMServices.SpatialModelerType.Other;
         }
 
         /// <summary>
-        /// Every type without its own case, Undefined among them, gets the shared OTHER text, which
+        /// Every type without its own case, Other among them, gets the shared OTHER text, which
         /// the reverse method does not recognize.
         /// </summary>
         public static string ConvertSpatialModelerTypeToString(GMServices.SpatialModelerType input)
         {
             switch (input)
             {
-                case GMServices.SpatialModelerType.spmoSpatialModelerInteger:
+                case GMServices.SpatialModelerType.Int:
                     return Properties.Resources.SPATIALMODELERTYPE_INT;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerUinteger:
+                case GMServices.SpatialModelerType.Unsigned:
                     return Properties.Resources.SPATIALMODELERTYPE_UNSIGNED_INTEGER;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerDouble:
+                case GMServices.SpatialModelerType.Double:
                     return Properties.Resources.SPATIALMODELERTYPE_DOUBLE;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerString:
+                case GMServices.SpatialModelerType.String:
                     return Properties.Resources.SPATIALMODELERTYPE_STRING;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerBoolean:
+                case GMServices.SpatialModelerType.Bool:
                     return Properties.Resources.SPATIALMODELERTYPE_BOOLEAN;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerFile:
+                case GMServices.SpatialModelerType.File:
                     return Properties.Resources.SPATIALMODELERTYPE_FILE;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerFolder:
+                case GMServices.SpatialModelerType.Folder:
                     return Properties.Resources.SPATIALMODELERTYPE_FOLDER;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerWindowFilterSpec:
+                case GMServices.SpatialModelerType.BufferDistance:
                     return Properties.Resources.SPATIALMODELERTYPE_BUFFER_DISTANCE;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerFeatures:
+                case GMServices.SpatialModelerType.Features:
                     return Properties.Resources.SPATIALMODELERTYPE_FEATURES;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerDateTime:
+                case GMServices.SpatialModelerType.DateTime:
                     return Properties.Resources.SPATIALMODELERTYPE_DATE_TIME;
 
-                case GMServices.SpatialModelerType.spmoSpatialModelerRaster:
+                case GMServices.SpatialModelerType.Raster:
                     return Properties.Resources.SPATIALMODELERTYPE_RASTER;
 
                 default:

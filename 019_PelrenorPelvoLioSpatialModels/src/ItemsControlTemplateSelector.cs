@@ -55,9 +55,9 @@ namespace Pelrenor.PelvoLio.SpatialModels
                     // ignored on this path.
                     switch (inputParameter.SupportedInputTypes[0])
                     {
-                        case SpatialModelerType.smSMT_INT:
-                        case SpatialModelerType.smSMT_UNSIGNED_INT:
-                        case SpatialModelerType.smSMT_DOUBLE:
+                        case SpatialModelerType.Int:
+                        case SpatialModelerType.Unsigned:
+                        case SpatialModelerType.Double:
                             {
                                 // Get double numeric box TextBlock.
                                 if (!templateCollection.TryGetValue("NumericTemplate", out template))
@@ -68,11 +68,11 @@ namespace Pelrenor.PelvoLio.SpatialModels
                                 break;
                             }
 
-                        // Table, features and void inputs use the compound editor even when they
+                        // Raster, features and other inputs use the compound editor even when they
                         // list a single type.
-                        case SpatialModelerType.smSMT_TABLE:
-                        case SpatialModelerType.smSMT_FEATURES:
-                        case SpatialModelerType.smSMT_VOID:
+                        case SpatialModelerType.Raster:
+                        case SpatialModelerType.Features:
+                        case SpatialModelerType.Other:
                             {
                                 if (!templateCollection.TryGetValue("ComplexTypeTemplate", out template))
                                 {
@@ -83,7 +83,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
                             }
 
 
-                        case SpatialModelerType.smSMT_BOOLEAN:
+                        case SpatialModelerType.Bool:
                             {
                                 // Get boolean CheckBox.
                                 if (!templateCollection.TryGetValue("BooleanTemplate", out template))
@@ -94,10 +94,10 @@ namespace Pelrenor.PelvoLio.SpatialModels
                                 break;
                             }
 
-                        case SpatialModelerType.smSMT_OLE:
-                        case SpatialModelerType.smSMT_BUFFER:
+                        case SpatialModelerType.File:
+                        case SpatialModelerType.Folder:
                             {
-                                // For "Features Input", an OLE or buffer type still maps to the
+                                // For "Features Input", a file or folder type still maps to the
                                 // compound editor rather than a browser.
                                 if (inputParameter.OperatorName == "Features Input")
                                 {
@@ -157,7 +157,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
                                 break;
                             }
 
-                        case SpatialModelerType.smSMT_DATE_TIME:
+                        case SpatialModelerType.DateTime:
                             {
                                 // Get DateTime control.
                                 if (!templateCollection.TryGetValue("DateTimeTemplate", out template))

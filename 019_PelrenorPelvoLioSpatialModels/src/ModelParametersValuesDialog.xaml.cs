@@ -153,10 +153,10 @@ namespace Pelrenor.PelvoLio.SpatialModels
                         if (bindingExpression.DataItem is InputParameter)
                         {
                             InputParameter inputParam = bindingExpression.DataItem as InputParameter;
-                            // Plain typed values are converted here. Geometry inputs and "Features
+                            // Plain typed values are converted here. Features inputs and "Features
                             // Input" hold an object kept in gRecodsetDictionary, so their text is
                             // only a display value and must not be parsed.
-                            if (!inputParam.SupportedInputTypes.Contains(SpatialModelerType.GeometryValue) && inputParam.OperatorName != "Features Input")
+                            if (!inputParam.SupportedInputTypes.Contains(SpatialModelerType.Features) && inputParam.OperatorName != "Features Input")
                             {
                                 SpatialModelerType spatialModelerType = DataValidator.GetPreferredType(inputParameter.SupportedInputTypes, textbox.Text);
                                 string strvalue = null;
@@ -205,6 +205,70 @@ namespace Pelrenor.PelvoLio.SpatialModels
             // case where it was shown without it.
             this.DialogResult = dialogStatus;
             Close();
+        }
+
+        /// <summary>
+        /// Opens ParameterDialog for a clicked parameter. parameterData is what ParameterClickCommand
+        /// got: the parameter's value box, then the parameter. The dialog starts on the type that
+        /// best fits the text in the box; on OK the chosen value is written into the box. For a
+        /// recordset input ("Features Input" or one that takes features) the value names a query,
+        /// whose recordset is kept in gRecodsetDictionary for the submit to take.
+        /// </summary>
+        private bool vm_DisplayParameterControlDlg(object parameterData)
+        {
+            object[] data = (object[])parameterData;
+            TextBox textbox = data[0] as TextBox;
+            InputParameter inputParameter = data[1] as InputParameter;
+            ParameterDialogViewModel paramVM = vm.ParamVM;
+
+            paramVM.SelectedParameterData = parameterData;
+            this.parameterdialog = new ParameterDialog(paramVM);
+            this.parameterdialog.Owner = this;
+            // Picking the type in the list hands it to the view model; the value is set after it so
+            // that it is checked against that type.
+            this.parameterdialog.supportedTypesComboBox.SelectedItem = HelperClass.ConvertSpatialModelerTypeToString(DataValidator.GetPreferredType(inputParameter.SupportedInputTypes, textbox.Text));
+            paramVM.PortValue = textbox.Text;
+
+            if (this.parameterdialog.ShowDialog() != true)
+                return false;
+
+            textbox.Text = paramVM.PortValue;
+            if (inputParameter.SupportedInputTypes.Contains(SpatialModelerType.Features) || inputParameter.OperatorName == "Features Input")
+            {
+                object recordset = null;
+                Pelrenor.PelvoLio.PDBPipe.QueryFolder queryFolder = vm.GeoApp != null ? (vm.GeoApp.Document as Pelrenor.PelvoLio.GeoMedia.Document).QueryFolder as Pelrenor.PelvoLio.PDBPipe.QueryFolder : null;
+                if (queryFolder != null && !string.IsNullOrWhiteSpace(paramVM.PortValue))
+                    recordset = FindQueryRecordset(queryFolder, paramVM.PortValue.Trim());
+
+                if (recordset != null)
+                    gRecodsetDictionary[inputParameter] = recordset;
+                else
+                    gRecodsetDictionary.Remove(inputParameter);
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Returns the recordset of the first query of that name (case ignored) in the folder or,
+        /// depth first, in its subfolders; null when there is none.
+        /// </summary>
+        private static object FindQueryRecordset(Pelrenor.PelvoLio.PDBPipe.QueryFolder queryFolder, string queryName)
+        {
+            foreach (Pelrenor.PelvoLio.PDBPipe.Query query in queryFolder.Queries)
+            {
+                if (String.Compare(query.Name, queryName, StringComparison.InvariantCultureIgnoreCase) == 0)
+                    return query.Recordset;
+            }
+
+            foreach (Pelrenor.PelvoLio.PDBPipe.QueryFolder subFolder in queryFolder.QuerySubFolders)
+            {
+                object recordset = FindQueryRecordset(subFolder, queryName);
+                if (recordset != null)
+                    return recordset;
+            }
+
+            return null;
         }
 
         /// <summary>

@@ -44,12 +44,16 @@ namespace Pelrenor.PelvoLio.SpatialModels
 		{
 			this.GeoApp = gmApplication;
 			// Built from a file path, the model must load its objects before any run, hence
-			// RefreshObjects right after construction.
+			// RefreshObjects right after construction. The lists shown are the model's own, which
+			// its run validates and executes; its messages go to this dialog.
 			model = new RunSpatialModelModel(gmApplication)
 			{
 				ModelFilePath = filePath
 			};
+			model.RaiseMSG += msg => RaiseMSG?.Invoke(msg);
 			model.RefreshObjects();
+			_parameterCollection = model.GetParameters();
+			_outputParameterCollection = model.GetOutputParameters();
 		}
 
 		public List<InputParameter> ParameterCollection
@@ -96,7 +100,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
 
                     // Short-circuit order matters: the model never runs when the submitted values
                     // are rejected.
-                    if (SubmitParametersValuesEvent() && model.RunModel(bPromptForData: false))
+                    if (SubmitParametersValuesEvent() && model.RunModel(supplyParametersToModel: false))
 					{
 						if (CloseDialog != null)
 						{

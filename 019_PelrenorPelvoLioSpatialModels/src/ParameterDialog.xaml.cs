@@ -106,6 +106,20 @@ namespace Pelrenor.PelvoLio.SpatialModels
     }
 
     //-----------------------------------------------------------------------------
+    // supportedTypesComboBox_SelectionChanged
+    //-----------------------------------------------------------------------------
+    // Description..
+    // Hands the picked type to the view model; the list shows the types by their display names.
+    private void supportedTypesComboBox_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+    {
+      string typeName = this.supportedTypesComboBox.SelectedItem as string;
+      if (typeName != null)
+      {
+        this.vm.ParameterTypeSelectedCommand.Execute(new object[] { sender, HelperClass.ConvertStringToSpatialModelerType(typeName) });
+      }
+    }
+
+    //-----------------------------------------------------------------------------
     [DllImport("hhctrl.ocx", EntryPoint = "HtmlHelpW", CharSet = CharSet.Unicode)]
     protected static extern int HtmlHelp(int caller, string file, uint command, uint data);
     [DllImport("PSupt1.dll", SetLastError = true)]

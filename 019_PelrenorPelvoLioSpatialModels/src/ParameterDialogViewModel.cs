@@ -48,7 +48,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
 					bool valid = DataValidator.IsValidValue(SelectedType, value, out tempValue);
 					// A Boolean value never blocks OK; any invalid text is replaced with the text
 					// of false.
-					if (SelectedType==SpatialModelerType.Boolean)
+					if (SelectedType==SpatialModelerType.Bool)
 					{
 						isValidInput = true;
 						if(!valid)
@@ -79,7 +79,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
 				selectedType = value;
 				string tempValue;
 				bool valid = DataValidator.IsValidValue(value, PortValue, out tempValue);
-				if (value == SpatialModelerType.Boolean) 
+				if (value == SpatialModelerType.Bool) 
 				{
 					isValidInput = true;
 					if(!valid)

@@ -3,12 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Common.Logging;
-using Pelrenor.PelvoLio.PelvoLio;
+using Pelrenor.PelvoLio.GeoMedia;
 using Pelrenor.PelvoLio.GDO;
 using Pelrenor.PelvoLio.GMService;
 using Pelrenor.PelvoLio.GMServices;
 using Pelrenor.PelvoLio.PClient;
 using Pelrenor.PelvoLio.PDBPipe;
+using GRecordset = Pelrenor.PelvoLio.GDO.GRecordset;
 
 namespace Pelrenor.PelvoLio.SpatialModels
 {
@@ -18,7 +19,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
 
         //External Methods
         [DllImport("PSupt1.dll", CharSet = CharSet.Auto, SetLastError = false)]
-        public static extern PelvoLio.Application GetGMApplicationDispatch();
+        public static extern GeoMedia.Application GetGMApplicationDispatch();
 
         private static ILog logger = LogManager.GetCurrentClassLogger();
 
@@ -518,7 +519,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
             if (this.smEngine != null)
             {
                 //get the  output  parameters  from modeler ( Named collection/ other parameters )
-                outputTemp = smEngine.GetOutputParameters().FindAll(x => x.ExpectedOutputTypes.Contains(SpatialModelerType._DGMNamedCollection) || (x.ExpectedOutputTypes.Contains(SpatialModelerType._DGMShape)));
+                outputTemp = smEngine.GetOutputParameters().FindAll(x => x.ExpectedOutputTypes.Contains(SpatialModelerType.Features) || (x.ExpectedOutputTypes.Contains(SpatialModelerType.Raster)));
 
                 // Grouping by DisplayName always yields one group per distinct name, so this count
                 // is positive whenever any output exists and the else branch runs only for an

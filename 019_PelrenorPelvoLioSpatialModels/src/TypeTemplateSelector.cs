@@ -50,9 +50,9 @@ namespace Pelrenor.PelvoLio.SpatialModels
                     // Integer, unsigned and double values all share the numeric template.
                     switch (objType)
                     {
-                        case SpatialModelerType.smSMT_INT:
-                        case SpatialModelerType.smSMT_UNSIGNED_INT:
-                        case SpatialModelerType.smSMT_DOUBLE:
+                        case SpatialModelerType.Int:
+                        case SpatialModelerType.Unsigned:
+                        case SpatialModelerType.Double:
                             {
                                 // Get double numeric box TextBlock.
                                 if (!templateCollection.TryGetValue("NumericTemplate", out template))
@@ -66,11 +66,11 @@ namespace Pelrenor.PelvoLio.SpatialModels
                                 break;
                             }
  
-                        case SpatialModelerType.smSMT_STRING:
-                        case SpatialModelerType.smSMT_VOID:
-                        case SpatialModelerType.smSMT_TABLE:
-                        case SpatialModelerType.smSMT_FEATURES:
-                        // Any value with no explicit case, including string, void, table and
+                        case SpatialModelerType.String:
+                        case SpatialModelerType.Other:
+                        case SpatialModelerType.Raster:
+                        case SpatialModelerType.Features:
+                        // Any value with no explicit case, including string, other, raster and
                         // features, falls through to the default text template.
                         default:
                             {
@@ -83,7 +83,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
                                 break;
                             }
  
-                        case SpatialModelerType.smSMT_BOOLEAN:
+                        case SpatialModelerType.Bool:
                             {
                                 // Get boolean CheckBox.
                                 if (!templateCollection.TryGetValue("BooleanTemplate", out template))
@@ -97,8 +97,8 @@ namespace Pelrenor.PelvoLio.SpatialModels
                         // Before the browse template is returned, the shared CommonBrowse list is
                         // emptied. It is static state, so clearing it here affects every browse
                         // control built after this call.
-                        case SpatialModelerType.smSMT_OLE:
-                        case SpatialModelerType.smSMT_BUFFER:
+                        case SpatialModelerType.File:
+                        case SpatialModelerType.Folder:
                             {
                                 // Get Browse control
                                 CommonBrowse.somelist.Clear();
@@ -110,7 +110,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
                                 break;
                             }
  
-                        case SpatialModelerType.smSMT_DATE_TIME:
+                        case SpatialModelerType.DateTime:
                             {
                                 // Get DateTime control.
                                 if (!templateCollection.TryGetValue("DateTimeTemplate", out template))

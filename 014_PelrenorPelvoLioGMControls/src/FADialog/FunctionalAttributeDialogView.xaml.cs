@@ -33,7 +33,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         private static extern long GetLocalizedFilePath(IntPtr hResource, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, System.Text.StringBuilder lpLocalPathFile, long maxBuffer, IntPtr hwnd);
 
         [DllImport("PSupt1.dll", EntryPoint = "GetGMApplicationDispatch")]
-        private static extern Pelrenor.PelvoLio.PelvoLio.Application GetGMApplicationDispatch();
+        private static extern Pelrenor.PelvoLio.GeoMedia.Application GetGMApplicationDispatch();
         #endregion
 
         #region Constructor
@@ -329,11 +329,70 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         }
 
         /// <summary>
+        /// Clicks, double clicks and keys in the lists, and clicks in the format list, go to the
+        /// view model's commands with their event arguments, from which the commands read the
+        /// clicked item's text or the focused item.
+        /// </summary>
+        private void lstCategories_PreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.SelectedCategoryClick, e);
+        }
+
+        private void lstCategories_KeyUp(object sender, KeyEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.SelectedCategoryArrowKey, e);
+        }
+
+        private void lstFunctions_PreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.SelectedFunctionClick, e);
+        }
+
+        private void lstFunctions_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.SelectedFunctionDoubleClick, e);
+        }
+
+        private void lstFunctions_KeyUp(object sender, KeyEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.SelectedFunctionArrowKey, e);
+        }
+
+        private void lstColumns_PreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.SelectedAttributeClick, e);
+        }
+
+        private void lstColumns_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.SelectedAttributeDoubleClick, e);
+        }
+
+        private void lstColumns_KeyUp(object sender, KeyEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.SelectedAttributeArrowKey, e);
+        }
+
+        private void cboFormat_PreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            ExecuteViewModelCommand(vm => vm.FormatClick, e);
+        }
+
+        private void ExecuteViewModelCommand(Func<GMFunctionalAttributeDialogViewModel, ICommand> command, object parameter)
+        {
+            GMFunctionalAttributeDialogViewModel viewModel = this.DataContext as GMFunctionalAttributeDialogViewModel;
+            if (viewModel != null && command(viewModel) != null)
+            {
+                command(viewModel).Execute(parameter);
+            }
+        }
+
+        /// <summary>
         /// Invokes the corresponding Help for the functional attribute dialog.
         /// </summary>
         private void InvokeHelp()
         {
-            Pelrenor.PelvoLio.PelvoLio.Application theApp = null;
+            Pelrenor.PelvoLio.GeoMedia.Application theApp = null;
             try
             {
                 // Any failure while locating or opening help is swallowed, so F1 never raises an

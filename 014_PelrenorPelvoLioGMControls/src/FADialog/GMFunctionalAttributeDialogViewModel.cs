@@ -241,7 +241,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
             {
                 if (this.modelObject != null)
                 {
-                    this.modelObject.SelectedAttributeIndex = value;
+                    this.modelObject.SelectedCategoryIndex = value;
                     this.NotifyPropertyChanged("SelectedCategoryIndex");
                 }
             }
@@ -1651,7 +1651,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
                 // message and the original error is dropped.
                 this.modelObject.BindInputFields(inputFields, groupName, isMultipleValues);
                 this.modelObject.UpdateColumns();
-                NotifyPropertyChanged("AttributeList");
+                NotifyPropertyChanged("AttributesList");
             }
             catch (System.Exception )
             {
@@ -1955,7 +1955,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
                     // the same key prefix as Form_Unload.
                     this.modelObject.RestoreDefaults("FunctionalAttributesDialog.", this.PreferenceSet);
                 }
-                NotifyPropertyChanged("AttributeList");
+                NotifyPropertyChanged("AttributesList");
            }
             catch (System.Exception )
             {

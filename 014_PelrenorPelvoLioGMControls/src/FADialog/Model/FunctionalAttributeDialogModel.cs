@@ -775,7 +775,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
         {
             if (mBinds[i].InputFields is PDBPP.GRecordset)
             {
-                outputField = FindInput(mBinds[i].InputFields.GFields, fieldName);
+                outputField = FindInput(((PDBPP.GRecordset)mBinds[i].InputFields).GFields, fieldName);
             }
             else if (mBinds[i].InputFields is PDBPP.GFields)
             {
@@ -1031,23 +1031,23 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
         {
             if (mBinds[i].InputFields is PDBPP.GRecordset)
             {
-                AddColumnsGFields(groupName, mBinds[i].InputFields.GFields);
+                AddColumnsGFields(groupName, ((PDBPP.GRecordset)mBinds[i].InputFields).GFields);
             }
             else if (mBinds[i].InputFields is PDBPP.GFields)
             {
-                AddColumnsGFields(groupName, mBinds[i].InputFields);
+                AddColumnsGFields(groupName, (PDBPP.GFields)mBinds[i].InputFields);
             }
             else if (mBinds[i].InputFields is PDBPP.GField)
             {
-                AddColumnsGField(groupName, mBinds[i].InputFields);
+                AddColumnsGField(groupName, (PDBPP.GField)mBinds[i].InputFields);
             }
             else if (mBinds[i].InputFields is PDBPP.FunctionalAttributes)
             {
-                AddColumnsFunctionalAttributes(groupName, mBinds[i].InputFields);
+                AddColumnsFunctionalAttributes(groupName, (PDBPP.FunctionalAttributes)mBinds[i].InputFields);
             }
             else if (mBinds[i].InputFields is PDBPP.FunctionalAttribute)
             {
-                AddColumnsFunctionalAttribute(groupName, mBinds[i].InputFields);
+                AddColumnsFunctionalAttribute(groupName, (PDBPP.FunctionalAttribute)mBinds[i].InputFields);
             }
         }
 
@@ -1108,9 +1108,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             {
                 // Find the array constraint for valid types.
                 arrObj = (Array)typeConstraint;
-                // The loop runs from the lower bound to Length, so it covers every element only
-                // when the lower bound is zero; a one-based array would skip its last entry.
-                for(int i = arrObj.GetLowerBound(0);i < arrObj.Length;i++)
+                // The loop runs from the lower bound to the upper bound, so a one-based array
+                // from a COM caller is covered to its last entry.
+                for(int i = arrObj.GetLowerBound(0);i <= arrObj.GetUpperBound(0);i++)
                 {
                     if (typeConstraint[i] == resType)
                     {
@@ -1133,7 +1133,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             {
                 // Find the array constraint for valid types.
                 arrObj = (Array)subTypeConstraint;
-                for (int i = arrObj.GetLowerBound(0); i < arrObj.Length; i++)
+                for (int i = arrObj.GetLowerBound(0); i <= arrObj.GetUpperBound(0); i++)
                 {
                     if (subTypeConstraint[i] == resSubType)
                     {
@@ -1157,7 +1157,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             {
                 // Find the array constraint for valid types.
                 arrObj = (Array)isMultipleValuesConstraint;
-                for (int i = arrObj.GetLowerBound(0); i < arrObj.Length; i++)
+                for (int i = arrObj.GetLowerBound(0); i <= arrObj.GetUpperBound(0); i++)
                 {
                     if (isMultipleValuesConstraint[i] == resIsMultipleValues)
                     {
@@ -1190,7 +1190,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                 // flags where only whether an entry is zero or nonzero counts.
                 if ((arrObj.GetUpperBound(0) - lBound + 1) != 2)
                 {
-                    for (int i = lBound; i < arrObj.Length; i++)
+                    for (int i = lBound; i <= arrObj.GetUpperBound(0); i++)
                     {
                         if ((textLengthConstraint[i] != 0) == hasSize)
                         {
@@ -1235,7 +1235,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             if (coordSystemRecordsetConstraint is System.Array)
             { 
                 Array arrObj = (Array)coordSystemRecordsetConstraint;
-                for (int i = arrObj.GetLowerBound(0); i < arrObj.Length; i++)
+                for (int i = arrObj.GetLowerBound(0); i <= arrObj.GetUpperBound(0); i++)
                 {
                     // Each array entry is loaded as a recordset and compared; the first
                     // essentially identical match ends the search.

@@ -159,7 +159,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.ViewModel
             }
         }
         /// <inheritdoc />
-        public FunctionalAttributeDialogModeConstants Mode
+        public FADialog.FunctionalAttributeDialogModeConstants Mode
         {
             get
             {

@@ -1,6 +1,6 @@
 using System;
 using Pelrenor.PelvoLio.PControl;
-using Pelrenor.PelvoLio.MapviewLib;
+using Pelrenor.PelvoLio.MapView;
 using Pelrenor.PelvoLio.GMControls.FADialog.Common;
 using Pelrenor.PelvoLio.PClient;
 using Pelrenor.PelvoLio.PCmdSupt;
@@ -27,7 +27,7 @@ namespace Pelrenor.PelvoLio.Interfaces
         /// Mode is a FunctionalAttributeDialogModeConstants value, so only that enum's members are
         /// valid.
         /// </summary>
-        FunctionalAttributeDialogModeConstants Mode { get; set; }
+        GMControls.FADialog.FunctionalAttributeDialogModeConstants Mode { get; set; }
         bool FieldNameVisible { get; set; }
         bool FieldNameReadOnly { get; set; }
         string Format { get; set; }

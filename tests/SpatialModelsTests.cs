@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using Pelrenor.PelvoLio.GMServices;
+using Pelrenor.PelvoLio.SpatialModels;
+using Xunit;
+
+namespace Pelrenor.PelvoLio.Tests
+{
+    /// <summary>
+    /// 019 SpatialModels: the parameter dialog's view model, which the run-a-model path (#29) opens from
+    /// the parameter values dialog for a parameter's "..." button and which checks the typed value
+    /// with DataValidator. No WPF type is touched.
+    /// </summary>
+    public class SpatialModelsTests
+    {
+        // The dialog as ModelParametersValuesDialog drives it: the type picked in the list reaches the
+        // view model through ParameterTypeSelectedCommand (sender, type), the value is checked against
+        // it, and OK closes the dialog with true.
+        [Fact]
+        public void ParameterDialog_PickedTypeAndValidValue_OkClosesWithTrue()
+        {
+            using (ParameterDialogViewModel vm = new ParameterDialogViewModel())
+            {
+                bool? closedWith = null;
+                vm.CloseParameterControlDlg = status => closedWith = status;
+                InputParameter parameter = new InputParameter("Distance", new List<SpatialModelerType> { SpatialModelerType.Double, SpatialModelerType.BufferDistance }, "25", "Buffer width");
+                vm.SelectedParameterData = new object[] { null, parameter };
+
+                vm.ParameterTypeSelectedCommand.Execute(new object[] { null, SpatialModelerType.Double });
+                vm.PortValue = "25";
+
+                Assert.True(vm.ParameterDialogOKCommand.CanExecute(null));
+                vm.ParameterDialogOKCommand.Execute(null);
+                Assert.Equal(true, closedWith);
+            }
+        }
+
+        // A value the type does not take keeps OK disabled; picking a type that the value does not fit
+        // clears the value (a negative number is no unsigned integer).
+        [Fact]
+        public void ParameterDialog_ValueNotOfType_OkDisabledAndTypeChangeClearsValue()
+        {
+            using (ParameterDialogViewModel vm = new ParameterDialogViewModel())
+            {
+                vm.SelectedType = SpatialModelerType.Int;
+                vm.PortValue = "abc";
+                Assert.False(vm.ParameterDialogOKCommand.CanExecute(null));
+
+                vm.PortValue = "-5";
+                Assert.True(vm.ParameterDialogOKCommand.CanExecute(null));
+
+                vm.SelectedType = SpatialModelerType.Unsigned;
+                Assert.Null(vm.PortValue);
+                Assert.False(vm.ParameterDialogOKCommand.CanExecute(null));
+            }
+        }
+
+        // A Boolean never blocks OK: text that is not true/false becomes "False".
+        [Fact]
+        public void ParameterDialog_BooleanWithOtherText_BecomesFalse()
+        {
+            using (ParameterDialogViewModel vm = new ParameterDialogViewModel())
+            {
+                vm.SelectedType = SpatialModelerType.Bool;
+                vm.PortValue = "yes";
+
+                Assert.Equal("False", vm.PortValue);
+                Assert.True(vm.ParameterDialogOKCommand.CanExecute(null));
+            }
+        }
+
+        // Date and time go as yyyyMMddTHHmmss; another form or a day that does not exist is refused.
+        [Fact]
+        public void ParameterDialog_DateTime_OnlyTheModelerFormOfARealDate()
+        {
+            using (ParameterDialogViewModel vm = new ParameterDialogViewModel())
+            {
+                vm.SelectedType = SpatialModelerType.DateTime;
+
+                vm.PortValue = "20090625T194329";
+                Assert.True(vm.ParameterDialogOKCommand.CanExecute(null));
+
+                vm.PortValue = "2009-06-25 19:43";
+                Assert.False(vm.ParameterDialogOKCommand.CanExecute(null));
+
+                vm.PortValue = "20090231T194329";
+                Assert.False(vm.ParameterDialogOKCommand.CanExecute(null));
+            }
+        }
+    }
+}
