@@ -16,6 +16,7 @@ namespace PelvoLioHost
     using System.IO;
     using System.Linq;
     using System.Reflection;
+    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public static class Program
@@ -50,7 +51,7 @@ namespace PelvoLioHost
             if (list)
             {
                 foreach (KeyValuePair<string, Type> entry in catalog.Classes.OrderBy(e => e.Key, StringComparer.OrdinalIgnoreCase))
-                    Console.WriteLine(entry.Key + "\t" + (IsCommand(entry.Value) ? "command" : "class") + "\t" + entry.Value.FullName + ", " + entry.Value.Assembly.GetName().Name);
+                    Console.WriteLine(entry.Key + "\t" + KindOf(entry.Value) + "\t" + entry.Value.FullName + ", " + entry.Value.Assembly.GetName().Name);
                 return 0;
             }
 
@@ -74,6 +75,37 @@ namespace PelvoLioHost
             return 1;
         }
 
+        /// <summary>
+        /// "command", "class", or, for a class whose members do not load here, the join that stops it: a class
+        /// holding a WPF type loads only where WPF runs (Mono has no WPF).
+        /// </summary>
+        private static string KindOf(Type type)
+        {
+            try
+            {
+                return IsCommand(type) ? "command" : "class";
+            }
+            catch (TypeLoadException e)
+            {
+                return "not loadable here (" + JoinOf(e) + ")";
+            }
+        }
+
+        /// <summary>
+        /// The join at which a class stops here, or null: its type initializer or constructor reaches the host (a host
+        /// class created through COM, or a host DLL: DllNotFoundException), or it holds a type built on WPF, which
+        /// Mono lacks (TypeLoadException).
+        /// </summary>
+        private static string JoinOf(Exception e)
+        {
+            Exception cause = e is TypeInitializationException && e.InnerException != null ? e.InnerException : e;
+            if (cause is DllNotFoundException)
+                return "its host join: " + cause.GetType().FullName + ": " + cause.Message;
+            if (cause is TypeLoadException)
+                return "its WPF join: " + cause.Message;
+            return null;
+        }
+
         /// <summary>Whether the class has the members the host calls on a command.</summary>
         public static bool IsCommand(Type type)
         {
@@ -84,12 +116,20 @@ namespace PelvoLioHost
         /// Creates the class and, for a command, drives its lifecycle. A step that throws is reported and the run
         /// goes on to Deactivate and Terminate, as the host ends a command whose activation failed.
         /// Returns 0 when every step returned, 2 when a step threw, 1 when the class is no command or is not created.
+        /// A class whose creation stops at its join (it holds a WPF type, or creates a host class) is a failed step, 2.
+        /// The type initializer runs first, so that one that fails leaves no half-made object behind: Mono would run
+        /// that object's finalizer on a class whose initializer failed, and end the process.
         /// </summary>
         public static int Run(Type type, HostApplication application, HostViewListeners viewListeners)
         {
             object command;
-            if (!Step(application, "create " + type.FullName, () => Activator.CreateInstance(type), out command))
-                return 1;
+            Func<object> create = () =>
+            {
+                RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+                return Activator.CreateInstance(type);
+            };
+            if (!Step(application, "create " + type.FullName, create, out command, out Exception createError))
+                return JoinOf(createError) != null ? 2 : 1;
             if (!IsCommand(type))
             {
                 application.Print(type.FullName + " is no command: created only");
@@ -120,18 +160,27 @@ namespace PelvoLioHost
 
         private static bool Step(HostApplication application, string name, Func<object> step, out object result)
         {
+            return Step(application, name, step, out result, out _);
+        }
+
+        private static bool Step(HostApplication application, string name, Func<object> step, out object result, out Exception error)
+        {
             application.Print(name);
             try
             {
                 result = step();
                 if (result is bool)
                     application.Print(name + " returned " + result);
+                error = null;
                 return true;
             }
             catch (Exception e)
             {
-                Exception error = e is TargetInvocationException && e.InnerException != null ? e.InnerException : e;
-                application.Print(name + " failed: " + error.GetType().FullName + ": " + error.Message);
+                error = e is TargetInvocationException && e.InnerException != null ? e.InnerException : e;
+                if (JoinOf(error) != null)
+                    application.Print(name + " failed at " + JoinOf(error));
+                else
+                    application.Print(name + " failed: " + error.GetType().FullName + ": " + error.Message);
                 result = null;
                 return false;
             }

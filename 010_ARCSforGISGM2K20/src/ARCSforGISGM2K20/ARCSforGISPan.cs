@@ -12,7 +12,7 @@ namespace ARCSforGISGM2K20
     public class ARCSforGISPan : ModalCommand
     {
         public GMControl MyGMControl = new GMControl(5);
-        Pelrenor.PelvoLio.MapviewLib.GMMapView objMapView = null;
+        Pelrenor.PelvoLio.MapView.GMMapView objMapView = null;
         public static string tempPath;
         public static double pntX = 0;
         public static double pntY = 0;
@@ -70,7 +70,7 @@ namespace ARCSforGISGM2K20
                     {
                         GMObjects gmObjects = new GMObjects();
                         objMapView = gmObjects.GetMapView(1);
-                        ((Pelrenor.PelvoLio.MapviewLib._DMapview)(objMapView)).Pan((worldX - pntX), (worldY - pntY), (worldZ - pntZ));
+                        ((Pelrenor.PelvoLio.MapView._DMapview)(objMapView)).Pan((worldX - pntX), (worldY - pntY), (worldZ - pntZ));
                         gmObjects = null;
                     }
                 }

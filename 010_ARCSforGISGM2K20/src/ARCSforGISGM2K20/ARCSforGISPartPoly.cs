@@ -1,5 +1,5 @@
 using Pelrenor.PelvoLio.Commands;
-using Pelrenor.PelvoLio.MapviewLib;
+using Pelrenor.PelvoLio.MapView;
 using Pelrenor.PelvoLio.PBasic;
 using Pelrenor.PelvoLio.PClient;
 using Pelrenor.PelvoLio.PCmdMgr;
@@ -109,9 +109,6 @@ namespace ARCSforGISGM2K20
                     objGeomDig.RemoveAllGeometries();
                     objGeomEdit.MapView = mapView;
                     objGeomEdit.AppendGeometry(objGeomOut, objStyle1);
-
-                    //to delete temporary geometry object created to append in geometry service
-                    Marshal.ReleaseComObject(objGeomOut);
 
                     objGeom = new LineGeometryClass();
                     objGeomDig.AppendGeometry(objGeom, objStyle);

@@ -87,11 +87,11 @@ namespace ARCSforGISGM2K20
                 for (int rowIdx =0 ; rowIdx < result.Rows.Count;rowIdx++)
                 {
                     DataRow rowResult = result.Rows[rowIdx];
-                    minx = (double)rowResult[5];
-                    maxx = (double)rowResult[4];
+                    minx = (double)rowResult[4];
+                    maxx = (double)rowResult[6];
                     maxy = (double)rowResult[7];
-                    miny = (double)rowResult[6];
-                    bool contain = IsPointInPoly(minx,maxy,maxx,miny,mapPoint);
+                    miny = (double)rowResult[5];
+                    bool contain = IsPointInPoly(minx,maxx,miny,maxy,mapPoint);
                     if (contain)
                     {
                         DataRow row = retValue.NewRow();

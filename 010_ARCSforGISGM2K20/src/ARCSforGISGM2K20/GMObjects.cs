@@ -15,7 +15,7 @@ namespace ARCSforGISGM2K20
         /// </summary>
         private Pelrenor.PelvoLio.GeoMedia.Application GeoApp = null;
         private Pelrenor.PelvoLio.GeoMedia.Windows objWnds = null;
-        private Pelrenor.PelvoLio.MapviewLib.GMMapView objMapView = null;
+        private Pelrenor.PelvoLio.MapView.GMMapView objMapView = null;
         private Pelrenor.PelvoLio.GeoMedia.MapWindow objMapWnd = null;
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace ARCSforGISGM2K20
         /// </summary>
         public static List<string> selectedChartList = new List<string>();
 
-        public Pelrenor.PelvoLio.MapviewLib.GMMapView GetMapView(int pointerType)
+        public Pelrenor.PelvoLio.MapView.GMMapView GetMapView(int pointerType)
         {
             try
             {
@@ -46,18 +46,18 @@ namespace ARCSforGISGM2K20
                 if ((objWnds.Item(wndCnt) is Pelrenor.PelvoLio.GeoMedia.MapWindow))
                 {
                     objMapWnd = (Pelrenor.PelvoLio.GeoMedia.MapWindow)(object)objWnds.Item(wndCnt);
-                    objMapView = objMapWnd.MapView as Pelrenor.PelvoLio.MapviewLib.GMMapView;
+                    objMapView = objMapWnd.MapView as Pelrenor.PelvoLio.MapView.GMMapView;
                     // Any pointerType other than 1, 2 or 3 leaves the cursor as it is.
                     switch (pointerType)
                     {
                         case 1:
-                            ((Pelrenor.PelvoLio.MapviewLib._DMapview)objMapView).MousePointer = MousePointerLabel;
+                            ((Pelrenor.PelvoLio.MapView._DMapview)objMapView).MousePointer = MousePointerLabel;
                             break;
                         case 2:
-                            ((Pelrenor.PelvoLio.MapviewLib._DMapview)objMapView).MousePointer = MousePointerArrow;
+                            ((Pelrenor.PelvoLio.MapView._DMapview)objMapView).MousePointer = MousePointerArrow;
                             break;
                         case 3:
-                            ((Pelrenor.PelvoLio.MapviewLib._DMapview)objMapView).MousePointer = MousePointerLabelSearch;
+                            ((Pelrenor.PelvoLio.MapView._DMapview)objMapView).MousePointer = MousePointerLabelSearch;
                             break;
                         default:
                             break;
@@ -72,7 +72,7 @@ namespace ARCSforGISGM2K20
         /// Same lookup as the overload above, but it leaves the cursor untouched and invokes no
         /// command.
         /// </summary>
-        public Pelrenor.PelvoLio.MapviewLib.GMMapView GetMapView()
+        public Pelrenor.PelvoLio.MapView.GMMapView GetMapView()
         {
             try
             {
@@ -88,7 +88,7 @@ namespace ARCSforGISGM2K20
                 if ((objWnds.Item(wndCnt) is Pelrenor.PelvoLio.GeoMedia.MapWindow))
                 {
                     objMapWnd = (Pelrenor.PelvoLio.GeoMedia.MapWindow)(object)objWnds.Item(wndCnt);
-                    objMapView = objMapWnd.MapView as Pelrenor.PelvoLio.MapviewLib.GMMapView;
+                    objMapView = objMapWnd.MapView as Pelrenor.PelvoLio.MapView.GMMapView;
                     
                 }
             }

@@ -1,7 +1,7 @@
 using Pelrenor.PelvoLio.Commands;
 using Pelrenor.PelvoLio.PClient;
 using Pelrenor.PelvoLio.PBasic;
-using Pelrenor.PelvoLio.MapviewLib;
+using Pelrenor.PelvoLio.MapView;
 using Pelrenor.PelvoLio.PView;
 using System.Runtime.InteropServices;
 using System;
@@ -446,7 +446,6 @@ namespace ARCSforGISGM2K20
                     // Append geometry to edit service
                     objGeomEdit.MapView = objView;
                     objGeomEdit.AppendGeometry(objGeomOut, objStyle1, null);
-                    Marshal.ReleaseComObject(objGeomOut);
 
                     // A new line geometry is appended right away, so the digitize service has a
                     // shape ready for the next polygon.

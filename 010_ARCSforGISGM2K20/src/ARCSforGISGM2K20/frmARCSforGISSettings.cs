@@ -113,7 +113,7 @@ namespace ARCSforGISGM2K20
                             {
                                 if (n.Attributes[0].Value.ToString().Split(':').Length == 3)
                                 {
-                                    txtPort.Text = n.Attributes[0].Value.ToString().Split(':')[2].Substring(0,4);
+                                    txtPort.Text = n.Attributes[0].Value.ToString().Split(':')[2].Split('/')[0];
                                 }
 
                                 if (n.Attributes[0].Value.ToString().Split(':')[0].Equals("https"))

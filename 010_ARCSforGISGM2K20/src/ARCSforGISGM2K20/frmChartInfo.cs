@@ -88,7 +88,7 @@ namespace ARCSforGISGM2K20
                 {
                     DataTable dt1 = new DataTable();
                     string chartId = chartsdata[i] == null ? null : chartsdata[i].Replace("'", "''");
-                    string value = arcsDALService.GetSQLQueryDataInJson("select * from tblarcschartsmetadata where chart_id = ' " + chartId + " '", serviceUser, servicePass);
+                    string value = arcsDALService.GetSQLQueryDataInJson("select * from tblarcschartsmetadata where chart_id = '" + chartId + "'", serviceUser, servicePass);
 
                     if (value != null)
                     {

@@ -16,11 +16,16 @@ namespace Pelrenor.PelvoLio.Tests
     /// The ARCS add-in (010, JOBS #1, #3-#6, #8) against the chart service stand-in
     /// (stubs/ChartService) started on a free port. The Configuration.xml that 010 ships is put
     /// where the forms read it (CommonApplicationData/LANVARIA/Geomedia/Config), pointed at that
-    /// port. Charts of client 1 in the stand-in's sample rows (x min..max, y min..max):
+    /// port, and the machine is left as it was afterwards. Charts of client 1 in the stand-in's
+    /// sample rows (x min..max, y min..max):
     /// 4000-1-0 0..1000000, 0..1000000; 1001-0-0 100000..300000, 600000..800000;
     /// 1002-0-0 120000..160000, 650000..690000; 1003-0-0 260000..320000, 700000..760000;
     /// 1004-0-0 500000..700000, 100000..250000.
+    /// One test per request kind the search commands ask for: Point, WithinPoly and PartPoly
+    /// through ArcsForGISDAL, PartRect through the search form opened with the rectangle
+    /// command's arguments. Windows Forms, so in the WinForms collection.
     /// </summary>
+    [Collection(WinFormsCollection.Name)]
     public class ARCSTests : IClassFixture<ARCSTests.ChartServiceFixture>
     {
         public sealed class ChartServiceFixture : IDisposable
@@ -29,6 +34,7 @@ namespace Pelrenor.PelvoLio.Tests
             public readonly int Port;
             private readonly string configPath;
             private readonly string savedConfig;
+            private readonly List<string> createdDirectories = new List<string>();
 
             public ChartServiceFixture()
             {
@@ -41,6 +47,8 @@ namespace Pelrenor.PelvoLio.Tests
                 configPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "LANVARIA", "Geomedia", "Config", "Configuration.xml");
                 if (File.Exists(configPath))
                     savedConfig = File.ReadAllText(configPath);
+                for (string directory = Path.GetDirectoryName(configPath); !Directory.Exists(directory); directory = Path.GetDirectoryName(directory))
+                    createdDirectories.Add(directory);
                 Directory.CreateDirectory(Path.GetDirectoryName(configPath));
                 XmlDocument config = new XmlDocument();
                 config.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Configuration.xml"));
@@ -57,6 +65,8 @@ namespace Pelrenor.PelvoLio.Tests
                     File.WriteAllText(configPath, savedConfig);
                 else
                     File.Delete(configPath);
+                foreach (string directory in createdDirectories)
+                    Directory.Delete(directory);
             }
         }
 
@@ -67,7 +77,7 @@ namespace Pelrenor.PelvoLio.Tests
             this.service = service;
         }
 
-        /// <summary>The table's Chart_Id column (chart_id in the All table: column names match case-blind).</summary>
+        /// <summary>The table's Chart_Id column.</summary>
         private static List<string> ChartIds(DataTable table)
         {
             return table.Rows.Cast<DataRow>().Select(row => row["Chart_Id"].ToString()).ToList();
@@ -79,14 +89,6 @@ namespace Pelrenor.PelvoLio.Tests
         }
 
         [Fact]
-        public void AllChartsAreTheClientsInRowOrder()
-        {
-            DataTable charts = new ArcsForGISDAL(service.Host.ServiceUrl).GetArcsCharts(ArcsForGISDAL.reqType.All, 1);
-
-            Assert.Equal(new[] { "4000-1-0", "1001-0-0", "1002-0-0", "1003-0-0", "1004-0-0" }, ChartIds(charts));
-        }
-
-        [Fact]
         public void PointSearchKeepsTheChartsWhoseExtentHoldsThePoint()
         {
             // X is tested against the charts' X extent and Y against their Y extent: 1004-0-0's Y
@@ -95,14 +97,6 @@ namespace Pelrenor.PelvoLio.Tests
 
             Assert.Equal(new[] { "4000-1-0", "1001-0-0", "1002-0-0" }, ChartIds(charts));
             Assert.Equal(typeof(bool), charts.Columns["Select"].DataType);
-        }
-
-        [Fact]
-        public void PartRectKeepsTheChartsOverlappingTheRectangle()
-        {
-            DataTable charts = new ArcsForGISDAL(service.Host.ServiceUrl).GetArcsCharts(ArcsForGISDAL.reqType.PartRect, new System.Windows.Point(150000, 640000), new System.Windows.Point(250000, 720000), 1);
-
-            Assert.Equal(new[] { "4000-1-0", "1001-0-0", "1002-0-0" }, ChartIds(charts));
         }
 
         [Fact]
@@ -124,7 +118,7 @@ namespace Pelrenor.PelvoLio.Tests
         [Fact]
         public void SearchFormListsTheChartsOfTheRectangleCommandsCorners()
         {
-            // ARCSforGISPartRect passes (minX, maxY) and (maxX, minY).
+            // ARCSforGISPartRect passes mode 2 (PartRect) with (minX, maxY) and (maxX, minY).
             using (frmARCSforGISGM2K20 form = new frmARCSforGISGM2K20(false, 2, new System.Windows.Point(150000, 720000), new System.Windows.Point(250000, 640000)))
             {
                 form.Show();
