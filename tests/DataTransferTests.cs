@@ -15,8 +15,9 @@ namespace Pelrenor.PelvoLio.Tests
     /// file that cannot be added is collected, and the collection goes to the DragAndDropErrors
     /// dialog, owned by the host's main window. Bringing that window to the front is a user32
     /// call (the join to the host), which Mono does not have: the dialog is then taken from the
-    /// main window's owned forms and shown here under Xvfb.
+    /// main window's owned forms and shown here under Xvfb, so these tests run in the WinForms collection.
     /// </summary>
+    [Collection(WinFormsCollection.Name)]
     public class DataTransferTests : IDisposable
     {
         private static readonly string NL = Environment.NewLine;

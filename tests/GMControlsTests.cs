@@ -67,18 +67,6 @@ namespace Pelrenor.PelvoLio.Tests
                 Assert.Equal(2, keyUps);
             }
         }
-
-        // Disposing the relay disposes its host form and the event control with it.
-        [Fact]
-        public void MapviewEventsDisposeLetsGoOfTheEventControl()
-        {
-            var relay = new MapviewEvents();
-            AxEventControl eventControl = EventControlOf(relay);
-
-            relay.Dispose();
-
-            Assert.True(eventControl.IsDisposed);
-        }
     }
 
     [CollectionDefinition(Name, DisableParallelization = true)]

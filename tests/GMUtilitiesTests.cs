@@ -57,13 +57,13 @@ namespace Pelrenor.PelvoLio.Tests
             var spatial2 = new FakeField("GEOM2", (short)GDO.DataTypeConstants.gdbSpatial);
 
             // The ExtendedPropertySet is there only after the Notification extension reopens the record set.
-            var named = new FakeRecordset(text, graphic, spatial1, spatial2);
+            var named = new FakeRecordset(new[] { text, graphic, spatial1, spatial2 });
             named.Extensions["Notification"] = new FakeNotification(named, "GEOM2");
             Assert.Same(spatial2, GMTools.GetPrimaryGeometryFieldFromRecordset(named));
 
-            Assert.Same(spatial1, GMTools.GetPrimaryGeometryFieldFromRecordset(new FakeRecordset(text, graphic, spatial1, spatial2)));
-            Assert.Same(graphic, GMTools.GetPrimaryGeometryFieldFromRecordset(new FakeRecordset(text, graphic, new FakeField("LABEL2", (short)GDO.DataTypeConstants.gdbGraphic))));
-            Assert.Null(GMTools.GetPrimaryGeometryFieldFromRecordset(new FakeRecordset(text)));
+            Assert.Same(spatial1, GMTools.GetPrimaryGeometryFieldFromRecordset(new FakeRecordset(new[] { text, graphic, spatial1, spatial2 })));
+            Assert.Same(graphic, GMTools.GetPrimaryGeometryFieldFromRecordset(new FakeRecordset(new[] { text, graphic, new FakeField("LABEL2", (short)GDO.DataTypeConstants.gdbGraphic) })));
+            Assert.Null(GMTools.GetPrimaryGeometryFieldFromRecordset(new FakeRecordset(new[] { text })));
         }
 
         [Fact]
@@ -181,66 +181,6 @@ namespace Pelrenor.PelvoLio.Tests
             public string RegistryPath { set { } }
         }
 
-        private sealed class FakeRecordset : GDO.GRecordset
-        {
-            public FakeRecordset(params FakeField[] fields)
-            {
-                Fields = new FakeFields(fields);
-            }
-
-            public FakeFields Fields { get; }
-
-            public Dictionary<string, object> Extensions { get; } = new Dictionary<string, object>();
-
-            public GDO.GFields GFields => Fields;
-
-            public object GetExtension(string Name) => Extensions.TryGetValue(Name, out object extension) ? extension : null;
-
-            public bool EOF => throw new NotSupportedException();
-            public object Bookmark { set => throw new NotSupportedException(); }
-            public string Name => throw new NotSupportedException();
-            public bool Updatable => throw new NotSupportedException();
-            public void AddNew() => throw new NotSupportedException();
-            public void MoveFirst() => throw new NotSupportedException();
-            public void MoveLast() => throw new NotSupportedException();
-            public void MoveNext() => throw new NotSupportedException();
-            public void Update() => throw new NotSupportedException();
-        }
-
-        /// <summary>The host's field collection answers as GDO's and as PClient's copy of the interface.</summary>
-        private sealed class FakeFields : GDO.GFields, PClient.GFields
-        {
-            private readonly FakeField[] fields;
-
-            public FakeFields(FakeField[] fields)
-            {
-                this.fields = fields;
-            }
-
-            public short Count => (short)fields.Length;
-
-            public IEnumerator GetEnumerator() => fields.GetEnumerator();
-
-            PClient.GField PClient.GFields.this[object index] => index is string name ? fields.Single(f => f.Name == name) : fields[Convert.ToInt32(index)];
-
-            GDO.GField GDO.GFields.this[object index] => throw new NotSupportedException();
-
-            public void Append(object Object) => throw new NotSupportedException();
-        }
-
-        private sealed class FakeField : PClient.GField
-        {
-            public FakeField(string name, short type)
-            {
-                Name = name;
-                Type = type;
-            }
-
-            public string Name { get; }
-
-            public short Type { get; }
-        }
-
         /// <summary>Reopening the record set gives it an ExtendedPropertySet naming its primary geometry field.</summary>
         private sealed class FakeNotification : PClient.Notification
         {
@@ -253,7 +193,7 @@ namespace Pelrenor.PelvoLio.Tests
                 this.primaryGeometryFieldName = primaryGeometryFieldName;
             }
 
-            public void Reopen() => recordset.Extensions["ExtendedPropertySet"] = new FakeExtendedPropertySet { ["PrimaryGeometryFieldName"] = primaryGeometryFieldName };
+            public void Reopen() => recordset.Extensions["ExtendedPropertySet"] = new FakePropertySet { ["PrimaryGeometryFieldName"] = primaryGeometryFieldName };
 
             public void AddListener(PClient.RecordsetListener Listener, out int NotificationHandle) => throw new NotSupportedException();
             public void RemoveListener(int NotificationHandle) => throw new NotSupportedException();
@@ -263,17 +203,6 @@ namespace Pelrenor.PelvoLio.Tests
             public void GetNextMembershipChange(int NotificationHandle, out int Type, out Array Bookmark) => throw new NotSupportedException();
             public void GetNextRowChange(int NotificationHandle, out int Type, out Array Bookmark) => throw new NotSupportedException();
             public int Status => throw new NotSupportedException();
-        }
-
-        private sealed class FakeExtendedPropertySet : Dictionary<string, object>, PClient.ExtendedPropertySet
-        {
-            public object GetValue(string PropertyName) => this[PropertyName];
-
-            public int SetValue(string PropertyName, object Value)
-            {
-                this[PropertyName] = Value;
-                return 0;
-            }
         }
 
         /// <summary>Formats as the host's component would for the invariant culture.</summary>

@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Pelrenor.PelvoLio.PClient;
 using Xunit;
 using GDO = Pelrenor.PelvoLio.GDO;
 
@@ -18,8 +15,8 @@ namespace Pelrenor.PelvoLio.Tests
         [Fact]
         public void PublishFeatureCacheWritesTheRecordSetWithItsIndexes()
         {
-            var id = new FakeField("ID", 4, 0, key: true);
-            var name = new FakeField("NAME", 10, 0);
+            var id = new FakeField("ID", 4) { Properties = new FakePropertySet { ["Key"] = true } };
+            var name = new FakeField("NAME", 10);
             var geometry = new FakeField("GEOM", (short)GDO.GAttColumnTypeConstants.gatBinary, (int)GDO.BinaryColumnTypeConstants.bctGeometry);
             var recordset = new FakeRecordset(new[] { id, name, geometry },
                 new object[] { 1, "Main St", new byte[] { 1, 2, 3 } },
@@ -54,7 +51,7 @@ namespace Pelrenor.PelvoLio.Tests
             short binary = (short)GDO.GAttColumnTypeConstants.gatBinary;
             int geometryType = (int)GDO.BinaryColumnTypeConstants.bctGeometry;
             var recordset = new FakeRecordset(new[] { new FakeField("GEOM1", binary, geometryType), new FakeField("GEOM2", binary, geometryType) });
-            recordset.Properties["PrimaryGeometryFieldName"] = "GEOM2";
+            recordset.Extensions["ExtendedPropertySet"] = new FakePropertySet { ["PrimaryGeometryFieldName"] = "GEOM2" };
             string cacheFile = Path.GetTempFileName();
             try
             {
@@ -71,100 +68,6 @@ namespace Pelrenor.PelvoLio.Tests
             {
                 File.Delete(cacheFile);
             }
-        }
-
-        /// <summary>
-        /// A host record set: GDO's GRecordset, plus the cursor members (EOF, MoveNext) a host record set answers
-        /// by dispatch. Its "ExtendedPropertySet" extension holds Properties; it has no originating pipe and no
-        /// notification.
-        /// </summary>
-        public class FakeRecordset : GDO.GRecordset
-        {
-            private readonly FakeFields fields;
-            private readonly object[][] rows;
-            private int position;
-
-            public FakeRecordset(FakeField[] fields, params object[][] rows)
-            {
-                this.fields = new FakeFields(fields);
-                this.rows = rows;
-                MoveFirst();
-            }
-
-            public Dictionary<string, object> Properties { get; } = new Dictionary<string, object>();
-
-            public GDO.GFields GFields => fields;
-            public string Name => "Roads";
-            public bool Updatable => false;
-            public bool EOF => position >= rows.Length;
-            public object Bookmark { set => throw new NotSupportedException(); }
-
-            public object GetExtension(string Name) =>
-                Name == "ExtendedPropertySet" && Properties.Count > 0 ? new FakePropertySet(Properties) : null;
-
-            public void MoveFirst() => MoveTo(0);
-            public void MoveNext() => MoveTo(position + 1);
-            public void MoveLast() => MoveTo(rows.Length - 1);
-            public void AddNew() => throw new NotSupportedException();
-            public void Update() => throw new NotSupportedException();
-
-            private void MoveTo(int row)
-            {
-                position = row;
-                for (int i = 0; i < fields.Items.Length; i++)
-                {
-                    fields.Items[i].Value = EOF ? null : rows[row][i];
-                }
-            }
-        }
-
-        public class FakeFields : GDO.GFields
-        {
-            public FakeFields(FakeField[] items) { Items = items; }
-
-            public FakeField[] Items { get; }
-            public short Count => (short)Items.Length;
-            public GDO.GField this[object index] =>
-                index is string name ? Items.First(field => field.Name == name) : Items[Convert.ToInt32(index)];
-            public IEnumerator GetEnumerator() => Items.GetEnumerator();
-            public void Append(object Object) => throw new NotSupportedException();
-        }
-
-        public class FakeField : GDO.GField
-        {
-            private readonly bool key;
-
-            public FakeField(string name, short type, int subType, bool key = false)
-            {
-                Name = name;
-                Type = type;
-                SubType = subType;
-                this.key = key;
-            }
-
-            public object Value { get; set; }
-            public string Name { get; set; }
-            public short Type { get; set; }
-            public int SubType { get; set; }
-            public bool Required { get; set; }
-            public int Size { get; set; }
-            public string SourceTable { get; set; } = "Roads";
-            public int Attributes { get; set; }
-            public bool DataUpdatable { get; set; }
-            public string DefaultValue { get; set; }
-
-            public object GetExtension(string Name) =>
-                Name == "ExtendedPropertySet" && key ? new FakePropertySet(new Dictionary<string, object> { { "Key", true } }) : null;
-        }
-
-        public class FakePropertySet : ExtendedPropertySet
-        {
-            private readonly Dictionary<string, object> values;
-
-            public FakePropertySet(Dictionary<string, object> values) { this.values = values; }
-
-            public object GetValue(string PropertyName) => values.TryGetValue(PropertyName, out var value) ? value : null;
-            public int SetValue(string PropertyName, object Value) => throw new NotSupportedException();
         }
     }
 }

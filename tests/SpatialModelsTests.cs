@@ -34,54 +34,34 @@ namespace Pelrenor.PelvoLio.Tests
             }
         }
 
-        // A value the type does not take keeps OK disabled; picking a type that the value does not fit
-        // clears the value (a negative number is no unsigned integer).
+        // The value is checked against the picked type: a value the type does not take keeps OK disabled, and
+        // picking a type that the value does not fit clears the value (a negative number is no unsigned integer);
+        // a Boolean never blocks OK (text that is not true/false becomes "False"); date and time go as
+        // yyyyMMddTHHmmss, and another form or a day that does not exist is refused.
         [Fact]
-        public void ParameterDialog_ValueNotOfType_OkDisabledAndTypeChangeClearsValue()
+        public void ParameterDialog_ValueIsCheckedAgainstTheType()
         {
             using (ParameterDialogViewModel vm = new ParameterDialogViewModel())
             {
                 vm.SelectedType = SpatialModelerType.Int;
                 vm.PortValue = "abc";
                 Assert.False(vm.ParameterDialogOKCommand.CanExecute(null));
-
                 vm.PortValue = "-5";
                 Assert.True(vm.ParameterDialogOKCommand.CanExecute(null));
-
                 vm.SelectedType = SpatialModelerType.Unsigned;
                 Assert.Null(vm.PortValue);
                 Assert.False(vm.ParameterDialogOKCommand.CanExecute(null));
-            }
-        }
 
-        // A Boolean never blocks OK: text that is not true/false becomes "False".
-        [Fact]
-        public void ParameterDialog_BooleanWithOtherText_BecomesFalse()
-        {
-            using (ParameterDialogViewModel vm = new ParameterDialogViewModel())
-            {
                 vm.SelectedType = SpatialModelerType.Bool;
                 vm.PortValue = "yes";
-
                 Assert.Equal("False", vm.PortValue);
                 Assert.True(vm.ParameterDialogOKCommand.CanExecute(null));
-            }
-        }
 
-        // Date and time go as yyyyMMddTHHmmss; another form or a day that does not exist is refused.
-        [Fact]
-        public void ParameterDialog_DateTime_OnlyTheModelerFormOfARealDate()
-        {
-            using (ParameterDialogViewModel vm = new ParameterDialogViewModel())
-            {
                 vm.SelectedType = SpatialModelerType.DateTime;
-
                 vm.PortValue = "20090625T194329";
                 Assert.True(vm.ParameterDialogOKCommand.CanExecute(null));
-
                 vm.PortValue = "2009-06-25 19:43";
                 Assert.False(vm.ParameterDialogOKCommand.CanExecute(null));
-
                 vm.PortValue = "20090231T194329";
                 Assert.False(vm.ParameterDialogOKCommand.CanExecute(null));
             }

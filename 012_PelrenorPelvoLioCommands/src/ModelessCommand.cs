@@ -151,7 +151,6 @@ namespace Pelrenor.PelvoLio.Commands
             // command is initialized again.
             _DynamicsServices.Clear();
             DetachMapviewEvents();
-            _mapEvents.Dispose();
             if (_rcwPrefSet != null)
             {
                 _rcwPrefSet.Change -= PreferenceSetChanged;

@@ -6,18 +6,8 @@ namespace Pelrenor.PelvoLio.GMControls
     public enum ButtonType
     {
         /// <summary>
-        /// Left mouse button.
-        /// </summary>
-        Left = 1,
-
-        /// <summary>
         /// Right mouse button.
         /// </summary>
-        Right = 2,
-
-        /// <summary>
-        /// Middle mouse button.
-        /// </summary>
-        Middle = 4
+        Right = 2
     }
 }

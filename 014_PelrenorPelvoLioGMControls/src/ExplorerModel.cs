@@ -477,7 +477,7 @@ namespace Pelrenor.PelvoLio.GMControls
             return showMsgResult;
         }
 
-        private void DisplayTheLegendEntry(PView.LegendEntry newLegendEntry)
+        internal void DisplayTheLegendEntry(PView.LegendEntry newLegendEntry)
         {
             MapView.GMMapView gmMapView = null;
             MapWindow activeMapWindow = _GMApp.ActiveWindow as MapWindow;

@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -17,7 +16,7 @@ namespace Pelrenor.PelvoLio.GMControls
             InitializeComponent();
             Helper.SetRTLAwareGUIFlowDirection(this);
 
-            ViewModel = new PrecisionCoordinateViewModel(GetGMApplicationDispatch(), new DialogService());
+            ViewModel = new PrecisionCoordinateViewModel(PrecisionCoordinateControlHost.GetGMApplicationDispatch(), new DialogService());
             this.DataContext = ViewModel;
         }
 
@@ -51,11 +50,5 @@ namespace Pelrenor.PelvoLio.GMControls
             optionsMenu.PlacementTarget = optionsButton;
             optionsMenu.IsOpen = true;
         }
-
-        /// <summary>
-        /// Gets the GeoMedia application from the host.
-        /// </summary>
-        [DllImport("PSupt1.dll")]
-        internal static extern GeoMedia.Application GetGMApplicationDispatch();
     }
 }

@@ -14,7 +14,6 @@ namespace Pelrenor.PelvoLio.GMControls
         /// </summary>
         internal enum Compression
         {
-            Store,
             Deflate
         }
 
@@ -39,8 +38,7 @@ namespace Pelrenor.PelvoLio.GMControls
         /// </summary>
         internal void AddFile(Compression method, string sourceFile, string nameInZip, string comment)
         {
-            archive.CreateEntryFromFile(sourceFile, nameInZip,
-                method == Compression.Deflate ? CompressionLevel.Optimal : CompressionLevel.NoCompression);
+            archive.CreateEntryFromFile(sourceFile, nameInZip, CompressionLevel.Optimal);
         }
 
         /// <summary>

@@ -44,16 +44,12 @@ namespace Pelrenor.PelvoLio.SpatialModels
 		{
 			this.GeoApp = gmApplication;
 			// Built from a file path, the model must load its objects before any run, hence
-			// RefreshObjects right after construction. The lists shown are the model's own, which
-			// its run validates and executes; its messages go to this dialog.
+			// RefreshObjects right after construction.
 			model = new RunSpatialModelModel(gmApplication)
 			{
 				ModelFilePath = filePath
 			};
-			model.RaiseMSG += msg => RaiseMSG?.Invoke(msg);
 			model.RefreshObjects();
-			_parameterCollection = model.GetParameters();
-			_outputParameterCollection = model.GetOutputParameters();
 		}
 
 		public List<InputParameter> ParameterCollection

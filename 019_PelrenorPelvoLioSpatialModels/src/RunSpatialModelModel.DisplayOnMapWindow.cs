@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pelrenor.PelvoLio.GeoMedia;
 using Pelrenor.PelvoLio.GMServices;
 
 namespace Pelrenor.PelvoLio.SpatialModels
@@ -26,20 +25,8 @@ namespace Pelrenor.PelvoLio.SpatialModels
                 return;
             }
 
-            MapWindow activeMapWindow = gobjGeoApp.ActiveWindow as MapWindow;
-            if (activeMapWindow == null)
-            {
-                return;
-            }
-
-            Pelrenor.PelvoLio.MapView.GMMapView gmMapView = activeMapWindow.MapView as Pelrenor.PelvoLio.MapView.GMMapView;
-            PView.Legend legend = gmMapView != null ? gmMapView.Legend as PView.Legend : null;
-            if (legend == null)
-            {
-                return;
-            }
-
-            PView.LegendEntries legendEntries = legend.LegendEntries;
+            // The explorer's legend display (append, load, fit the sole entry, refresh) serves here.
+            GMControls.ExplorerModel explorerModel = new GMControls.ExplorerModel(gobjGeoApp);
             PCmdSupt.LegendEntryService legendEntryService = new PCmdSupt.LegendEntryService();
             legendEntryService.Application = gobjGeoApp;
 
@@ -52,36 +39,11 @@ namespace Pelrenor.PelvoLio.SpatialModels
                 }
 
                 PView.LegendEntry newLegendEntry = legendEntryService.GetDefaultSpatialModelResultLegendEntry(modelResult.Name, spatialModelName, Type.Missing) as PView.LegendEntry;
-                if (newLegendEntry == null)
+                if (newLegendEntry != null)
                 {
-                    continue;
+                    explorerModel.DisplayTheLegendEntry(newLegendEntry);
                 }
-
-                // The first legend entry is appended with 0, 0. Later entries use 1 and null.
-                if (legendEntries.Count == 0)
-                {
-                    legendEntries.Append(newLegendEntry, 0, 0);
-                }
-                else
-                {
-                    legendEntries.Append(newLegendEntry, 1, null);
-                }
-
-                try
-                {
-                    newLegendEntry.LoadData(true);
-                }
-                catch { }
-
-                try
-                {
-                    if (legendEntries.Count == 1 && newLegendEntry.GeometryCount != 0)
-                        gmMapView.Fit();
-                }
-                catch { }
             }
-
-            gmMapView.Refresh();
         }
     }
 }

@@ -15,11 +15,11 @@ using Newtonsoft.Json;
 
 namespace ChartService
 {
-    public class ChartServiceHost : IDisposable
+    public class ChartServiceHost
     {
-        public const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
-        public const string ServiceNamespace = "http://tempuri.org/";
-        public const string ServicePath = "/ARCSforGISDALService/";
+        private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
+        private const string ServiceNamespace = "http://tempuri.org/";
+        private const string ServicePath = "/ARCSforGISDALService/";
 
         private HttpListener listener;
         private Thread listenerThread;
@@ -54,11 +54,6 @@ namespace ChartService
                 database.Dispose();
                 database = null;
             }
-        }
-
-        public void Dispose()
-        {
-            Stop();
         }
 
         private void Listen()

@@ -8,7 +8,7 @@ namespace ChartService
 {
     public static class Program
     {
-        public const int DefaultPort = 8731;
+        private const int DefaultPort = 8731;
 
         public static int Main(string[] args)
         {

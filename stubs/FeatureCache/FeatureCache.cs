@@ -87,11 +87,8 @@ namespace Pelrenor.FeatureCache
                 {
                     fields.Add(new[] { gFields[i].Name, gFields[i].Type.ToString(CultureInfo.InvariantCulture) });
                 }
-                // The GDO declarations carry only what the parts call, which leaves out EOF and MoveNext: the
-                // record walk reaches them by name, through dispatch on a host record set.
-                dynamic cursor = recordset;
                 recordset.MoveFirst();
-                while (!cursor.EOF)
+                while (!recordset.EOF)
                 {
                     object[] values = new object[gFields.Count];
                     for (int i = 0; i < gFields.Count; i++)
@@ -99,7 +96,7 @@ namespace Pelrenor.FeatureCache
                         values[i] = gFields[i].Value;
                     }
                     records.Add(values);
-                    cursor.MoveNext();
+                    recordset.MoveNext();
                 }
             }
 

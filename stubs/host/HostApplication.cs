@@ -7,7 +7,6 @@
 namespace PelvoLioHost
 {
     using System;
-    using System.Collections.Generic;
     using System.IO;
     using System.Reflection;
     using System.Runtime.InteropServices.ComTypes;
@@ -16,7 +15,6 @@ namespace PelvoLioHost
     public sealed class HostApplication : Application, DGMApplication, IConnectionPointContainer
     {
         private readonly ManagedConnectionPointContainer _connectionPoints = new ManagedConnectionPointContainer(typeof(IGMApplicationEvents).GUID);
-        private readonly Dictionary<int, string> _statusBar = new Dictionary<int, string>();
         private readonly HostWindows _windows;
         private readonly HostDockableControls _dockableControls;
         private int _waitCursorDepth;
@@ -27,7 +25,7 @@ namespace PelvoLioHost
         {
             Catalog = catalog;
             Log = log ?? Console.Out;
-            _windows = new HostWindows(this);
+            _windows = new HostWindows();
             _dockableControls = new HostDockableControls(this);
             Document = new HostDocument();
             ActiveWindow = _windows.Open(new HostMapWindow(this, "Map Window 1"));
@@ -61,8 +59,6 @@ namespace PelvoLioHost
 
         public string Path => System.IO.Path.GetDirectoryName(typeof(HostApplication).Assembly.Location);
 
-        public string Version => typeof(HostApplication).Assembly.GetName().Version.ToString();
-
         public string ShortVersion => typeof(HostApplication).Assembly.GetName().Version.ToString(2);
 
         /// <summary>The stand-in host has no help file.</summary>
@@ -71,10 +67,6 @@ namespace PelvoLioHost
         /// <summary>The stand-in host has no main window of its own: dialogs it owns have the desktop as owner, unless a
         /// window's handle is given here.</summary>
         public int AppMainhWnd { get; set; }
-
-        public object Application => this;
-
-        public object Parent => this;
         #endregion
 
         #region Document, windows, preferences, services
@@ -122,24 +114,13 @@ namespace PelvoLioHost
         #region Status bar, wait cursor, progress bar
         public void SetStatusBar(string bstrText, int nPanel)
         {
-            _statusBar[nPanel] = bstrText;
             Print("status bar " + nPanel + ": \"" + bstrText + "\"");
-        }
-
-        public string GetStatusBar(int nPanel)
-        {
-            return _statusBar.TryGetValue(nPanel, out string text) ? text : string.Empty;
         }
 
         public void BeginWaitCursor()
         {
             _waitCursorDepth++;
             Print("wait cursor on (" + _waitCursorDepth + ")");
-        }
-
-        public void RestoreWaitCursor()
-        {
-            Print("wait cursor restored");
         }
 
         public void EndWaitCursor()
@@ -170,6 +151,11 @@ namespace PelvoLioHost
         #endregion
 
         #region Not called here
+        public string Version => throw new NotSupportedException();
+        public object Application => throw new NotSupportedException();
+        public object Parent => throw new NotSupportedException();
+        public string GetStatusBar(int nPanel) { throw new NotSupportedException(); }
+        public void RestoreWaitCursor() { throw new NotSupportedException(); }
         public string DefaultFilePath { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public string FullName => throw new NotSupportedException();
         public int Height { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }

@@ -1,6 +1,6 @@
 // Stands in for the GIS host's dockable controls (GeoMedia.DockableControls, GeoMedia.DockableControl): the panels
 // that commands create by a control's ProgId, append, show, hide and remove. Item looks a panel up by its ProgId
-// (or 1-based position) and gives null when there is none, as the commands expect.
+// and gives null when there is none, as the commands expect.
 namespace PelvoLioHost
 {
     using System;
@@ -21,13 +21,10 @@ namespace PelvoLioHost
 
         public DockableControl Item(object vIndex)
         {
-            if (vIndex is string progId)
-                return _controls.FirstOrDefault(c => string.Equals(c.ProgID, progId, StringComparison.OrdinalIgnoreCase));
-            int index = Convert.ToInt32(vIndex);
-            return index >= 1 && index <= _controls.Count ? _controls[index - 1] : null;
+            return _controls.FirstOrDefault(c => string.Equals(c.ProgID, (string)vIndex, StringComparison.OrdinalIgnoreCase));
         }
 
-        public int Count => _controls.Count;
+        public int Count => throw new NotSupportedException();
 
         public void Append(object pDockableControl)
         {
@@ -45,17 +42,16 @@ namespace PelvoLioHost
             _application.Print("dockable control " + control.ProgID + " removed");
         }
 
-        public IEnumerator GetEnumerator() => _controls.GetEnumerator();
+        public IEnumerator GetEnumerator() { throw new NotSupportedException(); }
 
-        public object Application => _application;
+        public object Application => throw new NotSupportedException();
 
-        public object Parent => _application;
+        public object Parent => throw new NotSupportedException();
     }
 
     public sealed class HostDockableControl : DockableControl
     {
         private readonly HostApplication _application;
-        private bool _visible;
 
         /// <param name="controlObject">The control the panel holds, created from <paramref name="progId"/>.</param>
         public HostDockableControl(HostApplication application, string progId, object controlObject)
@@ -64,8 +60,6 @@ namespace PelvoLioHost
             ProgID = progId;
             ControlObject = controlObject;
         }
-
-        public object Application => _application;
 
         public string ProgID { get; }
 
@@ -77,15 +71,15 @@ namespace PelvoLioHost
 
         public bool Visible
         {
-            get => _visible;
+            get => throw new NotSupportedException();
             set
             {
-                _visible = value;
                 _application.Print("dockable control " + ProgID + (value ? " shown" : " hidden"));
             }
         }
 
         #region Not called here
+        public object Application => throw new NotSupportedException();
         public bool AutoStretch { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public int Height { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
         public int Left { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }

@@ -15,17 +15,17 @@ namespace PelvoLioHost
         }
 
         /// <summary>The registered (map window, listener) pairs.</summary>
-        public readonly List<KeyValuePair<object, object>> Listeners = new List<KeyValuePair<object, object>>();
+        private readonly List<KeyValuePair<object, object>> _listeners = new List<KeyValuePair<object, object>>();
 
         public void Add(object Window, object Listener)
         {
-            Listeners.Add(new KeyValuePair<object, object>(Window, Listener));
+            _listeners.Add(new KeyValuePair<object, object>(Window, Listener));
             _application.Print("view listener " + Listener.GetType().Name + " added on " + Caption(Window));
         }
 
         public void Remove(object Window, object Listener)
         {
-            Listeners.Remove(new KeyValuePair<object, object>(Window, Listener));
+            _listeners.Remove(new KeyValuePair<object, object>(Window, Listener));
             _application.Print("view listener " + Listener.GetType().Name + " removed from " + Caption(Window));
         }
 

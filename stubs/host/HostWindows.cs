@@ -14,13 +14,7 @@ namespace PelvoLioHost
         /// <summary>DISP_E_BADINDEX: no window at the index.</summary>
         public const int DISP_E_BADINDEX = unchecked((int)0x8002000B);
 
-        private readonly HostApplication _application;
         private readonly List<object> _windows = new List<object>();
-
-        public HostWindows(HostApplication application)
-        {
-            _application = application;
-        }
 
         /// <summary>Opens a window in the host: adds it to the collection and returns it.</summary>
         public object Open(object window)
@@ -38,11 +32,11 @@ namespace PelvoLioHost
 
         public int Count => _windows.Count;
 
-        public object Application => _application;
+        public object Application => throw new NotSupportedException();
 
-        public object Parent => _application;
+        public object Parent => throw new NotSupportedException();
 
-        public IEnumerator GetEnumerator() => _windows.GetEnumerator();
+        public IEnumerator GetEnumerator() { throw new NotSupportedException(); }
 
         public void Arrange(object nStyle) { throw new NotSupportedException(); }
     }
@@ -59,10 +53,6 @@ namespace PelvoLioHost
             MapView = mapView;
         }
 
-        public object Application => _application;
-
-        public object Parent => _application;
-
         public object MapView { get; }
 
         public string Caption { get; set; }
@@ -75,6 +65,8 @@ namespace PelvoLioHost
         }
 
         #region Not called here
+        public object Application => throw new NotSupportedException();
+        public object Parent => throw new NotSupportedException();
         public object ScaleBar => throw new NotSupportedException();
         public object NorthArrow => throw new NotSupportedException();
         public int Height { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }

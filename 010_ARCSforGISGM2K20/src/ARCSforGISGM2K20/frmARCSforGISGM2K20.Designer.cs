@@ -18,7 +18,6 @@ namespace ARCSforGISGM2K20
             this.dgCharts = new System.Windows.Forms.DataGridView();
             this.btnChartInfo = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
-            this.lblCount = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.dgCharts)).BeginInit();
             this.SuspendLayout();
             // 
@@ -52,20 +51,11 @@ namespace ARCSforGISGM2K20
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // lblCount
-            // 
-            this.lblCount.AutoSize = true;
-            this.lblCount.Location = new System.Drawing.Point(110, 326);
-            this.lblCount.Name = "lblCount";
-            this.lblCount.Size = new System.Drawing.Size(0, 13);
-            this.lblCount.TabIndex = 3;
-            // 
             // frmARCSforGISGM2K20
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(560, 356);
-            this.Controls.Add(this.lblCount);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnChartInfo);
             this.Controls.Add(this.dgCharts);
@@ -83,6 +73,5 @@ namespace ARCSforGISGM2K20
         private System.Windows.Forms.DataGridView dgCharts;
         private System.Windows.Forms.Button btnChartInfo;
         private System.Windows.Forms.Button btnClose;
-        private System.Windows.Forms.Label lblCount;
     }
 }

@@ -102,7 +102,6 @@ namespace ARCSforGISGM2K20
                 {
                     column.ReadOnly = column.Name != "Select";
                 }
-                lblCount.Text = chartsTable.Rows.Count + " chart(s) found";
             }
             catch (Exception ex)
             {

@@ -57,7 +57,6 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
     public enum FunctionalAttributeInputFocusConstants
     {
         FADFocusExpression = 0,
-        FADFocusFormat = 1,
         FADFocusPrecision = 2,
         FADFocusTextLength = 3,
         FADFocusFieldName = 4

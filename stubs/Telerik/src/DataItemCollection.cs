@@ -24,7 +24,8 @@ namespace Telerik.Windows.Data
             get { return ((IEditableCollectionView)items).IsEditingItem; }
         }
 
-        // The list members (used when XAML puts items in the grid) are the grid's item collection's.
+        // The list members are the grid's item collection's: XAML takes Items as the grid's content property, and the
+        // markup compiler wants it to be a list.
         public object this[int index]
         {
             get { return items[index]; }

@@ -16,7 +16,7 @@ namespace Telerik.Windows.Controls
         {
             AcceptsReturn = true;
             TextWrapping = TextWrapping.Wrap;
-            Document = new RadDocument();
+            Document = new RadDocument(string.Empty);
         }
 
         public RadDocument Document

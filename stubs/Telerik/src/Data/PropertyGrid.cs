@@ -1,11 +1,10 @@
 // Stand-in for the Telerik WPF control suite: its property grid namespace. 014's ControlTemplateSelectors.cs names the
-// namespace in a using directive (its selectors are left over from a property grid); a namespace needs a type in it
-// for that directive to compile, and nothing uses this one's members.
-using System.Windows;
-
+// namespace in a using directive (its selectors are left over from a property grid) and uses nothing in it, so the
+// stand-in declares no type of the suite; the internal type below only makes the namespace exist, so that the using
+// directive binds.
 namespace Telerik.Windows.Controls.Data.PropertyGrid
 {
-    public class PropertyDefinition : DependencyObject
+    internal static class NamespaceAnchor
     {
     }
 }

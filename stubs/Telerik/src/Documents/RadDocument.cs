@@ -11,11 +11,6 @@ namespace Telerik.Windows.Documents.Model
         private string text;
         private readonly Stack<KeyValuePair<string, int>> history = new Stack<KeyValuePair<string, int>>();
 
-        public RadDocument()
-            : this(string.Empty)
-        {
-        }
-
         internal RadDocument(string text)
         {
             this.text = text;
@@ -31,7 +26,7 @@ namespace Telerik.Windows.Documents.Model
 
         public double ParagraphDefaultSpacingBefore { get; set; }
 
-        public double LineSpacing { get; set; }
+        internal double LineSpacing { get; set; }
 
         public event EventHandler DocumentContentChanged;
 
