@@ -64,6 +64,8 @@ namespace PelvoLioHost
             if (closeFormsAfter > 0)
                 CloseFormsAfter(closeFormsAfter);
 
+            // The host's installation makes this key (the ARCS settings write under it); Mono keeps the registry itself.
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\WOW6432Node\GDO\WMS\1.0\StorePassword")?.Close();
             var application = new HostApplication(catalog);
             return Run(type, application, new HostViewListeners(application));
         }
