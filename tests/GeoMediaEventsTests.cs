@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -44,6 +45,11 @@ namespace Pelrenor.PelvoLio.Tests
 
             Assert.Equal(@"C:\Workspaces\Harbour.gws", seenFileName);
             Assert.True(cancel);
+
+            // The host has already dropped one connection, as when it is closing: cleanup still
+            // unadvises the others.
+            events.add_BeforeDocumentOpen((string fileName, out bool vbCancel) => vbCancel = false);
+            point.Sinks.Remove(point.Sinks.Keys.First());
 
             // Cleanup unadvises every sink. Its last step, Marshal.ReleaseComObject on the
             // connection point, accepts only a host COM object: with this managed stand-in it

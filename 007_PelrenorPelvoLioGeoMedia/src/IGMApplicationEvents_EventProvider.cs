@@ -1583,7 +1583,14 @@ namespace Pelrenor.PelvoLio.GeoMedia
                     IGMApplicationEvents_SinkHelper eventSinkHelper = (IGMApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
                     // Every listed helper is unadvised, whichever event it was registered for,
                     // because each one holds its own cookie on the shared connection point.
-                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    catch (COMException)
+                    {
+                        // The application may already be gone; the cookie cannot be reached.
+                    }
                 }
 
                 m_aEventSinkHelpers = null;
