@@ -23,6 +23,7 @@ namespace Pelrenor.PelvoLio.Tests
         private static readonly string NL = Environment.NewLine;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "DataTransferTests-" + Guid.NewGuid().ToString("N"));
         private readonly HostApplication host = new HostApplication(log: TextWriter.Null);
+        private readonly IDragAndDropSupport ds = new DragAndDropSupport();
 
         public DataTransferTests()
         {
@@ -49,6 +50,10 @@ namespace Pelrenor.PelvoLio.Tests
                 unknown + NL + "        Unsupported file extension." + NL + NL +
                 image + NL + "        Could not resolve the coordinate system of the image." + NL + NL,
                 DropOnExplorerAndReadErrorsDialog(missing, unknown, image));
+
+            // the next drop shows its own problems only
+            string moved = Path.Combine(dir, "roads.mdb");
+            Assert.Equal(moved + NL + "        File or folder does not exist." + NL + NL, DropOnExplorerAndReadErrorsDialog(moved));
         }
 
         [Fact]
@@ -89,7 +94,6 @@ namespace Pelrenor.PelvoLio.Tests
             using (Form mainWindow = new Form())
             {
                 host.AppMainhWnd = mainWindow.Handle.ToInt32();
-                IDragAndDropSupport ds = new DragAndDropSupport();
 
                 Assert.ThrowsAny<TypeLoadException>(() => ds.Drop(files, host, null, KeyboardMods.Ctrl, TargetTypes.ExplorerView, 1));
 

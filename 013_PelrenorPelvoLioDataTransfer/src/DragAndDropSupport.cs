@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using Microsoft.Win32;
 
 using Pelrenor.PelvoLio.GDO;
@@ -63,8 +64,8 @@ namespace Pelrenor.PelvoLio.DataTransfer
 
         #region variables
         /// <summary>
-        /// Rasters from earlier in the document (IsNew false) and from this drop. The list is per
-        /// instance and is not cleared between drops.
+        /// Rasters from earlier in the document (IsNew false) and from this drop. The list is
+        /// cleared at the start of each drop.
         /// </summary>
         List<RasterDrop> rasterDrops = new List<RasterDrop>();
         /// <summary>
@@ -72,7 +73,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
         /// </summary>
         List<GRecordset> qrsList = new List<GRecordset>();
         /// <summary>
-        /// Problems collected for the dialog. The list is not cleared between drops.
+        /// Problems collected for the dialog. The list is cleared at the start of each drop.
         /// </summary>
         List<InvalidFile> invalidFiles = new List<InvalidFile>();
 
@@ -116,6 +117,9 @@ namespace Pelrenor.PelvoLio.DataTransfer
         #region main
         public void Drop(string[] files, object gmAppObj, object gmDropTargetObj, KeyboardMods enumKeyboardMods, TargetTypes enumTargetTypes, int iLocation)
         {
+            rasterDrops.Clear();
+            qrsList.Clear();
+            invalidFiles.Clear();
             Pelrenor.PelvoLio.GeoMedia.Application gmApp = gmAppObj as Pelrenor.PelvoLio.GeoMedia.Application;
             Pelrenor.PelvoLio.GeoMedia.Document gmDoc = (gmApp.Document as Pelrenor.PelvoLio.GeoMedia.Document);
             Connections conns = gmDoc.Connections as Connections;
@@ -546,6 +550,10 @@ namespace Pelrenor.PelvoLio.DataTransfer
                 // isSHP forces a shapefile connection on the folder even when it also holds other
                 // file types.
                 conn = DBFolderConnect(conns, folderpath, enumTargetTypes, true);
+                if (conn == null)
+                {
+                    return;
+                }
                 openedThisSession.Add(conn);
             }
 
@@ -577,18 +585,18 @@ namespace Pelrenor.PelvoLio.DataTransfer
             // fND 0 means pt is a client-area point of the target window. The point's value plays
             // no part in opening the workspace.
             df.fND = 0;
-            df.WIDE = 0;
+            df.WIDE = 1;
 
             // The block holds the DROPFILES header followed at once by the file list. The header's
             // size field tells the receiver where the list starts, so header and list must stay in
             // this order.
-            int size = df.size + filepath.Length;
+            byte[] pathBytes = Encoding.Unicode.GetBytes(filepath);
+            int size = df.size + pathBytes.Length;
             IntPtr p = Marshal.AllocHGlobal(size);
             GlobalLock(p);
             Marshal.StructureToPtr(df, p, false);
-            // WIDE is 0, so the list is read as one byte per character. Each char is narrowed to a
-            // byte here, and the byte count equals filepath.Length.
-            Marshal.Copy(filepath.Select(c => (byte)c).ToArray(), 0, (p + df.size), filepath.Length);
+            // WIDE is 1, so the list is read as UTF-16, two bytes per character.
+            Marshal.Copy(pathBytes, 0, (p + df.size), pathBytes.Length);
             GlobalUnlock(p);
 
             // The workspace is handed to the application as a normal shell file drop posted to its
@@ -919,14 +927,27 @@ namespace Pelrenor.PelvoLio.DataTransfer
             {
                 userConnection.Connect();
             }
-            catch (AccessViolationException ex)
+            catch (Exception ex)
             {
                 // FGDB read/write but if there's a verion difference, try to reopen in read only mode
                 if (userConnection.Type == "FGDBRW.GDatabase")
                 {
                     userConnection.Type = "FGDBRO.GDatabase";
                 }
-                userConnection.Connect();
+                try
+                {
+                    userConnection.Connect();
+                }
+                catch (Exception ex2)
+                {
+                    InvalidFile invalidDBFile = new InvalidFile
+                    {
+                        Filepath = filepath,
+                        ErrorMessage = GetResourceString(Properties.Resources.ERR_CONNECT_FAIL, "Could not be opened.")
+                    };
+                    invalidFiles.Add(invalidDBFile);
+                    return null;
+                }
             }
             conns.Append(userConnection);
             return userConnection;
@@ -952,6 +973,19 @@ namespace Pelrenor.PelvoLio.DataTransfer
                         // create legendentry
                         PView.LegendEntry pLE = le.GetDefaultFeatureClassLegendEntry(conn.Name, tableName, Type.Missing)
                             as PView.LegendEntry;
+                        if (pLE == null)
+                        {
+                            if (String.IsNullOrEmpty(leToAdd) || tableName == leToAdd)
+                            {
+                                InvalidFile invalidNoLE = new InvalidFile
+                                {
+                                    Filepath = conn.Location,
+                                    ErrorMessage = String.Format(GetResourceString(Properties.Resources.ERR_FAIL_LE_UNKNOWN, "{0} encountered an unknown error."), String.Format(GetResourceString(Properties.Resources.LE_TITLE, "The legend entry {0}"), tableName))
+                                };
+                                invalidFiles.Add(invalidNoLE);
+                            }
+                            continue;
+                        }
                         // With a filter set, every other feature class in the connection is
                         // skipped. Without one, all feature classes get entries.
                         if(!String.IsNullOrEmpty(leToAdd) && pLE.Title != leToAdd)
