@@ -459,7 +459,7 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             // The timer fires once per click: stopping it first keeps a single click from
             // highlighting repeatedly.
-            myClickWaitTimer.Stop();
+            ((DispatcherTimer)sender).Stop();
             if (this.index != -1)
             {
                 if (this.HighLightColor != null)
