@@ -271,10 +271,14 @@ namespace Pelrenor.PelvoLio.GMControls
             editColor = null;
             System.Windows.Forms.ColorDialog colorDlg = new System.Windows.Forms.ColorDialog();
             colorDlg.AllowFullOpen = true;
-            // This assumes SelectedColor is a SolidColorBrush; any other brush type gives null
-            // here and throws.
-            Color curColor = (SelectedColor as SolidColorBrush).Color;
-            colorDlg.Color = System.Drawing.Color.FromArgb(Convert.ToInt32(curColor.A), Convert.ToInt32(curColor.R), Convert.ToInt32(curColor.G), Convert.ToInt32(curColor.B));
+            // The current color is preset only when SelectedColor is a SolidColorBrush; otherwise
+            // the Forms dialog keeps its own default.
+            SolidColorBrush curBrush = SelectedColor as SolidColorBrush;
+            if (curBrush != null)
+            {
+                Color curColor = curBrush.Color;
+                colorDlg.Color = System.Drawing.Color.FromArgb(Convert.ToInt32(curColor.A), Convert.ToInt32(curColor.R), Convert.ToInt32(curColor.G), Convert.ToInt32(curColor.B));
+            }
             // The array passes in and out by ref, so custom colors edited in the Forms dialog
             // persist between edits. They are written back only on OK.
             colorDlg.CustomColors = customColors;
