@@ -1070,7 +1070,7 @@ namespace Pelrenor.PelvoLio.GMControls
             }
             catch
             {
-                this.RaiseMSG?.Invoke(Resources.CLRD_E_ERRORSAVINGFILE + fileName);
+                throw;
             }
         }
 
