@@ -412,10 +412,10 @@ namespace Pelrenor.PelvoLio.GMControls
             if (string.Compare(Convert.ToString(parameter), "Save", true) == 0)
             {
                 string fileName = this.mainModel.GetFileNameProperty();
-                // A file name with no extension gives an empty string here, and the Substring call
-                // then throws.
-                string fileExtension = System.IO.Path.GetExtension(fileName).ToUpper();
-                fileExtension = fileExtension.Substring(1, fileExtension.Length - 1);
+                // A missing file name or a file name with no extension gives an empty string here,
+                // which then opens Save As.
+                string fileExtension = (System.IO.Path.GetExtension(fileName) ?? string.Empty).ToUpper();
+                fileExtension = fileExtension.Length > 0 ? fileExtension.Substring(1, fileExtension.Length - 1) : fileExtension;
                 if (string.Equals(fileExtension, "XML"))
                 {
                     this.mainModel.SaveXMLColorPalatte(fileName); 
