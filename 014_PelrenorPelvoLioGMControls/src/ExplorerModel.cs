@@ -104,11 +104,12 @@ namespace Pelrenor.PelvoLio.GMControls
         }
 
         /// <summary>
-        /// Every exception is swallowed here. If the run throws partway through, the interrupt
-        /// processing and wait cursor begun above are not ended on that path.
+        /// Any exception is shown to the user. If the run throws partway through, the interrupt
+        /// processing, wait cursor and progress bar begun above are still ended on that path.
         /// </summary>
         public void PublishToSMApp(ObservableCollection<Node> selectedNodes)
         {
+            bool isProgressBarActive = false;
             try
             {
                 ((DGMApplication)this._GMApp).BeginWaitCursor();
@@ -117,6 +118,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 if (selectedNodes.Count > 0)
                 {
                     ((DGMApplication)this._GMApp).BeginProgressBar();
+                    isProgressBarActive = true;
                     ((DGMApplication)this._GMApp).SetProgressBarRange(0, selectedNodes.Count);
 
                     int currentNodeIndex = 0;
@@ -189,6 +191,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     ((DGMApplication)this._GMApp).SetStatusBar("", 5);
 
                     ((DGMApplication)this._GMApp).EndProgressBar();
+                    isProgressBarActive = false;
 
                     // A partial-export warning takes precedence over the interrupt message. The
                     // interrupt summary appears only when no earlier node failed.
@@ -213,11 +216,17 @@ namespace Pelrenor.PelvoLio.GMControls
                     }
                 }
 
+            }
+            catch (Exception ex)
+            {
+                if (isProgressBarActive)
+                    ((DGMApplication)this._GMApp).EndProgressBar();
+                ShowMessage(ex.Message, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+            finally
+            {
                 ((DGMApplication)this._GMApp).EndInterruptProcessing();
                 ((DGMApplication)this._GMApp).EndWaitCursor();
-            }
-            catch
-            {
             }
         }
 
