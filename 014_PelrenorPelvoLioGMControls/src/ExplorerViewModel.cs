@@ -235,14 +235,19 @@ namespace Pelrenor.PelvoLio.GMControls
                 CollectionViewSource.GetDefaultView(ContextMenuItemsList).Filter = item =>
                 {
                     MenuItemContainer MenuItemContainerObj = item as MenuItemContainer;
-                    // With exactly one common action, the only change is to collapse the separator
-                    // on the Invalid item. Enabled states are left as they were the last time the
-                    // menu was filtered.
+                    // With exactly one common action, the separator on the Invalid item is
+                    // collapsed and Properties is enabled unless more than one node is selected.
+                    // Other enabled states are left as they were the last time the menu was
+                    // filtered.
                     if (CommonActions.Count == 1)
                     {
                         if (MenuItemContainerObj.Identifier == ContextMenuActionIdentifier.Invalid)
                         {
                             MenuItemContainerObj.IsSeperatorVisible = System.Windows.Visibility.Collapsed;
+                        }
+                        if (MenuItemContainerObj.Identifier == ContextMenuActionIdentifier.Properties)
+                        {
+                            MenuItemContainerObj.IsContextMenuItemEnabled = _selectedItemsOnTree.Count <= 1;
                         }
                     }
                     else if (CommonActions.Count > 1)
