@@ -33,7 +33,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Common
         }
 
         [DllImport("PSupt1.dll", CharSet = CharSet.Auto, ExactSpelling = true, EntryPoint = "GetGMApplicationDispatch")]
-        public static extern object GetGMApplicationDispatch();
+        public static extern IntPtr GetGMApplicationDispatch();
 
         /// <summary>
         /// This function returns a valid name for a current geoworkspace or a default application name
@@ -55,7 +55,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Common
                 {
                     // If the call returns a zero handle, control falls through and the empty
                     // preferred caption is returned.
-                    appVar = (IntPtr)GetGMApplicationDispatch();
+                    appVar = GetGMApplicationDispatch();
                     if (appVar != IntPtr.Zero)
                     {
                         GeoMedia.Application gmApp = Marshal.GetObjectForIUnknown(appVar) as GeoMedia.Application;
