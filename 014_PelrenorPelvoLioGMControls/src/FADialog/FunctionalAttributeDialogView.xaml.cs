@@ -144,8 +144,8 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
                     faViewModel = (GMFunctionalAttributeDialogViewModel)this.DataContext;
                 }
 
-                // Text is read before Undo runs, so RemoveFromUndo and Expression receive the text
-                // as it was before this undo.
+                // Text is read before Undo runs, so RemoveFromUndo receives the text as it was
+                // before this undo.
                 var currentText = GetExpressionContents();
                 // Empty text or an empty undo history skips RemoveFromUndo, but the editor's own
                 // Undo still runs.
@@ -158,7 +158,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
                 
                 Trace.WriteLine(currentText);
                 
-                faViewModel.Expression = currentText;
+                faViewModel.Expression = GetExpressionContents();
                 faViewModel.EvaluateExpressionType(false);
                 faViewModel.EnableDisableControls();   
                 faViewModel.ExpressionSetFocus = true;
@@ -228,6 +228,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
             int iLastParen = textToAdd.LastIndexOf(")");
             //Now replace the selection that we have inserted with the formatted function
             //Move back to the original position
+            currentSelection.Clear();
             oldCaretPosition.MoveToPosition(selectionBegin);
             // Insert happens at the restored caret, which is the original insert point.
             this.radRichTextBox.Insert(textToAdd);
