@@ -216,9 +216,10 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                 if (selectedCategoryIndex >= 0 && selectedCategoryIndex < this.CategoryList.Count)
                 {
                     int selectedFunctionIndex = this.SelectedFunctionIndex;
-                    // SelectedFunctionIndex can be -1 when the name is not in the category, and
-                    // indexing with -1 throws.
-                    selectedFunction = this.categories[selectedCategoryIndex].Functions[selectedFunctionIndex];
+                    // SelectedFunctionIndex can be -1 when the name is not in the category; then no
+                    // function is returned.
+                    if (selectedFunctionIndex >= 0)
+                        selectedFunction = this.categories[selectedCategoryIndex].Functions[selectedFunctionIndex];
                 }
                 return selectedFunction;
             }
@@ -461,8 +462,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
         private List<TFunction> LoadFunctionsByCategory(int categoryIndex, out int functionsCount)
         {
             PDBPP.CustomFunctionsService service = new PDBPP.CustomFunctionsServiceClass();
-            // The function count is read before Context is set on this new service instance, while
-            // the per-function calls below run after it.
+            // Context is set on this new service instance before the function count is read and
+            // before the per-function calls below.
+            service.Context = mContext;
             functionsCount = service.get_FunctionInfoCount(categoryIndex);
             List<TFunction> functions = new List<TFunction>();
             if (functionsCount > 0)
@@ -470,7 +472,6 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                 object[] returnedFunction;
                 int lBound = 0;
 
-                service.Context = mContext;
                 for (int loadedFunctions = 0; loadedFunctions < functionsCount; loadedFunctions++)
                 {
                     // Each function entry holds syntax, tooltip, scope level, name, group and enum
@@ -550,8 +551,6 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                     {
                         if (!string.IsNullOrEmpty(function.EnumName))
                             equation = equation + string.Format(".{0}", function.EnumName);
-                        else
-                            equation = function.EnumName;
                     }
 
                     if (!string.IsNullOrEmpty(equation))
@@ -615,9 +614,8 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                     inputGroup = this.ExtractInputGroupName(s.GroupName);
                     foreach (PDBPP.GField fld in fields.GFields)
                     {
-                        // The string passed in is not returned, so the replacement made inside the
-                        // helper does not reach rtnExpression, which is returned unchanged.
-                        this.ReplaceAliasedNameForOriginalFieldName(rtnExpression, fld, inputGroup);
+                        // Each field's replacement is applied to rtnExpression in turn.
+                        rtnExpression = this.ReplaceAliasedNameForOriginalFieldName(rtnExpression, fld, inputGroup);
                     }
                 }
                 else if (s.InputFields is PDBPP.GFields)
@@ -626,14 +624,14 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                     inputGroup = this.ExtractInputGroupName(s.GroupName);
                     foreach (PDBPP.GField fld in fields)
                     {
-                        this.ReplaceAliasedNameForOriginalFieldName(rtnExpression, fld, inputGroup);
+                        rtnExpression = this.ReplaceAliasedNameForOriginalFieldName(rtnExpression, fld, inputGroup);
                     }
                 }
                 else if (s.InputFields is PDBPP.GField)
                 {
                     PDBPP.GField fld = (PDBPP.GField)s.InputFields;
                     inputGroup = this.ExtractInputGroupName(s.GroupName);
-                    this.ReplaceAliasedNameForOriginalFieldName(rtnExpression, fld, inputGroup);
+                    rtnExpression = this.ReplaceAliasedNameForOriginalFieldName(rtnExpression, fld, inputGroup);
                 }
             }
             return rtnExpression;
@@ -648,7 +646,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             }
             return inputGroup;
         }
-        public void ReplaceAliasedNameForOriginalFieldName(string inputExpression, PDBPP.GField gmFld, string inputGroup)
+        public string ReplaceAliasedNameForOriginalFieldName(string inputExpression, PDBPP.GField gmFld, string inputGroup)
         {
             PDBPP.ExtendedPropertySet extPropSet = null;
             string s3 = string.Empty;
@@ -671,6 +669,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                 }
             }
             catch { }
+            return inputExpression;
         }
         public string ReplaceOriginalForAliasedName(string inputExpression)
         {
@@ -684,9 +683,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                     inputGroup = this.ExtractInputGroupName(s.GroupName);
                     foreach (PDBPP.GField fld in fields.GFields)
                     {
-                        // As in the opposite direction, the result of the replacement does not
-                        // reach rtnExpression.
-                        this.ReplaceOriginalFieldNameForAliasedName(rtnExpression, fld, inputGroup);
+                        // As in the opposite direction, each field's replacement is applied to
+                        // rtnExpression in turn.
+                        rtnExpression = this.ReplaceOriginalFieldNameForAliasedName(rtnExpression, fld, inputGroup);
                     }
                 }
                 else if (s.InputFields is PDBPP.GFields)
@@ -695,19 +694,19 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                     inputGroup = this.ExtractInputGroupName(s.GroupName);
                     foreach (PDBPP.GField fld in fields)
                     {
-                        this.ReplaceOriginalFieldNameForAliasedName(rtnExpression, fld, inputGroup);
+                        rtnExpression = this.ReplaceOriginalFieldNameForAliasedName(rtnExpression, fld, inputGroup);
                     }
                 }
                 else if (s.InputFields is PDBPP.GField)
                 {
                     PDBPP.GField fld = (PDBPP.GField)s.InputFields;
                     inputGroup = this.ExtractInputGroupName(s.GroupName);
-                    this.ReplaceOriginalFieldNameForAliasedName(rtnExpression, fld, inputGroup);
+                    rtnExpression = this.ReplaceOriginalFieldNameForAliasedName(rtnExpression, fld, inputGroup);
                 }
             }
             return rtnExpression;
         }
-        private void ReplaceOriginalFieldNameForAliasedName(string strExpression, PDBPP.GField objFld, string inputGroup)
+        private string ReplaceOriginalFieldNameForAliasedName(string strExpression, PDBPP.GField objFld, string inputGroup)
         {
             PDBPP.ExtendedPropertySet extPropSet = null;
             string s3 = string.Empty;
@@ -728,6 +727,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                 }
             }
             catch { }
+            return strExpression;
         }
         private dynamic FindInputField(string fieldName)
         {
@@ -804,10 +804,10 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             dynamic rtnVal = null;
             try
             {
-                // The item lookup by name runs first; the alias scan only happens when it found
-                // something, and then an alias match replaces that result.
-                rtnVal = objInput.Item(strName);
-                if (rtnVal != null)
+                // The item lookup by name runs first; the alias scan runs whether or not it found
+                // something, and an alias match replaces that result.
+                try { rtnVal = objInput.Item(strName); } catch { }
+                if (objInput != null)
                 {
                     foreach (dynamic obj1 in objInput)
                     {
