@@ -123,10 +123,10 @@ namespace Pelrenor.PelvoLio.GMControls
                         selectedList = pickQuickDlg.SelectedList.ToArray();
                         mapView = pickQuickDlg.Mapview;
                         locatedObjects = pickQuickDlg.LocatedObjects;
-                        // The position is written back in the dialog's own units without the DPI
-                        // scaling used on the way in. Calling Show again therefore rescales it.
-                        DialogLeft = Convert.ToInt32(pickQuickDlg.Left);
-                        DialogTop = Convert.ToInt32(pickQuickDlg.Top);
+                        // The position is converted back from the dialog's own units to device
+                        // pixels, the inverse of the DPI scaling used on the way in.
+                        DialogLeft = Convert.ToInt32(pickQuickDlg.Left * (this._dpix / 96f));
+                        DialogTop = Convert.ToInt32(pickQuickDlg.Top * (this._dpix / 96f));
                         Caption = pickQuickDlg.Title;
                         MultipleSelect = pickQuickDlg.MultipleSelect;
                         ShowVertical = pickQuickDlg.ShowVertical;
