@@ -70,7 +70,7 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
         {
             if ((vsPanel.Orientation == System.Windows.Controls.Orientation.Horizontal))
             {
-                // Tab counts as both forward and backward here, and Shift is not checked.
+                // Tab counts as forward here without checking Shift; only Shift+Tab counts as backward.
                 if (((key == Key.Right) || (key == Key.Tab)))
                 {
                     if (index == totalItemsCount - 1)
@@ -88,7 +88,7 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
                         return;
                     }
                 }
-                if (((key == Key.Left) || (key == Key.Tab)))
+                if (((key == Key.Left) || (key == Key.Tab && (Keyboard.Modifiers & ModifierKeys.Shift) == ModifierKeys.Shift)))
                 {
                     if (index == 0)
                     {
@@ -114,7 +114,7 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
                         return;
                     }
                 }
-                if (((key == Key.Up) || (key == Key.Tab)))
+                if (((key == Key.Up) || (key == Key.Tab && (Keyboard.Modifiers & ModifierKeys.Shift) == ModifierKeys.Shift)))
                 {
                     if (index == 0)
                     {
