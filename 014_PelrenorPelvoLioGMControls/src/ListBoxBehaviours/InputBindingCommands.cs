@@ -36,6 +36,11 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
             if ((args.NewValue != null)
                      && (args.NewValue is ICommand))
             {
+                if (args.OldValue is ICommand)
+                {
+                    RemoveBindings(elem, (ICommand)args.OldValue);
+                }
+
                 KeyBinding spaceKeyBinding = new KeyBinding((args.NewValue as System.Windows.Input.ICommand), new KeyGesture(Key.Space));
                 spaceKeyBinding.CommandParameter = "ListboxItem";
                 elem.InputBindings.Add(spaceKeyBinding);
@@ -46,13 +51,19 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
             }
             else
             {
-                // Clearing removes only the first binding whose command matches the old one. First
-                // throws InvalidOperationException when none matches.
-                var inputBinding = elem.InputBindings.Cast<InputBinding>().First(b => b.Command.Equals((args.OldValue as System.Windows.Input.ICommand)));
-                elem.InputBindings.Remove(inputBinding);
+                // Clearing removes every binding whose command matches the old one.
+                RemoveBindings(elem, (args.OldValue as System.Windows.Input.ICommand));
             }
 
 
+        }
+
+        private static void RemoveBindings(Control elem, ICommand command)
+        {
+            foreach (var inputBinding in elem.InputBindings.Cast<InputBinding>().Where(b => b.Command.Equals(command)).ToList())
+            {
+                elem.InputBindings.Remove(inputBinding);
+            }
         }
     }
 }
