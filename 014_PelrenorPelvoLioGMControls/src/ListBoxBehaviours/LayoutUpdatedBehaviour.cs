@@ -29,7 +29,7 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
             ListBox lstBox = (sender as System.Windows.Controls.ListBox);
             if (e.NewValue is bool?)
             {
-                if (((double)e.NewValue) == 0)
+                if (e.NewValue is bool)
                 {
                     if (((bool)e.NewValue) == false)
                     {
@@ -85,7 +85,7 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
 
                         // Sums each realized container's size plus margins along the panel's
                         // orientation. Containers that have not been generated add nothing.
-                        for (int i = (int)vsPanel.HorizontalOffset - startIndex; i < 6; i++)
+                        for (int i = (int)vsPanel.HorizontalOffset - startIndex; i < (int)vsPanel.HorizontalOffset - startIndex + 6; i++)
                         {
                             item = (lstBox.ItemContainerGenerator.ContainerFromIndex(i) as System.Windows.Controls.ListBoxItem);
 
