@@ -7,8 +7,8 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
     public static class MouseEventBehaviour
     {
         /// <summary>
-        /// This field is shared by every element using the behaviour. The last value passed to
-        /// SetMouseOverSelect decides for all of them.
+        /// This field is shared by every element using the behaviour. It holds the last value passed to
+        /// SetMouseOverSelect; each element's own property value decides for that element.
         /// </summary>
         private static System.Windows.Controls.SelectionMode mode = System.Windows.Controls.SelectionMode.Single;
         
@@ -23,8 +23,8 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
         
         public static void SetMouseOverSelect(System.Windows.DependencyObject obj, System.Windows.Controls.SelectionMode value)
         {
-            // The field is written before SetValue because the change callback reads this field,
-            // not e.NewValue.
+            // The field keeps the last value passed here; the change callback reads e.NewValue,
+            // not this field.
             Pelrenor.PelvoLio.GMControls.ListBoxBehaviours.MouseEventBehaviour.mode = value;
             obj.SetValue(Pelrenor.PelvoLio.GMControls.ListBoxBehaviours.MouseEventBehaviour.MouseOverSelectProperty, value);
         }
@@ -34,13 +34,14 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
             System.Windows.FrameworkElement ele = (obj as System.Windows.FrameworkElement);
             if ((e.NewValue is System.Windows.Controls.SelectionMode))
             {
-                if ((mode == System.Windows.Controls.SelectionMode.Single))
+                if (((System.Windows.Controls.SelectionMode)(e.NewValue) == System.Windows.Controls.SelectionMode.Single))
                 {
                     // Removing first keeps repeated changes from subscribing the same handler
                     // twice. Removing a handler that is not attached does nothing.
                     RemoveHandlers(ele);
                     ele.MouseEnter += new System.Windows.Input.MouseEventHandler(ele_MouseEnter);
                     ele.Unloaded += new System.Windows.RoutedEventHandler(ele_Unloaded);
+                    ele.Loaded += new System.Windows.RoutedEventHandler(ele_Loaded);
                 }
                 else
                 {
@@ -53,20 +54,28 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
         {
             // Detaching on unload stops the static handlers from firing for an element that has
             // left the tree.
-            RemoveHandlers((sender as System.Windows.FrameworkElement));
+            (sender as System.Windows.FrameworkElement).MouseEnter -= new System.Windows.Input.MouseEventHandler(ele_MouseEnter);
+        }
+        
+        private static void ele_Loaded(object sender, System.Windows.RoutedEventArgs e)
+        {
+            System.Windows.FrameworkElement ele = (sender as System.Windows.FrameworkElement);
+            ele.MouseEnter -= new System.Windows.Input.MouseEventHandler(ele_MouseEnter);
+            ele.MouseEnter += new System.Windows.Input.MouseEventHandler(ele_MouseEnter);
         }
         
         private static void RemoveHandlers(System.Windows.FrameworkElement ele)
         {
             ele.MouseEnter -= new System.Windows.Input.MouseEventHandler(ele_MouseEnter);
             ele.Unloaded -= new System.Windows.RoutedEventHandler(ele_Unloaded);
+            ele.Loaded -= new System.Windows.RoutedEventHandler(ele_Loaded);
         }
         
         private static void ele_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
         {
             System.Windows.Controls.ListBoxItem item = (sender as System.Windows.Controls.ListBoxItem);
             if (((item != null) 
-                        && (mode == System.Windows.Controls.SelectionMode.Single)))
+                        && (GetMouseOverSelect(item) == System.Windows.Controls.SelectionMode.Single)))
             {
                 item.IsSelected = true;
             }
