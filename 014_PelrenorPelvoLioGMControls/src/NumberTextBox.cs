@@ -16,7 +16,8 @@ namespace Pelrenor.PelvoLio.GMControls
             EventManager.RegisterClassHandler(typeof(NumberTextBox), DataObject.PastingEvent, new DataObjectPastingEventHandler(
                                                                                                     delegate(object sender, DataObjectPastingEventArgs e)
                                                                                                     {
-                                                                                                        if (!IsDataValid(e.DataObject))
+                                                                                                        NumberTextBox box = (NumberTextBox)sender;
+                                                                                                        if (!IsDataValid(e.DataObject) || !box.IsResultValid(e.DataObject, box.SelectionStart, box.SelectionLength))
                                                                                                         {
                                                                                                             DataObject non = new DataObject();
                                                                                                             non.SetText(string.Empty);
@@ -82,6 +83,13 @@ namespace Pelrenor.PelvoLio.GMControls
                 }
             }
             return isDataFormatValid;
+        }
+
+        private bool IsResultValid(IDataObject data, int start, int length)
+        {
+            string s = data.GetData(DataFormats.Text) as string;
+            int d;
+            return int.TryParse(Text.Remove(start, length).Insert(start, s), out d) && d <= 255;
         }
 
         /// <summary>
@@ -251,6 +259,7 @@ namespace Pelrenor.PelvoLio.GMControls
         /// <param name="e"></param>
         protected override void OnTextChanged(TextChangedEventArgs e)
         {
+            base.OnTextChanged(e);
             // Clearing either box sets the matching ramp limit to null rather than keeping a stale
             // value. This assumes the DataContext is a RampDialogViewModel, and the box is chosen
             // by its XAML name.
