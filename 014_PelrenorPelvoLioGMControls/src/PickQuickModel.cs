@@ -342,7 +342,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     return;
                 }
                 queryName = gmQuery.Name;
-                if (queryName != null)
+                if (!string.IsNullOrEmpty(queryName))
                 {
                     // The query name is tab-separated as connection, feature class and an optional
                     // query name. Searching from index 1 means a tab at index 0 is skipped, so a
@@ -606,7 +606,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     // throws and the exception leaves this method.
                     queryName = (recordset.GetExtension("Name") as Pelrenor.PelvoLio.PDBPipe.Query).Name;
 
-                    if (queryName != null)
+                    if (!string.IsNullOrEmpty(queryName))
                     {
                         iLen = queryName.Length;
                         // Parsed the same way as in GetConnectionNameAndFeatureClassName:
@@ -626,7 +626,7 @@ namespace Pelrenor.PelvoLio.GMControls
                         else
                         {
                             //Maybe this is a calculated recordset so search for the originating pipe for the connection and FC names
-                            GetConnectionNameAndFeatureClassName(null, recordset, out connName, out featureClassName);
+                            GetConnectionNameAndFeatureClassName(geoApplication, recordset, out connName, out featureClassName);
                             strtooltipText = featureClassName;
 
                             if (addPrefixToFeatureNames)
