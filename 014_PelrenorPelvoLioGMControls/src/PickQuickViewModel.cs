@@ -280,7 +280,7 @@ namespace Pelrenor.PelvoLio.GMControls
 
                 if (this.MultipleSelect && selectedItems != null)
                 {
-                    if (selectedItems == null || selectedItems.Count() < 1)
+                    if (selectedItems == null || (selectedItems.Count() < 1 && !this.isGeneric))
                     {
                         return;
                     }
@@ -362,7 +362,8 @@ namespace Pelrenor.PelvoLio.GMControls
                     this.selectedItems.Clear();
                     // In single-select mode only the first number in the list's selection is kept.
                     // Picking 4 stores locatedItems[3].
-                    this.selectedItems.Add(this.locatedItems[selectedItems.FirstOrDefault() - 1]);
+                    if (selectedItems.Any())
+                        this.selectedItems.Add(this.locatedItems[selectedItems.FirstOrDefault() - 1]);
 
                     if (this.isGeneric)
                     {
@@ -428,7 +429,7 @@ namespace Pelrenor.PelvoLio.GMControls
             }
             else
             {
-                if (this.IsGeneric && ToolTipNames != null)
+                if (this.IsGeneric && ToolTipNames != null && selectedItemIndex > 0)
                 {
                     // ToolTipNames is indexed by the 1-based item number. For item 1, the text is
                     // ToolTipNames[0].
