@@ -119,7 +119,7 @@ namespace Pelrenor.PelvoLio.GMControls
         /// <param name="hwnd"></param>
         /// <returns></returns>
         [DllImport("PSupt1.dll", SetLastError = true)]
-        public static extern long GetLocalizedFilePath(IntPtr hResouce, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, StringBuilder lpLocalPathFile, long MaxBuffer, IntPtr hwnd);
+        public static extern int GetLocalizedFilePath(IntPtr hResouce, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, StringBuilder lpLocalPathFile, int MaxBuffer, IntPtr hwnd);
         /// <summary>
         /// FOR HELP
         /// </summary>
