@@ -555,7 +555,7 @@ namespace Pelrenor.PelvoLio.GMControls
             // Builds a synthetic Return key press so that typed-in coordinates go through the same
             // path as pressing Enter in the field. The event has no real source element.
             KeyEventArgs e = new KeyEventArgs(Keyboard.PrimaryDevice,
-                Keyboard.PrimaryDevice.ActiveSource, 0, Key.Return);
+                Keyboard.PrimaryDevice.ActiveSource ?? PresentationSource.CurrentSources.OfType<PresentationSource>().FirstOrDefault(), 0, Key.Return);
             if (ModelObject != null)
             {
                 // The text must be set before the key is handled, because the handler acts on the
@@ -833,9 +833,8 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             SelectionChanged += OnSelectionChanged;
             GotKeyboardFocus += SelectAll_GotKeyboardFocus;
-            // This registers a class handler, which applies to every instance of the type. Each
-            // new instance registers it again, so one click can invoke the handler more than once.
-            EventManager.RegisterClassHandler(typeof(CustomRadWatermarkTextBox), UIElement.PreviewMouseLeftButtonDownEvent, new MouseButtonEventHandler(SelectAllOnMouseDown));
+            // This registers the handler on this instance only, so one click invokes it once.
+            PreviewMouseLeftButtonDown += SelectAllOnMouseDown;
         }
 
         /// <summary>
