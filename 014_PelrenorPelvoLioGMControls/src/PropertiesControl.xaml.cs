@@ -595,7 +595,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     // The line break replaces any selected text at the caret. Handling the event
                     // keeps Return from also ending the edit.
                     thisTextBox.SelectedText = System.Environment.NewLine;
-                    thisTextBox.CaretIndex = savedCaretPosition + 1;
+                    thisTextBox.CaretIndex = savedCaretPosition + System.Environment.NewLine.Length;
                     e.Handled = true;
                 }
             }
