@@ -140,12 +140,12 @@ namespace Pelrenor.PelvoLio.GMControls
 
                     int iIndex = 0;
 
-                    // The increments are divided by the inner cell count, so the last inner cell
-                    // lands exactly on the end colour rather than one step short of it. Example:
-                    // red 0 to 90 across 9 cells steps 10 each, reaching 90 at cell 19.
-                    Double redIncrement = (endRed - startRed) / System.Convert.ToDouble(totalSteps);
-                    Double greenIncrement = (endGreen - startGreen) / System.Convert.ToDouble(totalSteps);
-                    Double blueIncrement = (endBlue - startBlue) / System.Convert.ToDouble(totalSteps);
+                    // The increments are divided by the distance between the end indices, so the
+                    // last inner cell stops one step short of the end colour. Example:
+                    // red 0 to 100 across 9 inner cells steps 10 each, reaching 90 at cell 19.
+                    Double redIncrement = (endRed - startRed) / System.Convert.ToDouble(totalSteps + 1);
+                    Double greenIncrement = (endGreen - startGreen) / System.Convert.ToDouble(totalSteps + 1);
+                    Double blueIncrement = (endBlue - startBlue) / System.Convert.ToDouble(totalSteps + 1);
 
                     for (int iLoop = 1; iLoop <= totalSteps; iLoop++)
                     {
