@@ -46,7 +46,8 @@ namespace Pelrenor.PelvoLio.GMControls
         public void WriteToLog(string message)
         {
             // Each message opens and closes the file; FileMode.Append creates it when absent.
-            // Writes take no lock.
+            // Writes are serialised on syncRoot.
+            lock (syncRoot)
             using (var logFilestreamToWrite = File.Open(logDir + logFile, FileMode.Append, FileAccess.Write))
             {
                 using (var writer = new StreamWriter(logFilestreamToWrite))
