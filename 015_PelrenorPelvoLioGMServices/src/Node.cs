@@ -63,10 +63,12 @@ namespace Pelrenor.PelvoLio.GMServices
                 if (Parent == null)
                     return -1;
 
-                // IndexOf goes through Equals(Node), which compares DisplayName only, so with
-                // duplicate display names this returns the first match, not necessarily this
-                // instance.
-                return Parent.ChildNodes.IndexOf(this);
+                // Compared by reference, since Equals(Node) compares DisplayName only and
+                // siblings may share a display name.
+                for (int i = 0; i < Parent.ChildNodes.Count; i++)
+                    if (ReferenceEquals(Parent.ChildNodes[i], this))
+                        return i;
+                return -1;
             }
         }
 
@@ -249,10 +251,10 @@ namespace Pelrenor.PelvoLio.GMServices
                 }
 
                 var gmEplorerNodeComparer = new NodeComparer(orderOfPopulation);
-                // Sorting empty children is avoided because SortChildSubtree returns early when
-                // the count is 0; calling this directly with no children would index position 0 of
-                // an empty list.
-                QuickSortNodesByGiveOrder(this.ChildNodes, 0, this.ChildNodes.Count - 1, gmEplorerNodeComparer);
+                // Sorting is skipped when there are no children, since the quicksort reads
+                // position 0 of the list.
+                if (this.ChildNodes.Count > 0)
+                    QuickSortNodesByGiveOrder(this.ChildNodes, 0, this.ChildNodes.Count - 1, gmEplorerNodeComparer);
             }
             //If node is GeoWorkspace node, alwasy sort the child ndoes in the order of population
             //specified
@@ -269,7 +271,8 @@ namespace Pelrenor.PelvoLio.GMServices
                 }
 
                 var comparer = new NodeComparer(orderOfPopulation);
-                QuickSortNodesByGiveOrder(this.ChildNodes, 0, this.ChildNodes.Count - 1, comparer);
+                if (this.ChildNodes.Count > 0)
+                    QuickSortNodesByGiveOrder(this.ChildNodes, 0, this.ChildNodes.Count - 1, comparer);
             }
             //If node is geoworkspace category node, the child nodes preceding the first
             //child category are sorted alphabetically
