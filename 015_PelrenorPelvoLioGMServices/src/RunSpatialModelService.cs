@@ -878,7 +878,7 @@ namespace Pelrenor.PelvoLio.GMServices
                                         // Close the recordset though it would be in a published/reopened state
                                         // Required in case open recordset would be returned by the following reopen
                                         iFCOriginatingPipeInPDB.OutputRecordset.Close();
-                                        if (OverwriteSpatialQuerySubFolder)
+                                        if (OverwriteSpatialQuerySubFolder && inputDetails != null)
                                         {
                                             (outputFolder.PropertySet[INPUTPARAMETERS] as IGMProperty).Value = string.Join("##", inputDetails.Select(i => i.Key + ":;" + i.Value).ToArray());
                                         }
