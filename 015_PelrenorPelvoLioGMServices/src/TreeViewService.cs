@@ -217,6 +217,7 @@ namespace Pelrenor.PelvoLio.GMServices
                     // stream is not closed, because without OnLoad caching the image may read it
                     // later.
                     bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                    ms.Position = 0;
                     bi.BeginInit();
                     bi.StreamSource = ms;
                     bi.EndInit();
