@@ -119,7 +119,7 @@ namespace Pelrenor.PelvoLio.Tests
         }
 
         [Fact]
-        public void FormattingFailsWithoutTheHostsComponentAndFormatsCurrencyTextAsANumber()
+        public void FormattingFailsWithoutTheHostsComponentAndOnCurrencyTextThatIsNoNumber()
         {
             string output = "unchanged";
             int size = 1024;
@@ -135,8 +135,8 @@ namespace Pelrenor.PelvoLio.Tests
                 Assert.True(I18UTIL.FormatCurrency(12.5, "Currency", 2, ref output, ref size));
                 Assert.Equal("12.50", output);
                 Assert.Equal(5, size);
-                Assert.True(I18UTIL.FormatCurrency("twelve", "Currency", 2, ref output, ref size));
-                Assert.Equal("0.00", output);
+                Assert.False(I18UTIL.FormatCurrency("twelve", "Currency", 2, ref output, ref size));
+                Assert.Equal("12.50", output);
             }
             finally
             {

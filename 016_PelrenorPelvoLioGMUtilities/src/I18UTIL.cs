@@ -166,9 +166,11 @@ namespace Pelrenor.PelvoLio.GMUtilities
         {
             bool rsp = false;
             double money;
-            // Text that does not parse leaves money at 0, so zero is formatted and the method
-            // still returns true.
-            double.TryParse(InputNumber.ToString(), out money);
+            // Text that does not parse makes the method return false without formatting.
+            if (!double.TryParse(InputNumber.ToString(), out money))
+            {
+                return rsp;
+            }
             try
             {
 
