@@ -50,7 +50,9 @@ namespace Pelrenor.PelvoLio.Tests
         {
             short binary = (short)GDO.GAttColumnTypeConstants.gatBinary;
             int geometryType = (int)GDO.BinaryColumnTypeConstants.bctGeometry;
-            var recordset = new FakeRecordset(new[] { new FakeField("GEOM1", binary, geometryType), new FakeField("GEOM2", binary, geometryType) });
+            // a memo (long text) field is no geometry field and gets no index
+            var notes = new FakeField("NOTES", (short)GDO.GAttColumnTypeConstants.gatMemo);
+            var recordset = new FakeRecordset(new[] { notes, new FakeField("GEOM1", binary, geometryType), new FakeField("GEOM2", binary, geometryType) });
             recordset.Extensions["ExtendedPropertySet"] = new FakePropertySet { ["PrimaryGeometryFieldName"] = "GEOM2" };
             string cacheFile = Path.GetTempFileName();
             try

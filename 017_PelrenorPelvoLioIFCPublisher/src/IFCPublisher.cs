@@ -74,7 +74,7 @@ namespace Pelrenor.PelvoLio.IFCPublisher
             var indexes = GetIndexes(recordset);
 
             // Geometry field
-            List<string> geometryFieldNames = recordset.GFields.Cast<GDO.GField>().Where(field => field.Type == (short)GAttColumnTypeConstants.gatMemo || (field.Type == (short)GAttColumnTypeConstants.gatBinary && field.SubType == (short)BinaryColumnTypeConstants.bctGeometry)).Select(field => field.Name).ToList();
+            List<string> geometryFieldNames = recordset.GFields.Cast<GDO.GField>().Where(field => field.Type == (short)GAttColumnTypeConstants.gatBinary && field.SubType == (short)BinaryColumnTypeConstants.bctGeometry).Select(field => field.Name).ToList();
 
             // Primary geometry field
             Index activeIndex = null;
