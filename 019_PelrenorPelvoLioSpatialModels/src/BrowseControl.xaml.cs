@@ -120,6 +120,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
                 return;
 
             BrowseControl browseCtrl = d as BrowseControl;
+            browseCtrl.errorMessage = null;
             switch (browseCtrl.ctlBrowseMode)
             {
                 case GMServices.SpatialModelerType.File:
