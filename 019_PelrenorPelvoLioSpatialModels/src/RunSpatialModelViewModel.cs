@@ -283,7 +283,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
 
                     // Writes the field and not the property, so no change notification is raised
                     // for the OK button here.
-                    isOkButtonEnabled = true;
+                    isOkButtonEnabled = string.IsNullOrEmpty(errMsgFilePath);
 
                     // The first valid name seen in properties-only mode is kept as the folder's
                     // original name; the update and the duplicate check use it later.
