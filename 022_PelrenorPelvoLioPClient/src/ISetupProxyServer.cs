@@ -18,7 +18,7 @@ namespace Pelrenor.PelvoLio.PClient
         /// variable may be replaced.
         /// </summary>
         [DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void GetDatabaseAdvisor([In, MarshalAs(UnmanagedType.Interface)] ref DBAdvisor ppDatabaseAdvisor);
+        void GetDatabaseAdvisor([In, Out, MarshalAs(UnmanagedType.Interface)] ref DBAdvisor ppDatabaseAdvisor);
         /// <summary>
         /// Getter and setter share DispId 2, as a COM property pair must.
         /// </summary>
