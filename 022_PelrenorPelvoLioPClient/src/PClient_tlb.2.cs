@@ -116,7 +116,7 @@ namespace Pelrenor.PelvoLio.PClient {
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(14)]
-        void GetCoordSystemRecordset([In()] [MarshalAs(UnmanagedType.BStr)] string bstrGUID, [In()] [MarshalAs(UnmanagedType.IDispatch)] ref object ppGRecordsetCoordSystem);
+        void GetCoordSystemRecordset([In()] [MarshalAs(UnmanagedType.BStr)] string bstrGUID, [In()] [Out()] [MarshalAs(UnmanagedType.IDispatch)] ref object ppGRecordsetCoordSystem);
         
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(15)]
