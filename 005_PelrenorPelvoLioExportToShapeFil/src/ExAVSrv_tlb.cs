@@ -132,7 +132,14 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
                 for (int i = 0; i < helperCount; ++i)
                 {
                     Pelrenor.PelvoLio.ExportToShapeFile.IEventNotify_SinkHelper sinkHelper = (Pelrenor.PelvoLio.ExportToShapeFile.IEventNotify_SinkHelper)m_aEventSinkHelpers[i];
-                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    catch (System.Runtime.InteropServices.COMException)
+                    {
+                        // The host may already be gone; the cookie cannot be reached.
+                    }
                 }
                 m_aEventSinkHelpers = null;
             }

@@ -391,7 +391,14 @@ namespace Pelrenor.PelvoLio.MapView {
 				for (int lHelperCounter = 0; lHelperCounter < lHelperCount; lHelperCounter++)
 				{
 					Pelrenor.PelvoLio.MapView._DMapviewEvents_SinkHelper helper = (Pelrenor.PelvoLio.MapView._DMapviewEvents_SinkHelper)(m_aEventSinkHelpers[lHelperCounter]);
-					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					try
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					catch (System.Runtime.InteropServices.COMException)
+					{
+						// The host may already be gone; the cookie cannot be reached.
+					}
 				}
 				m_aEventSinkHelpers = null;
 			}

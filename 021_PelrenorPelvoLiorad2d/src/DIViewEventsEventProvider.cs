@@ -506,7 +506,14 @@ namespace Pelrenor.PelvoLio.rad2d
                 for (int index = 0; index < count; index++)
                 {
                     DIViewEventsEvents_SinkHelper pSinkHelper = (DIViewEventsEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    catch (COMException)
+                    {
+                        // The host may already be gone; the cookie cannot be reached.
+                    }
                 }
                 m_aEventSinkHelpers = null;
             }

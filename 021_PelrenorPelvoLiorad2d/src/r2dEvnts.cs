@@ -3460,7 +3460,14 @@ namespace Pelrenor.PelvoLio.rad2d
                 for (int i = 0; i < count; i++)
                 {
                     var sinkHelper = ((DIApplicationEventsEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    catch (COMException)
+                    {
+                        // The host may already be gone; the cookie cannot be reached.
+                    }
                 }
                 m_aEventSinkHelpers = null;
             }
