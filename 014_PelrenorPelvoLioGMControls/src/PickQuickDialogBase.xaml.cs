@@ -650,7 +650,7 @@ namespace Pelrenor.PelvoLio.GMControls
         /// <param name="hwnd"></param>
         /// <returns></returns>
         [DllImport("PSupt1.dll", SetLastError = true)]
-        internal static extern long GetLocalizedFilePath(IntPtr hResource, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, StringBuilder lpLocalPathFile, long MaxBuffer, IntPtr hwnd);
+        internal static extern int GetLocalizedFilePath(IntPtr hResource, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, StringBuilder lpLocalPathFile, int MaxBuffer, IntPtr hwnd);
 
         /// <summary>
         /// API to set flag to supress F1 keypad. Needs to be done on modeless dialog after it is activated.
@@ -658,7 +658,7 @@ namespace Pelrenor.PelvoLio.GMControls
         /// <param name="bEatNextHelpMsg"></param>
         /// <returns></returns>
         [DllImport("PSupt1.dll", SetLastError = false)]
-        internal static extern long ConsumeF1Event(long bEatNextHelpMsg);
+        internal static extern int ConsumeF1Event(int bEatNextHelpMsg);
 
         /// <summary>
         /// To get GeoMedia Application object.

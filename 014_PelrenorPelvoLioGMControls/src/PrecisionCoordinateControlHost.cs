@@ -126,7 +126,7 @@ namespace Pelrenor.PelvoLio.GMControls
         /// <param name="bEatNextHelpMsg"></param>
         /// <returns></returns>
         [DllImport("PSupt1.dll")]
-        public static extern long ConsumeF1Event(long bEatNextHelpMsg);
+        public static extern int ConsumeF1Event(int bEatNextHelpMsg);
         /// <summary>
         /// Gets GM Application Dispatch
         /// </summary>

@@ -48,11 +48,11 @@ namespace Pelrenor.PelvoLio.GMControls
         protected static extern int HtmlHelp(int caller, string file, uint command, uint data);
 
         [DllImport("PSupt1.dll", SetLastError = true)]
-        public static extern long GetLocalizedFilePath(nint hResouce, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, StringBuilder lpLocalPathFile, long MaxBuffer, nint hwnd);
+        public static extern int GetLocalizedFilePath(nint hResouce, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, StringBuilder lpLocalPathFile, int MaxBuffer, nint hwnd);
 
 
         [DllImport("PSupt1.dll")]
-        public static extern long ConsumeF1Event(long bEatNextHelpMsg);
+        public static extern int ConsumeF1Event(int bEatNextHelpMsg);
 
         [DllImport("PSupt1.dll")]
         public static extern Pelrenor.PelvoLio.GeoMedia.Application GetGMApplicationDispatch();

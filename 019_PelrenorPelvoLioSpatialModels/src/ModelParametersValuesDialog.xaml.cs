@@ -27,12 +27,12 @@ namespace Pelrenor.PelvoLio.SpatialModels
         protected static extern int HtmlHelp(int caller, string file, uint command, uint data);
 
         [DllImport("PSupt1.dll", SetLastError = true)]
-        public static extern long GetLocalizedFilePath(IntPtr hResouce, string lpProductName,
+        public static extern int GetLocalizedFilePath(IntPtr hResouce, string lpProductName,
             string lpProductSubKey, string lpComponentName, string lpFileName,
-            StringBuilder lpLocalPathFile, long MaxBuffer, IntPtr hwnd);
+            StringBuilder lpLocalPathFile, int MaxBuffer, IntPtr hwnd);
 
         [DllImport(@"PSupt1.dll")]
-        public static extern Int64 ConsumeF1Event(Int64 bEatNextHelpMsg);
+        public static extern Int32 ConsumeF1Event(Int32 bEatNextHelpMsg);
 
         [DllImport("PSupt1.dll")]
         public static extern Pelrenor.PelvoLio.GeoMedia.Application GetGMApplicationDispatch();

@@ -140,9 +140,9 @@ namespace Pelrenor.PelvoLio.SpatialModels
     [DllImport("hhctrl.ocx", EntryPoint = "HtmlHelpW", CharSet = CharSet.Unicode)]
     protected static extern int HtmlHelp(int caller, string file, uint command, uint data);
     [DllImport("PSupt1.dll", SetLastError = true)]
-    public static extern long GetLocalizedFilePath(IntPtr hResouce, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, StringBuilder lpLocalPathFile, long MaxBuffer, IntPtr hwnd);
+    public static extern int GetLocalizedFilePath(IntPtr hResouce, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, StringBuilder lpLocalPathFile, int MaxBuffer, IntPtr hwnd);
     [DllImport("PSupt1.dll")]
-    public static extern long ConsumeF1Event(long bEatNextHelpMsg);
+    public static extern int ConsumeF1Event(int bEatNextHelpMsg);
     [DllImport("PSupt1.dll")]
     public static extern GeoMediaApp GetGMApplicationDispatch();
 

@@ -30,7 +30,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         protected static extern int HtmlHelp(int caller, string file, uint command, uint data);
 
         [DllImport("PSupt1.dll", EntryPoint = "GetLocalizedFilePath", SetLastError = true)]
-        private static extern long GetLocalizedFilePath(IntPtr hResource, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, System.Text.StringBuilder lpLocalPathFile, long maxBuffer, IntPtr hwnd);
+        private static extern int GetLocalizedFilePath(IntPtr hResource, string lpProductName, string lpProductSubKey, string lpComponentName, string lpFileName, System.Text.StringBuilder lpLocalPathFile, int maxBuffer, IntPtr hwnd);
 
         [DllImport("PSupt1.dll", EntryPoint = "GetGMApplicationDispatch")]
         private static extern Pelrenor.PelvoLio.GeoMedia.Application GetGMApplicationDispatch();
