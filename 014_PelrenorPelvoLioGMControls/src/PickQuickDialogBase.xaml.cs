@@ -458,10 +458,10 @@ namespace Pelrenor.PelvoLio.GMControls
                     //condition to handle end of the data where selection starts/ends.
                     int calc = vsp.HorizontalOffset + 6 > (LstBox.Items.Count) ? LstBox.Items.Count - 1 - (int)vsp.HorizontalOffset : 0;
 
-                    // The loop stops at index 6 whatever the start, so it sums item heights to
+                    // The loop covers six items from the start, so it sums item heights to
                     // build the panel height in a vertical list, and the first visible item's
                     // width becomes the panel width.
-                    for (int i = (int)vsp.HorizontalOffset - calc; i < 6; i++)
+                    for (int i = (int)vsp.HorizontalOffset - calc; i < (int)vsp.HorizontalOffset - calc + 6; i++)
                     {
                         item = LstBox.ItemContainerGenerator.ContainerFromIndex(i) as ListBoxItem;
 
@@ -507,7 +507,7 @@ namespace Pelrenor.PelvoLio.GMControls
 
                     // In a horizontal list the item widths sum to the panel width, and the first
                     // visible item's height becomes the panel height.
-                    for (int i = (int)vsp.HorizontalOffset - calc; i < 6; i++)
+                    for (int i = (int)vsp.HorizontalOffset - calc; i < (int)vsp.HorizontalOffset - calc + 6; i++)
                     {
                         item = LstBox.ItemContainerGenerator.ContainerFromIndex(i) as ListBoxItem;
 
@@ -553,7 +553,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     int calc = vsp.HorizontalOffset + 6 > (LstBox.Items.Count)
                         ? LstBox.Items.Count - 1 - (int)vsp.HorizontalOffset : 0;
 
-                    for (int i = (int)vsp.HorizontalOffset - calc; i < 6; i++)
+                    for (int i = (int)vsp.HorizontalOffset - calc; i < (int)vsp.HorizontalOffset - calc + 6; i++)
                     {
                         item = LstBox.ItemContainerGenerator.ContainerFromIndex(i) as ListBoxItem;
 
