@@ -801,7 +801,8 @@ namespace Pelrenor.PelvoLio.GMServices
 
                                                 // modify output parameters information
                                                 (outputFolder.PropertySet[OUTPUTPARAMETERS] as IGMProperty).Value = outputParametersDetails;
-                                                (outputFolder.PropertySet[INPUTPARAMETERS] as IGMProperty).Value = string.Join("##", inputDetails.Select(i => i.Key + ":;" + i.Value).ToArray());
+                                                if (inputDetails != null)
+                                                    (outputFolder.PropertySet[INPUTPARAMETERS] as IGMProperty).Value = string.Join("##", inputDetails.Select(i => i.Key + ":;" + i.Value).ToArray());
                                                 // The old query is removed so the renamed one can be
                                                 // appended below without clashing.
                                                 outputFolder.Queries.Remove(oldParameterQueryName);
