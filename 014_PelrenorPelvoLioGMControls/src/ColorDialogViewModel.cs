@@ -782,8 +782,12 @@ namespace Pelrenor.PelvoLio.GMControls
                     // the built-in editor is not shown and no colour is changed.
                     if (customEditColorDialog != null)
                     {
-                        System.Windows.Media.Color mediaColor = (this.Color as SolidColorBrush).Color;
-                        customEditColorDialog.Color = System.Drawing.Color.FromArgb(Convert.ToInt32(mediaColor.A), Convert.ToInt32(mediaColor.R), Convert.ToInt32(mediaColor.G), Convert.ToInt32(mediaColor.B));
+                        SolidColorBrush curBrush = this.Color as SolidColorBrush;
+                        if (curBrush != null)
+                        {
+                            System.Windows.Media.Color mediaColor = curBrush.Color;
+                            customEditColorDialog.Color = System.Drawing.Color.FromArgb(Convert.ToInt32(mediaColor.A), Convert.ToInt32(mediaColor.R), Convert.ToInt32(mediaColor.G), Convert.ToInt32(mediaColor.B));
+                        }
                         // The palette is passed as System.Drawing colours, alpha included, because
                         // the plug-in interface uses that type.
                         List<System.Drawing.Color> colorPalette = new List<System.Drawing.Color>(256);
