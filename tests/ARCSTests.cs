@@ -13,7 +13,7 @@ using Xunit;
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// The ARCS add-in (010, JOBS #1, #3-#6, #8) against the chart service stand-in
+    /// The ARCS add-in (010) against the chart service stand-in
     /// (stubs/ChartService) started on a free port. The Configuration.xml that 010 ships is put
     /// where the forms read it (CommonApplicationData/LANVARIA/Geomedia/Config), pointed at that
     /// port, and the machine is left as it was afterwards. Charts of client 1 in the stand-in's

@@ -11,7 +11,7 @@ using DataTransferResources = Pelrenor.PelvoLio.DataTransfer.Properties.Resource
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// 013's drop (JOBS #13) on the explorer, as 014's explorer control calls it: every dropped
+    /// 013's drop on the explorer, as 014's explorer control calls it: every dropped
     /// file that cannot be added is collected, and the collection goes to the DragAndDropErrors
     /// dialog, owned by the host's main window. Bringing that window to the front is a user32
     /// call (the join to the host), which Mono does not have: the dialog is then taken from the

@@ -7,7 +7,7 @@ using Xunit;
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// 009's event packages (JOBS #11), on the application package as commands use it: the package
+    /// 009's event packages, on the application package as commands use it: the package
     /// advises itself on the host application's connection point for IGMApplicationEvents and
     /// re-raises what the host fires as its .NET events.
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// 014's map-view event relay (JOBS #21): MapviewEvents keeps a hidden form holding the host's map-view
+    /// 014's map-view event relay: MapviewEvents keeps a hidden form holding the host's map-view
     /// event control; what the control reports for a map view comes out as MapviewEvents' .NET events. Here the
     /// control is the stand-in wrapper, and the test plays the host control by calling the wrapper's event sink,
     /// as the control's connection point does. Windows Forms only (runs under Mono and Xvfb).

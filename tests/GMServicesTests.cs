@@ -4,7 +4,7 @@ using Xunit;
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// 015 GMServices, explorer tree service (JOBS #22). Node holds a WPF BitmapImage, a type Mono cannot
+    /// 015 GMServices, explorer tree service. Node holds a WPF BitmapImage, a type Mono cannot
     /// load, so no tree is built here; the service's branch names are: each comes from the shipped
     /// resources ahead of its English default.
     /// </summary>

@@ -18,10 +18,10 @@ using PClient = Pelrenor.PelvoLio.PClient;
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// 016's GMTools (JOBS #24) with the host's objects handed in: the stand-in host application and
+    /// 016's GMTools with the host's objects handed in: the stand-in host application and
     /// map window, and small managed fakes of the map view, record set and preference set. Then
-    /// Preferences (the snap and locate preferences LocateAndSnapService reads, JOBS #26) and
-    /// I18UTIL's formatting (JOBS #25) as far as they run without the host.
+    /// Preferences (the snap and locate preferences LocateAndSnapService reads) and
+    /// I18UTIL's formatting as far as they run without the host.
     /// </summary>
     public class GMUtilitiesTests
     {

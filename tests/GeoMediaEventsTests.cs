@@ -11,7 +11,7 @@ using Xunit;
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// The type libraries' provider pattern (JOBS #12), on 007's application events: the host's
+    /// The type libraries' provider pattern, on 007's application events: the host's
     /// application is a connection point container; the runtime hands it to the provider named by
     /// the _Event interface's ComEventInterface, and handlers added through that interface are
     /// called when the connection point fires.

@@ -7,7 +7,7 @@ using Xunit;
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// 012's ModalCommand as the host drives it (JOBS #9), with the host stand-in's application:
+    /// 012's ModalCommand as the host drives it, with the host stand-in's application:
     /// Initialize builds the command's application event package on the application's connection
     /// point; Terminate lets go of it.
     /// </summary>

@@ -7,7 +7,7 @@ using GDO = Pelrenor.PelvoLio.GDO;
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// 017's IFCPublisher (JOBS #28): a host record set handed to PublishFeatureCache is published to the named
+    /// 017's IFCPublisher: a host record set handed to PublishFeatureCache is published to the named
     /// cache file through the FeatureCache stand-in, with an index per key and geometry field.
     /// </summary>
     public class IFCPublisherTests

@@ -6,7 +6,7 @@ using Xunit;
 namespace Pelrenor.PelvoLio.Tests
 {
     /// <summary>
-    /// 019 SpatialModels: the parameter dialog's view model, which the run-a-model path (#29) opens from
+    /// 019 SpatialModels: the parameter dialog's view model, which the run-a-model path opens from
     /// the parameter values dialog for a parameter's "..." button and which checks the typed value
     /// with DataValidator. No WPF type is touched.
     /// </summary>
