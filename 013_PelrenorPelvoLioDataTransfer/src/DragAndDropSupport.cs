@@ -34,10 +34,10 @@ namespace Pelrenor.PelvoLio.DataTransfer
         [Serializable]
         class DROPFILES
         {
-            public Int32 size;
+            public Int32 pFiles;
             public POINT pt;
-            public Int32 fND;
-            public Int32 WIDE;
+            public Int32 fNC;
+            public Int32 fWide;
         };
 
         [StructLayout(LayoutKind.Sequential), Serializable]
@@ -577,26 +577,26 @@ namespace Pelrenor.PelvoLio.DataTransfer
             String filepath = String.Format("{0}\0\0", filepathinput);
 
             DROPFILES df = new DROPFILES();
-            // size must be the marshalled header size, because the receiver adds it to the block
+            // pFiles must be the marshalled header size, because the receiver adds it to the block
             // start to find the first file name.
-            df.size = Marshal.SizeOf(df);
+            df.pFiles = Marshal.SizeOf(df);
             df.pt.X = 10;
             df.pt.Y = 10;
-            // fND 0 means pt is a client-area point of the target window. The point's value plays
+            // fNC 0 means pt is a client-area point of the target window. The point's value plays
             // no part in opening the workspace.
-            df.fND = 0;
-            df.WIDE = 1;
+            df.fNC = 0;
+            df.fWide = 1;
 
             // The block holds the DROPFILES header followed at once by the file list. The header's
-            // size field tells the receiver where the list starts, so header and list must stay in
+            // pFiles field tells the receiver where the list starts, so header and list must stay in
             // this order.
             byte[] pathBytes = Encoding.Unicode.GetBytes(filepath);
-            int size = df.size + pathBytes.Length;
+            int size = df.pFiles + pathBytes.Length;
             IntPtr p = Marshal.AllocHGlobal(size);
             GlobalLock(p);
             Marshal.StructureToPtr(df, p, false);
-            // WIDE is 1, so the list is read as UTF-16, two bytes per character.
-            Marshal.Copy(pathBytes, 0, (p + df.size), pathBytes.Length);
+            // fWide is 1, so the list is read as UTF-16, two bytes per character.
+            Marshal.Copy(pathBytes, 0, (p + df.pFiles), pathBytes.Length);
             GlobalUnlock(p);
 
             // The workspace is handed to the application as a normal shell file drop posted to its
@@ -1464,16 +1464,16 @@ namespace Pelrenor.PelvoLio.DataTransfer
                     {
                         if (AreObjectsEqual(trPipe.InputRecordset, minrs))
                         {
-                            // removethis tracks the position in rasterDrops so the matching item
+                            // rasterDropIndex tracks the position in rasterDrops so the matching item
                             // can be removed. The loop breaks at once because the list has just
                             // changed under the foreach.
-                            int removethis = 0;
+                            int rasterDropIndex = 0;
                             foreach (RasterDrop rd in rasterDrops)
                             {
                                 if (AreObjectsEqual(minrs, rd.SpatialFilterPipe.OutputRecordset))
                                 {
                                     // check to see if the dupe was already made from a rasterdrop
-                                    rasterDrops.RemoveAt(removethis);
+                                    rasterDrops.RemoveAt(rasterDropIndex);
                                     try
                                     {
                                         // The membership change is broadcast so views redraw the
@@ -1486,7 +1486,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                                     { }
                                     break;
                                 }
-                                removethis++;
+                                rasterDropIndex++;
                             }
                         }
                     }

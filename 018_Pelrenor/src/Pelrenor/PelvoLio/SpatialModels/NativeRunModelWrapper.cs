@@ -16,7 +16,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
         private System.Collections.Generic.List<OutputParameterInfo> m_lstOutputParameterInfo;
 
         /// <summary>
-        /// The lists are cleared before the dat() call, so managed descriptions are dropped first.
+        /// The lists are cleared before the DeleteNativeEngine() call, so managed descriptions are dropped first.
         /// Both lists are assumed non-null and would throw here if they were not.
         /// </summary>
         private void Cleanup()
@@ -27,13 +27,13 @@ namespace Pelrenor.PelvoLio.SpatialModels
             this.m_lstOutputParameterInfo.Clear();
             IDisposable disposableOutputs = m_lstOutputParameterInfo as IDisposable;
             if (disposableOutputs != null) { disposableOutputs.Dispose(); }
-            dat();
+            DeleteNativeEngine();
         }
 
         #region IDisposable Support
         /// <summary>
         /// Only the explicit Dispose path touches the managed lists. Finalization must not touch
-        /// other managed objects, so that path just calls dat().
+        /// other managed objects, so that path just calls DeleteNativeEngine().
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -41,7 +41,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
                 Cleanup();
             }
             else {
-                dat();
+                DeleteNativeEngine();
             }
         }
 
@@ -55,7 +55,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
         /// <summary>
         /// Frees the native engine. Safe to call more than once.
         /// </summary>
-        private unsafe void dat()
+        private unsafe void DeleteNativeEngine()
         {
             if (this.m_nativeRunModelEngine != null)
             {

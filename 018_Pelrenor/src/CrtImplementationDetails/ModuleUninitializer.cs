@@ -5,7 +5,7 @@ using System.Runtime.ConstrainedExecution;
 using System.Security;
 using System.Threading;
 
-namespace d
+namespace CrtImplementationDetails
 {
     // This class exists solely to add an entry into the 
     // Stack from which we will call uninitializers, so that

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace d
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// The protected serialization constructor lets this exception cross application-domain
