@@ -541,7 +541,7 @@ namespace Pelrenor.PelvoLio.Commands
         /// </summary>
         /// <param name="status">The text to display</param>
         /// <param name="nPanel">The pane to display the text in.</param>
-        public void SetStatus(string status, int nPanel = 1)
+        public void SetStatus(string status, int nPanel = (int)GeoMedia.GStatusPane.gsPaneGeneral)
         {
             // After Dispose, status text is dropped silently and nothing is raised.
             if (this._rcwGeoApplication is object)

@@ -874,7 +874,7 @@ namespace Pelrenor.PelvoLio.GMServices
                                     }
                                     // Status 1 means open. Closing first makes Reopen reread from
                                     // the new IFC file instead of handing back the open recordset.
-                                    if (notification.Status == 1) // Already open
+                                    if (notification.Status == NotificationConstants.gmnStatusRecordsetOpen) // Already open
                                     {
                                         // Close the recordset though it would be in a published/reopened state
                                         // Required in case open recordset would be returned by the following reopen
@@ -1015,7 +1015,7 @@ namespace Pelrenor.PelvoLio.GMServices
                                     {
                                         throw new Exception(Properties.Resources.SM_OUTPUT_UPDATE_ERR);
                                     }
-                                    if (notification.Status == 1) // Already open
+                                    if (notification.Status == NotificationConstants.gmnStatusRecordsetOpen) // Already open
                                     {
                                         // Close the recordset though it would be in a published/reopened state
                                         // Required in case open recordset would be returned by the following reopen
@@ -1391,7 +1391,7 @@ namespace Pelrenor.PelvoLio.GMServices
             if (this.gmApplication != null)
             {
                 // The second argument is passed to the host's status bar call as given.
-                this.gmApplication.SetStatusBar(message, 1);
+                this.gmApplication.SetStatusBar(message, (int)GStatusPane.gsPaneGeneral);
             }
         }
 

@@ -150,12 +150,12 @@ namespace Pelrenor.PelvoLio.GMServices
                 int objGeomType = -1;
                 foreach (GField oField in oTableDef.GFields)
                 {
-                    if (oField.Type == 33)
+                    if (oField.Type == GConstants.gdbGraphic)
                     {
                         objGeomType = oField.Type;
                         break;
                     }
-                    else if (oField.Type == 32)
+                    else if (oField.Type == GConstants.gdbSpatial)
                     {
                         objGeomType = oField.SubType;
                         break;

@@ -923,7 +923,7 @@ namespace Pelrenor.PelvoLio.GMServices
                                                 // inspected. Any other status, or a failure here,
                                                 // leaves bIsGeomFC false, and the query then gets
                                                 // the QueryClosed icon.
-                                                if (objNotification != null && objNotification.Status == 1)
+                                                if (objNotification != null && objNotification.Status == NotificationConstants.gmnStatusRecordsetOpen)
                                                 {
                                                     GFields field = objQuery.Recordset.GFields;
                                                     bIsGeomFC = true;
@@ -963,12 +963,12 @@ namespace Pelrenor.PelvoLio.GMServices
                                                         // LoadImageForNode and GetMaskValueForGeomType map
                                                         // it to text. For type 32 the SubType is used
                                                         // instead, and it is looked up in the same tables.
-                                                        if (primaryGeometryField.Type == 33)
+                                                        if (primaryGeometryField.Type == GConstants.gdbGraphic)
                                                         {
                                                             bGeometryFC = true;
                                                             objGeomType = primaryGeometryField.Type;
                                                         }
-                                                        else if (primaryGeometryField.Type == 32)
+                                                        else if (primaryGeometryField.Type == GConstants.gdbSpatial)
                                                         {
                                                             bGeometryFC = true;
                                                             objGeomType = primaryGeometryField.SubType;
@@ -982,13 +982,13 @@ namespace Pelrenor.PelvoLio.GMServices
                                                         // and any later geometry fields are ignored.
                                                         foreach (GField oField in objRecordset.GFields)
                                                         {
-                                                            if (oField.Type == 33)
+                                                            if (oField.Type == GConstants.gdbGraphic)
                                                             {
                                                                 bGeometryFC = true;
                                                                 objGeomType = oField.Type;
                                                                 break;
                                                             }
-                                                            else if (oField.Type == 32)
+                                                            else if (oField.Type == GConstants.gdbSpatial)
                                                             {
                                                                 bGeometryFC = true;
                                                                 objGeomType = oField.SubType;

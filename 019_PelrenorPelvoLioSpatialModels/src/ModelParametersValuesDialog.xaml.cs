@@ -296,7 +296,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
                     GetLocalizedFilePath(IntPtr.Zero, productName, productSubKey, componentName, helpFileName, sb, sb.Capacity + 1, hWND);
                     string localizedHelpFileName = sb.ToString();
                     // showing html help topic
-                    HtmlHelp(hWND.ToInt32(), localizedHelpFileName, 0x000f, iHelpID);
+                    HtmlHelp(hWND.ToInt32(), localizedHelpFileName, (uint)GMUtilities.GMHelperWPF.HTMLHelpCommand.HH_HELP_CONTEXT, iHelpID);
                 }
             }
             catch (Exception)

@@ -59,7 +59,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
           long ConsumeMsg = ConsumeF1Event(1);
           // Topic identifier passed to HtmlHelp for this dialog; RunSpatialModelCommand uses its
           // own value.
-          uint nCommand = 733829;
+          uint helpContextId = 733829;
           IntPtr hWnd = new WindowInteropHelper(this).Handle;
           int nSize = 1000;
           StringBuilder fileName = new StringBuilder(nSize);
@@ -74,9 +74,9 @@ namespace Pelrenor.PelvoLio.SpatialModels
           GetLocalizedFilePath(IntPtr.Zero, sub, comp1, comp2, file, fileName, fileName.Capacity + 1, hWnd);
           string helpFile = Convert.ToString(fileName);
 
-          // 0x000F is the HtmlHelp command that opens a topic by its numeric identifier given in
-          // nCommand.
-          HtmlHelp((int)hWnd, helpFile, 0x000F, nCommand);
+          // HH_HELP_CONTEXT is the HtmlHelp command that opens a topic by its numeric identifier given in
+          // helpContextId.
+          HtmlHelp((int)hWnd, helpFile, (uint)GMUtilities.GMHelperWPF.HTMLHelpCommand.HH_HELP_CONTEXT, helpContextId);
         }
       }
       catch (Exception)

@@ -105,7 +105,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
           long ConsumeMsg = ConsumeF1Event(1);
           // Topic identifier passed to HtmlHelp for this dialog, different from the one used by
           // ParameterDialog.
-          uint nCommand = 733828;
+          uint helpContextId = 733828;
           IntPtr hWnd = new WindowInteropHelper(this).Handle;
           int nSize = 1000;
           StringBuilder fileName = new StringBuilder(nSize);
@@ -119,8 +119,8 @@ namespace Pelrenor.PelvoLio.SpatialModels
           GetLocalizedFilePath(IntPtr.Zero, sub, comp1, comp2, file, fileName, fileName.Capacity + 1, hWnd);
           string helpFile = Convert.ToString(fileName);
 
-          // 0x000F opens the help topic whose numeric identifier is given in nCommand.
-          HtmlHelp((int)hWnd, helpFile, 0x000F, nCommand);
+          // HH_HELP_CONTEXT opens the help topic whose numeric identifier is given in helpContextId.
+          HtmlHelp((int)hWnd, helpFile, (uint)GMUtilities.GMHelperWPF.HTMLHelpCommand.HH_HELP_CONTEXT, helpContextId);
         }
       }
       catch (Exception)
