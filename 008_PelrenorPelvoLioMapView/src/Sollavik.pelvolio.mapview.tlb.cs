@@ -105,12 +105,12 @@ namespace Pelrenor.PelvoLio.MapView {
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp0 = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Identifies the outgoing event interface requested from the container. The bytes must
 			// stay exactly as they are.
-			System.Guid tmp1 = new System.Guid(new byte[] { 15, 253, 227, 71, 162, 136, 207, 17, 161, 123, 8, 0, 54, 6, 232, 2 });
-			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp1, out tmp0);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp0;
+			System.Guid iid = new System.Guid(new byte[] { 15, 253, 227, 71, 162, 136, 207, 17, 161, 123, 8, 0, 54, 6, 232, 2 });
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			// A fresh list is made on each Init, because the last remove sets the list to null.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

@@ -29,7 +29,7 @@ namespace Pelrenor.PelvoLio.PDBPipe
             // Adding the same handler twice creates two helpers and two connections, and each
             // remove call takes out only one of them.
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             // Init runs under the same instance lock as this method, so two concurrent first
             // subscriptions cannot both look up the connection point.
             if (this.m_ConnectionPoint == null)
@@ -37,14 +37,14 @@ namespace Pelrenor.PelvoLio.PDBPipe
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
+            cookie = 0;
             // The helper is advised before its delegate is stored, so a call arriving in between
             // reaches a helper whose delegate is still null. If Advise throws, nothing has been
             // added to the list yet.
-            this.m_ConnectionPoint.Advise(helper, out num);
+            this.m_ConnectionPoint.Advise(helper, out cookie);
             // Unadvise accepts only this cookie, so it must stay with the helper for the matching
             // remove to disconnect it.
-            helper.m_dwCookie = num;
+            helper.m_dwCookie = cookie;
             helper.m_AfterQueryAppendDelegate = A_1;
             this.m_aEventSinkHelpers.Add(helper);
         }
@@ -57,15 +57,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_AfterQueryChange(DGMQueryEvents_AfterQueryChangeEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // Only this add sets the AfterQueryChange slot, and that slot is what
             // remove_AfterQueryChange matches on.
             helper.m_AfterQueryChangeDelegate = A_1;
@@ -76,15 +76,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_AfterQueryFolderAppend(DGMQueryEvents_AfterQueryFolderAppendEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // Only this add sets the AfterQueryFolderAppend slot; the other slots on this helper
             // are left unset.
             helper.m_AfterQueryFolderAppendDelegate = A_1;
@@ -95,15 +95,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_AfterQueryFolderChange(DGMQueryEvents_AfterQueryFolderChangeEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // This helper answers only to remove_AfterQueryFolderChange, which matches on this
             // slot.
             helper.m_AfterQueryFolderChangeDelegate = A_1;
@@ -114,15 +114,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_AfterQueryFolderRemove(DGMQueryEvents_AfterQueryFolderRemoveEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // The cookie and the delegate both live on this helper, so removing the handler also
             // removes its connection.
             helper.m_AfterQueryFolderRemoveDelegate = A_1;
@@ -133,15 +133,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_AfterQueryRemove(DGMQueryEvents_AfterQueryRemoveEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // This creates a separate connection even when the same handler is already subscribed
             // to a different event.
             helper.m_AfterQueryRemoveDelegate = A_1;
@@ -152,15 +152,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_BeforeQueryAppend(DGMQueryEvents_BeforeQueryAppendEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // The Before events use the same one-helper-per-handler scheme as the After events.
             helper.m_BeforeQueryAppendDelegate = A_1;
             this.m_aEventSinkHelpers.Add(helper);
@@ -170,15 +170,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_BeforeQueryChange(DGMQueryEvents_BeforeQueryChangeEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // This helper becomes matchable by remove_BeforeQueryChange only after this
             // assignment.
             helper.m_BeforeQueryChangeDelegate = A_1;
@@ -189,15 +189,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_BeforeQueryFolderAppend(DGMQueryEvents_BeforeQueryFolderAppendEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // Only this add sets the BeforeQueryFolderAppend slot.
             helper.m_BeforeQueryFolderAppendDelegate = A_1;
             this.m_aEventSinkHelpers.Add(helper);
@@ -207,15 +207,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_BeforeQueryFolderChange(DGMQueryEvents_BeforeQueryFolderChangeEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // Only this add sets the BeforeQueryFolderChange slot.
             helper.m_BeforeQueryFolderChangeDelegate = A_1;
             this.m_aEventSinkHelpers.Add(helper);
@@ -225,15 +225,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_BeforeQueryFolderRemove(DGMQueryEvents_BeforeQueryFolderRemoveEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // Only this add sets the BeforeQueryFolderRemove slot.
             helper.m_BeforeQueryFolderRemoveDelegate = A_1;
             this.m_aEventSinkHelpers.Add(helper);
@@ -243,15 +243,15 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_BeforeQueryRemove(DGMQueryEvents_BeforeQueryRemoveEventHandler A_1)
         {
             DGMQueryEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new DGMQueryEvents_SinkHelper();
-            num = 0;
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            cookie = 0;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             // Only this add sets the BeforeQueryRemove slot.
             helper.m_BeforeQueryRemoveDelegate = A_1;
             this.m_aEventSinkHelpers.Add(helper);
@@ -323,7 +323,7 @@ namespace Pelrenor.PelvoLio.PDBPipe
                 0x19, 0x1f, 0xda, 0xb9, 0x92, 50, 0x4f, 0x4d, 0xb8, 0x9d, 0xe3, 0xc9, 0xd5, 0xb6, 0x65, 0x6d
              });
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             // A fresh list is safe here because the list is non-null only while the connection
             // point is.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -336,45 +336,45 @@ namespace Pelrenor.PelvoLio.PDBPipe
             // equals the argument. Delegate equality compares target and method, so a newly built
             // delegate for the same method and instance still matches. An unknown handler, or a
             // call before any add, changes nothing.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             // Null means nothing has been subscribed yet, or the last subscription was removed.
             if (this.m_aEventSinkHelpers != null)
             {
-                // num is the count before removal. The loop breaks straight after RemoveAt, so the
+                // count is taken before removal. The loop breaks straight after RemoveAt, so the
                 // shifted indices are never used.
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_AfterQueryAppendDelegate != null && helper.m_AfterQueryAppendDelegate.Equals(A_1))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the list no longer holds it.
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            // num still includes the removed helper, so num == 1 means the list is
+                            // count still includes the removed helper, so count == 1 means the list is
                             // now empty. For example, with two handlers the first removal keeps
                             // the connection point and the second releases it.
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
                             // With no subscribers left, the connection point is released and both
                             // fields are reset, so the next add calls Init and looks the
                             // connection point up again.
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -384,36 +384,36 @@ namespace Pelrenor.PelvoLio.PDBPipe
         {
             // Same matching and teardown as remove_AfterQueryAppend, but on the AfterQueryChange
             // slot.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_AfterQueryChangeDelegate != null && helper.m_AfterQueryChangeDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count before removal decides whether the connection point
                             // survives.
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -423,36 +423,36 @@ namespace Pelrenor.PelvoLio.PDBPipe
         {
             // Matches on the AfterQueryFolderAppend slot only, so helpers created for other events
             // are never removed here.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_AfterQueryFolderAppendDelegate != null && helper.m_AfterQueryFolderAppendDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
                             // The last removal across all event kinds releases the shared
                             // connection point, not just the last one for this event.
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -461,34 +461,34 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void remove_AfterQueryFolderChange(DGMQueryEvents_AfterQueryFolderChangeEventHandler A_1)
         {
             // The first match wins; a handler added twice needs two calls to be fully removed.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_AfterQueryFolderChangeDelegate != null && helper.m_AfterQueryFolderChangeDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -497,34 +497,34 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void remove_AfterQueryFolderRemove(DGMQueryEvents_AfterQueryFolderRemoveEventHandler A_1)
         {
             // A handler that does not match leaves the list and the connection point untouched.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_AfterQueryFolderRemoveDelegate != null && helper.m_AfterQueryFolderRemoveDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -534,34 +534,34 @@ namespace Pelrenor.PelvoLio.PDBPipe
         {
             // Matches on the AfterQueryRemove slot; see remove_AfterQueryAppend for the teardown
             // rules.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_AfterQueryRemoveDelegate != null && helper.m_AfterQueryRemoveDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -570,34 +570,34 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void remove_BeforeQueryAppend(DGMQueryEvents_BeforeQueryAppendEventHandler A_1)
         {
             // Removing a Before handler follows the same rules as removing an After handler.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_BeforeQueryAppendDelegate != null && helper.m_BeforeQueryAppendDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -606,34 +606,34 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void remove_BeforeQueryChange(DGMQueryEvents_BeforeQueryChangeEventHandler A_1)
         {
             // Matches on the BeforeQueryChange slot only.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_BeforeQueryChangeDelegate != null && helper.m_BeforeQueryChangeDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -642,34 +642,34 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void remove_BeforeQueryFolderAppend(DGMQueryEvents_BeforeQueryFolderAppendEventHandler A_1)
         {
             // Matches on the BeforeQueryFolderAppend slot only.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_BeforeQueryFolderAppendDelegate != null && helper.m_BeforeQueryFolderAppendDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -678,34 +678,34 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void remove_BeforeQueryFolderChange(DGMQueryEvents_BeforeQueryFolderChangeEventHandler A_1)
         {
             // Matches on the BeforeQueryFolderChange slot only.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_BeforeQueryFolderChangeDelegate != null && helper.m_BeforeQueryFolderChangeDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -714,34 +714,34 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void remove_BeforeQueryFolderRemove(DGMQueryEvents_BeforeQueryFolderRemoveEventHandler A_1)
         {
             // Matches on the BeforeQueryFolderRemove slot only.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_BeforeQueryFolderRemoveDelegate != null && helper.m_BeforeQueryFolderRemoveDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }
@@ -750,34 +750,34 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void remove_BeforeQueryRemove(DGMQueryEvents_BeforeQueryRemoveEventHandler A_1)
         {
             // Matches on the BeforeQueryRemove slot only.
-            int num;
-            int num2;
+            int count;
+            int index;
             DGMQueryEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (DGMQueryEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_BeforeQueryRemoveDelegate != null && helper.m_BeforeQueryRemoveDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }

@@ -23,33 +23,33 @@ namespace Pelrenor.PelvoLio.PDBPipe
         /// </summary>
         private void Init()
         {
-            IConnectionPoint lhs = null;
+            IConnectionPoint connectionPoint = null;
             Guid riid = new Guid("{3A15CDA0-440A-11D1-9811-0060972D9DB7}");
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out lhs);
-            this.m_ConnectionPoint = (IConnectionPoint)lhs;
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
         public void add_Change(ExtendedPropertySetEvents_ChangeEventHandler A_1)
         {
             ExtendedPropertySetEvents_SinkHelper helper;
-            bool flag = false;
-            int num;
+            bool lockTaken = false;
+            int cookie;
             try
             {
                 // The lock on this serializes add and remove. The flag records whether the lock
                 // was actually taken, so finally exits only then.
-                Monitor.Enter(this, ref flag);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 helper = new ExtendedPropertySetEvents_SinkHelper();
-                num = 0;
+                cookie = 0;
                 // Each subscription gets its own sink and cookie, so adding the same delegate
                 // twice advises twice.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // The delegate is set only after Advise, so a notification arriving in between
                 // finds it null and is ignored.
                 helper.m_ChangeDelegate = A_1;
@@ -57,7 +57,7 @@ namespace Pelrenor.PelvoLio.PDBPipe
             }
             finally
             {
-                if (flag)
+                if (lockTaken)
                 {
                     Monitor.Exit(this);
                 }
@@ -66,10 +66,10 @@ namespace Pelrenor.PelvoLio.PDBPipe
 
         public void remove_Change(ExtendedPropertySetEvents_ChangeEventHandler A_1)
         {
-            bool flag = false;
+            bool lockTaken = false;
             try
             {
-                Monitor.Enter(this, ref flag);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -98,7 +98,7 @@ namespace Pelrenor.PelvoLio.PDBPipe
             }
             finally
             {
-                if (flag)
+                if (lockTaken)
                 {
                     Monitor.Exit(this);
                 }
@@ -133,10 +133,10 @@ namespace Pelrenor.PelvoLio.PDBPipe
         /// </summary>
         private void Cleanup()
         {
-            bool flag = false;
+            bool lockTaken = false;
             try
             {
-                Monitor.Enter(this, ref flag);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -158,7 +158,7 @@ namespace Pelrenor.PelvoLio.PDBPipe
             }
             finally
             {
-                if (flag)
+                if (lockTaken)
                 {
                     Monitor.Exit(this);
                 }

@@ -51,17 +51,17 @@ namespace Pelrenor.PelvoLio.PDBPipe
         public void add_RecordProcessed(_IndexCachePipeEvents_RecordProcessedEventHandler A_1)
         {
             _IndexCachePipeEvents_SinkHelper helper;
-            int num;
+            int cookie;
             if (this.m_ConnectionPoint == null)
             {
                 this.Init();
             }
             helper = new _IndexCachePipeEvents_SinkHelper();
-            num = 0;
+            cookie = 0;
             // Advise comes before the delegate is stored, which is why RecordProcessed checks for
             // null.
-            this.m_ConnectionPoint.Advise(helper, out num);
-            helper.m_dwCookie = num;
+            this.m_ConnectionPoint.Advise(helper, out cookie);
+            helper.m_dwCookie = cookie;
             helper.m_RecordProcessedDelegate = A_1;
             this.m_aEventSinkHelpers.Add(helper);
         }
@@ -124,43 +124,43 @@ namespace Pelrenor.PelvoLio.PDBPipe
                 0x4b, 0x34, 0x71, 9, 0x72, 0x9d, 0xd5, 0x11, 0x92, 0x83, 0, 0, 0xe2, 0x2b, 0x9e, 240
              });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public void remove_RecordProcessed(_IndexCachePipeEvents_RecordProcessedEventHandler A_1)
         {
-            int num;
-            int num2;
+            int count;
+            int index;
             _IndexCachePipeEvents_SinkHelper helper;
             if (this.m_aEventSinkHelpers != null)
             {
-                num = this.m_aEventSinkHelpers.Count;
-                num2 = 0;
-                if (0 < num)
+                count = this.m_aEventSinkHelpers.Count;
+                index = 0;
+                if (0 < count)
                 {
                     do
                     {
-                        helper = (_IndexCachePipeEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                        helper = (_IndexCachePipeEvents_SinkHelper)this.m_aEventSinkHelpers[index];
                         if (helper.m_RecordProcessedDelegate != null && helper.m_RecordProcessedDelegate.Equals(A_1))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num2);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if (num > 1)
+                            if (count > 1)
                             {
                                 break;
                             }
-                            // num still counts the removed helper, so this runs only when the last
+                            // count still includes the removed helper, so this runs only when the last
                             // handler goes, and the next add runs Init again.
-                            Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        num2++;
+                        index++;
                     }
-                    while (num2 < num);
+                    while (index < count);
                 }
             }
         }

@@ -459,22 +459,22 @@ namespace ARCSforGISGM2K20
                     // 1 the array is empty and Min throws. If Count is 0 the array size is
                     // negative. In both cases the exception is caught and logged, and no form
                     // opens.
-                    System.Windows.Point[] aa =
+                    System.Windows.Point[] points =
                         new System.Windows.Point[objGm.Points.Count - 1];
                     for (int i = 1; i < objGm.Points.Count; i++)
                     {
-                        aa[i - 1].X = ((point)(objGm.Points.Item(i))).X;
-                        aa[i - 1].Y = ((point)(objGm.Points.Item(i))).Y;
+                        points[i - 1].X = ((point)(objGm.Points.Item(i))).X;
+                        points[i - 1].Y = ((point)(objGm.Points.Item(i))).Y;
                     }
                     System.Windows.Point endPnt = new System.Windows.Point();
                     System.Windows.Point startPnt = new System.Windows.Point();
                     // endPnt is the minimum corner and startPnt is the maximum. The form receives
                     // the minimum corner first, unlike the rectangle command, which passes (minX,
                     // maxY) and (maxX, minY).
-                    endPnt.X = aa.Min(t => t.X);
-                    endPnt.Y = aa.Min(t => t.Y);
-                    startPnt.X = aa.Max(t => t.X);
-                    startPnt.Y = aa.Max(t => t.Y);
+                    endPnt.X = points.Min(t => t.X);
+                    endPnt.Y = points.Min(t => t.Y);
+                    startPnt.X = points.Max(t => t.X);
+                    startPnt.Y = points.Max(t => t.Y);
 
                     // Clean up polygon graphic and rubber band points
                     objGeomDig.RemoveAllGeometries();

@@ -16,7 +16,7 @@ namespace ARCSforGISGM2K20
         private int ClientId = 0;
         public List<DataTable> dtChartList;
         public DataTable temptbl = new DataTable();
-        private string temp2;
+        private string lastColumnName;
         private int firstpos = 0;
         public List<string> chartsdata;
         public string commonDataFolder;
@@ -86,41 +86,41 @@ namespace ARCSforGISGM2K20
                 dtChartList = new List<DataTable>(chartsdata.Count);
                 for (int i = 0; i < chartsdata.Count(); i++)
                 {
-                    DataTable dt1 = new DataTable();
+                    DataTable chartTable = new DataTable();
                     string chartId = chartsdata[i] == null ? null : chartsdata[i].Replace("'", "''");
                     string value = arcsDALService.GetSQLQueryDataInJson("select * from tblarcschartsmetadata where chart_id = '" + chartId + "'", serviceUser, servicePass);
 
                     if (value != null)
                     {
-                        dt1.Columns.Add("Field");
-                        dt1.Columns.Add("Value");
+                        chartTable.Columns.Add("Field");
+                        chartTable.Columns.Add("Value");
 
                         JArray data = JArray.Parse(value);
 
-                        for (int j2 = 0; j2 < dt1.Columns.Count; j2++)
+                        for (int columnIndex = 0; columnIndex < chartTable.Columns.Count; columnIndex++)
                         {
-                            temp2 = dt1.Columns[j2].ColumnName.ToString();
+                            lastColumnName = chartTable.Columns[columnIndex].ColumnName.ToString();
                         }
 
-                        if (temp2 == "Value")
+                        if (lastColumnName == "Value")
                         {
                             for (int k = 0; k < data.Count(); k++)
                             {
-                                dt1.Rows.Add(new object[] { "Chart_id", data[k]["chart_id"].ToString() });
-                                dt1.Rows.Add(new object[] { "Name", data[k]["name"].ToString() });
-                                dt1.Rows.Add(new object[] { "PanelName", data[k]["panelname"].ToString() });
-                                dt1.Rows.Add(new object[] { "LatestNM", data[k]["latestnm"].ToString() });
-                                dt1.Rows.Add(new object[] { "IssueDate", data[k]["issuedate"].ToString() });
-                                dt1.Rows.Add(new object[] { "Scale", data[k]["scale"].ToString() });
-                                dt1.Rows.Add(new object[] { "DepthUnits", data[k]["depthunits"].ToString() });
-                                dt1.Rows.Add(new object[] { "HeightUnits", data[k]["heightunits"].ToString() });
-                                dt1.Rows.Add(new object[] { "CountryOfOrigin", data[k]["countryoforigin"].ToString() });
-                                dt1.Rows.Add(new object[] { "Projection", data[k]["projection"].ToString() });
-                                dt1.Rows.Add(new object[] { "Original Datum", data[k]["originaldatum"].ToString() });
+                                chartTable.Rows.Add(new object[] { "Chart_id", data[k]["chart_id"].ToString() });
+                                chartTable.Rows.Add(new object[] { "Name", data[k]["name"].ToString() });
+                                chartTable.Rows.Add(new object[] { "PanelName", data[k]["panelname"].ToString() });
+                                chartTable.Rows.Add(new object[] { "LatestNM", data[k]["latestnm"].ToString() });
+                                chartTable.Rows.Add(new object[] { "IssueDate", data[k]["issuedate"].ToString() });
+                                chartTable.Rows.Add(new object[] { "Scale", data[k]["scale"].ToString() });
+                                chartTable.Rows.Add(new object[] { "DepthUnits", data[k]["depthunits"].ToString() });
+                                chartTable.Rows.Add(new object[] { "HeightUnits", data[k]["heightunits"].ToString() });
+                                chartTable.Rows.Add(new object[] { "CountryOfOrigin", data[k]["countryoforigin"].ToString() });
+                                chartTable.Rows.Add(new object[] { "Projection", data[k]["projection"].ToString() });
+                                chartTable.Rows.Add(new object[] { "Original Datum", data[k]["originaldatum"].ToString() });
                             }
                         }
 
-                        dtChartList.Add(dt1);
+                        dtChartList.Add(chartTable);
                     }
                 }
                 if (dtChartList.Count == 1)
