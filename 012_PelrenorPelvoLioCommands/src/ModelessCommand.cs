@@ -207,9 +207,9 @@ namespace Pelrenor.PelvoLio.Commands
                             // This command is registered as a view listener for the window, and
                             // the window's map view is hooked to the event server, so input from
                             // every open map window reaches this command.
-                            _rcwGeoViewListeners.Add((Object)rcwMapWindow, (Object)this);
+                            _rcwGeoViewListeners.Add(rcwMapWindow, this);
                             rcwMapView = rcwMapWindow.MapView as GMMapView;
-                            _mapEvents.AddMapView(rcwMapView, (Object)_rcwMyEventServer);
+                            _mapEvents.AddMapView(rcwMapView, _rcwMyEventServer);
                             // The stored IUnknown holds a COM reference for as long as the window
                             // stays attached. RemoveView releases it, and when the list becomes
                             // empty the command counts as finished.
@@ -252,7 +252,7 @@ namespace Pelrenor.PelvoLio.Commands
                     for (int i = 1; i < _MyMapWindowIUnknowns.Count; i++)
                     {
                         rcwMapWindow = Marshal.GetObjectForIUnknown(_MyMapWindowIUnknowns[i]) as MapWindow;
-                        _rcwGeoViewListeners.Add((Object)rcwMapWindow, (Object)this);
+                        _rcwGeoViewListeners.Add(rcwMapWindow, this);
                         rcwMapWindow = null;
                     }
                 }
@@ -283,9 +283,9 @@ namespace Pelrenor.PelvoLio.Commands
             try
             {
                 _MyMapWindowIUnknowns.Add(Marshal.GetIUnknownForObject(rcwMapWindow));
-                _rcwGeoViewListeners.Add((Object)rcwMapWindow, (Object)this);
+                _rcwGeoViewListeners.Add(rcwMapWindow, this);
                 rcwMapView = rcwMapWindow.MapView as GMMapView;
-                _mapEvents.AddMapView(rcwMapView, (Object)_rcwMyEventServer);
+                _mapEvents.AddMapView(rcwMapView, _rcwMyEventServer);
 
                 if (!DynamicsInActiveMapviewOnly)
                 {
@@ -336,7 +336,7 @@ namespace Pelrenor.PelvoLio.Commands
                 // this window's pointer was stored in Activate or AddView.
                 Marshal.Release(pMyMapWindowIUnknown);
                 pMyMapWindowIUnknown = System.IntPtr.Zero;
-                _rcwGeoViewListeners.Remove((Object)rcwMapWindow, (Object)this);
+                _rcwGeoViewListeners.Remove(rcwMapWindow, this);
                 _mapEvents.RemoveMapView(rcwMapView);
                 // Once the last attached window is gone, _isDone is set so that a later Activate
                 // rebuilds the listeners, map view events and dynamics for every open map window.
@@ -399,7 +399,7 @@ namespace Pelrenor.PelvoLio.Commands
                 rcwMapView = rcwMapWindow.MapView as GMMapView;
                 // The status messages and cursor are applied again after events resume, because
                 // they may have been changed in the meantime.
-                _mapEvents.AddMapView(rcwMapView, (Object)_rcwMyEventServer);
+                _mapEvents.AddMapView(rcwMapView, _rcwMyEventServer);
                 ShowStatusMessages();
                 AddCursor(rcwMapWindow);
             }

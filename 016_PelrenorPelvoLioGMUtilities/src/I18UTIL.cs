@@ -70,7 +70,6 @@ namespace Pelrenor.PelvoLio.GMUtilities
         /// </summary>
         public static bool FormatDate(Object InputDate, string Format, ref string OutputString, ref int Buffersize)
         {
-            bool rsp = false;
             try
             {
 
@@ -83,13 +82,12 @@ namespace Pelrenor.PelvoLio.GMUtilities
             }
             catch 
             {
-                return rsp;
+                return false;
             }
         }
 
         public static bool FormatBoolean(Object InputBoolean, string Format, ref string OutputString, ref int Buffersize)
         {
-            bool rsp = false;
             try
             {
 
@@ -101,13 +99,12 @@ namespace Pelrenor.PelvoLio.GMUtilities
             }
             catch 
             {
-                return rsp;
+                return false;
             }
         }
 
         public static bool FormatNumber(double InputNumber, string Format, int Precision, ref string OutputString, ref int Buffersize)
         {
-            bool rsp = false;
             try
             {
 
@@ -119,13 +116,12 @@ namespace Pelrenor.PelvoLio.GMUtilities
             }
             catch 
             {
-                return rsp;
+                return false;
             }
         }
 
         public static bool FormatCharacter(string InputString, ref int Buffersize, ref string OutputString)
         {
-            bool rsp = false;
             try
             {
 
@@ -137,7 +133,7 @@ namespace Pelrenor.PelvoLio.GMUtilities
             }
             catch 
             {
-                return rsp;
+                return false;
             }
         }
 
@@ -146,7 +142,6 @@ namespace Pelrenor.PelvoLio.GMUtilities
         /// </summary>
         public static bool ValidateCharacter(string InputString, ref int Buffersize, ref string OutputString)
         {
-            bool rsp = false;
             try
             {
 
@@ -158,18 +153,17 @@ namespace Pelrenor.PelvoLio.GMUtilities
             }
             catch 
             {
-                return rsp;
+                return false;
             }
         }
 
         public static bool FormatCurrency(Object InputNumber, string Format, int Precision, ref string OutputString, ref int Buffersize)
         {
-            bool rsp = false;
             double money;
             // Text that does not parse makes the method return false without formatting.
             if (!double.TryParse(InputNumber.ToString(), out money))
             {
-                return rsp;
+                return false;
             }
             try
             {
@@ -183,7 +177,7 @@ namespace Pelrenor.PelvoLio.GMUtilities
             catch (Exception ex)
             {
                 string msg= ex.Message;
-                return rsp;
+                return false;
             }
         }
     }

@@ -125,7 +125,7 @@ namespace Pelrenor.PelvoLio.rad2d
             // must match the source interface that the sink helper implements.
             Guid riid = new Guid(new byte[]{0x15, 0x6A, 0x62, 0x08, 0x6C, 0x50, 0xD1, 0x11, 0xBC, 0x44, 0x08, 0x00, 0x36, 0x49, 0xF7, 0x02});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         #endregion

@@ -1,6 +1,5 @@
 namespace Pelrenor.PelvoLio.rad2d
 {
-    using pp = System.Runtime.InteropServices;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

@@ -3408,7 +3408,7 @@ namespace Pelrenor.PelvoLio.rad2d
             // Reached only when FindConnectionPoint returned without throwing. A failing HRESULT
             // surfaces as an exception instead, which leaves both fields null so the next add
             // tries the lookup again.
-            m_ConnectionPoint = (IConnectionPoint)(tempConnectionPoint);
+            m_ConnectionPoint = tempConnectionPoint;
             // The list is created together with the connection point, so the two are always null
             // or non-null as a pair. That is why the remove methods test only the list before
             // touching m_ConnectionPoint.
