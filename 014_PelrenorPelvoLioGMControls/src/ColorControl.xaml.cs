@@ -177,80 +177,64 @@ namespace Pelrenor.PelvoLio.GMControls
         private void SetMarginAndForeground(string content, TextBlock rectangle)
         {
             // The palette has 16 cells per line, and index is split into a quotient and a
-            // remainder. For index 37, col is 2 and row is 5.
+            // remainder. For index 37, row is 2 and col is 5.
             int index = Convert.ToInt32(content);
-            int col = index / 16;
-            int row = index % 16;
-            // row chooses a fixed left offset. Offsets are negative for 0 to 7 and positive for 8
+            int row = index / 16;
+            int col = index % 16;
+            // col chooses a fixed left offset. Offsets are negative for 0 to 7 and positive for 8
             // to 15, with no zero, so the margin places the marker around the centre of the grid.
-            switch (row)
+            switch (col)
             {
                 case 0:
-                    // The top margin is -(15 * (36 - col * 2.275) + 4). For col 0 it is -544, and
-                    // for col 2 it is about -475.75, so each step of col moves the marker about
+                    // The top margin is -(15 * (36 - row * 2.275) + 4). For row 0 it is -544, and
+                    // for row 2 it is about -475.75, so each step of row moves the marker about
                     // 34.1 units down.
-                    Thickness x = new Thickness(-246, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x;
+                    rectangle.Margin = new Thickness(-246, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 1:
-                    Thickness x1 = new Thickness(-216, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x1;
+                    rectangle.Margin = new Thickness(-216, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 2:
-                    Thickness x2 = new Thickness(-184, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x2;
+                    rectangle.Margin = new Thickness(-184, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 3:
-                    Thickness x3 = new Thickness(-152, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x3;
+                    rectangle.Margin = new Thickness(-152, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 4:
-                    Thickness x4 = new Thickness(-120, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x4;
+                    rectangle.Margin = new Thickness(-120, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 5:
-                    Thickness x5 = new Thickness(-88, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x5;
+                    rectangle.Margin = new Thickness(-88, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 6:
-                    Thickness x6 = new Thickness(-54, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x6;
+                    rectangle.Margin = new Thickness(-54, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 7:
-                    Thickness x7 = new Thickness(-22, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x7;
+                    rectangle.Margin = new Thickness(-22, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 8:
-                    Thickness x8 = new Thickness(22, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x8;
+                    rectangle.Margin = new Thickness(22, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 9:
-                    Thickness x9 = new Thickness(54, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x9;
+                    rectangle.Margin = new Thickness(54, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 10:
-                    Thickness x10 = new Thickness(88, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x10;
+                    rectangle.Margin = new Thickness(88, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 11:
-                    Thickness x11 = new Thickness(120, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x11;
+                    rectangle.Margin = new Thickness(120, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 12:
-                    Thickness x12 = new Thickness(152, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x12;
+                    rectangle.Margin = new Thickness(152, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 13:
-                    Thickness x13 = new Thickness(184, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x13;
+                    rectangle.Margin = new Thickness(184, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 14:
-                    Thickness x14 = new Thickness(216, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x14;
+                    rectangle.Margin = new Thickness(216, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
                 case 15:
-                    Thickness x15 = new Thickness(246, -(15 * (36 - (col * 2.275)) + 4), 0, 0);
-                    rectangle.Margin = x15;
+                    rectangle.Margin = new Thickness(246, -(15 * (36 - (row * 2.275)) + 4), 0, 0);
                     break;
             }
         }

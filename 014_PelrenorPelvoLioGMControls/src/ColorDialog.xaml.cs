@@ -137,7 +137,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 if (gmApp != null)
                 {
                     // Help context id of this dialog
-                    uint helpcommand = 349;
+                    uint helpContextId = 349;
 
                     // The handle is zero until the window has been shown; help is only reachable
                     // from a visible dialog.
@@ -152,10 +152,9 @@ namespace Pelrenor.PelvoLio.GMControls
                     string helpName = helpFile.ToString();
 
 
-                    IntPtr helpHWND = (IntPtr)windowHandle;
-                    // 0x000F is passed as the HtmlHelp command, with the context id 349 as its
+                    // HH_HELP_CONTEXT is passed as the HtmlHelp command, with the context id 349 as its
                     // data. The handle is narrowed to int, which matches the declared signature.
-                    HtmlHelp((int)helpHWND, helpName, 0x000F, helpcommand);//will pass windowHandle and cast to int
+                    HtmlHelp((int)windowHandle, helpName, (uint)GMUtilities.GMHelperWPF.HTMLHelpCommand.HH_HELP_CONTEXT, helpContextId);//will pass windowHandle and cast to int
                 }
             }
             catch (Exception)

@@ -450,8 +450,8 @@ namespace Pelrenor.PelvoLio.GMControls
                 // The panel is found as the parent of the first container. It is null when that
                 // container has not been generated.
                 vsp = VisualTreeHelper.GetParent(LstBox.ItemContainerGenerator.ContainerFromIndex(0)) as VirtualizingStackPanel;
-                double widthResult = 0;
                 double heightResult = 0;
+                double widthResult = 0;
                 //This must not equal to ListBox Height since value is in double
                 if (vsp != null && vsp.ViewportWidth != 6)
                 {
@@ -466,7 +466,7 @@ namespace Pelrenor.PelvoLio.GMControls
                         item = LstBox.ItemContainerGenerator.ContainerFromIndex(i) as ListBoxItem;
 
                         if (item != null && vsp.Orientation == Orientation.Vertical)
-                            widthResult = widthResult + item.ActualHeight + item.Margin.Top + item.Margin.Bottom;
+                            heightResult = heightResult + item.ActualHeight + item.Margin.Top + item.Margin.Bottom;
 
                         item = null;
                     }
@@ -474,14 +474,14 @@ namespace Pelrenor.PelvoLio.GMControls
                     item = LstBox.ItemContainerGenerator.ContainerFromIndex((int)vsp.HorizontalOffset - calc) as ListBoxItem;
 
                     if (item != null && vsp.Orientation == Orientation.Vertical)
-                        heightResult = item.ActualWidth + item.Margin.Left + item.Margin.Right;
+                        widthResult = item.ActualWidth + item.Margin.Left + item.Margin.Right;
                 }
 
-                if (heightResult > 0)
-                    vsp.Width = heightResult;
-
                 if (widthResult > 0)
-                    vsp.Height = widthResult;
+                    vsp.Width = widthResult;
+
+                if (heightResult > 0)
+                    vsp.Height = heightResult;
             }
         }
 
@@ -612,7 +612,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     string localizedHelpFile = stringBuilder.ToString();
 
                     // The window handle is passed as an int, which assumes it fits in 32 bits.
-                    HtmlHelp((int)hwnd, localizedHelpFile, 0xf, 29);
+                    HtmlHelp((int)hwnd, localizedHelpFile, (uint)GMUtilities.GMHelperWPF.HTMLHelpCommand.HH_HELP_CONTEXT, 29);
                 }
             }
             catch (Exception)

@@ -73,7 +73,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 if (gmApp != null)
                 {
                     // Help context id of this dialog
-                    uint helpcommand = 350;
+                    uint helpContextId = 350;
 
                     IntPtr windowHandle = new System.Windows.Interop.WindowInteropHelper(this).Handle;
 
@@ -84,10 +84,9 @@ namespace Pelrenor.PelvoLio.GMControls
                     string helpName = helpFile.ToString();
 
 
-                    IntPtr helpHWND = (IntPtr)windowHandle;
-                    // 0x000F is passed as the HtmlHelp command with the context id as its data.
+                    // HH_HELP_CONTEXT is passed as the HtmlHelp command with the context id as its data.
                     // Any failure is swallowed by the empty catch.
-                    HtmlHelp((int)helpHWND, helpName, 0x000F, helpcommand);//will pass windowHandle and cast to int
+                    HtmlHelp((int)windowHandle, helpName, (uint)GMUtilities.GMHelperWPF.HTMLHelpCommand.HH_HELP_CONTEXT, helpContextId);//will pass windowHandle and cast to int
                 }
             }
             catch

@@ -610,9 +610,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             {
                 if (s.InputFields is PDBPP.GRecordset)
                 {
-                    PDBPP.GRecordset fields = (PDBPP.GRecordset)s.InputFields;
+                    PDBPP.GRecordset recordset = (PDBPP.GRecordset)s.InputFields;
                     inputGroup = this.ExtractInputGroupName(s.GroupName);
-                    foreach (PDBPP.GField fld in fields.GFields)
+                    foreach (PDBPP.GField fld in recordset.GFields)
                     {
                         // Each field's replacement is applied to rtnExpression in turn.
                         rtnExpression = this.ReplaceAliasedNameForOriginalFieldName(rtnExpression, fld, inputGroup);
@@ -649,22 +649,22 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
         public string ReplaceAliasedNameForOriginalFieldName(string inputExpression, PDBPP.GField gmFld, string inputGroup)
         {
             PDBPP.ExtendedPropertySet extPropSet = null;
-            string s3 = string.Empty;
-            string s4 = string.Empty;
+            string originalName = string.Empty;
+            string aliasedName = string.Empty;
             try
             {
                 extPropSet = gmFld.GetExtension("ExtendedPropertySet") as PDBPP.ExtendedPropertySet;
                 if (extPropSet != null)
                 {
-                    string obj = string.Empty;
-                    obj = extPropSet.GetValue("AliasedName") as string;
-                    if (!string.IsNullOrEmpty(obj))
+                    string aliasName = string.Empty;
+                    aliasName = extPropSet.GetValue("AliasedName") as string;
+                    if (!string.IsNullOrEmpty(aliasName))
                     {
-                        s3 = string.Format("{0}{1}", inputGroup, gmFld.Name);
-                        s4 = string.Format("{0}{1}", inputGroup, obj);
+                        originalName = string.Format("{0}{1}", inputGroup, gmFld.Name);
+                        aliasedName = string.Format("{0}{1}", inputGroup, aliasName);
                         // Replace matches any occurrence, so a field name that is part of a longer
                         // name is replaced inside it as well.
-                        inputExpression = inputExpression.Replace(s3, s4);
+                        inputExpression = inputExpression.Replace(originalName, aliasedName);
                     }
                 }
             }
@@ -679,9 +679,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             {
                 if (s.InputFields is PDBPP.GRecordset)
                 {
-                    PDBPP.GRecordset fields = (PDBPP.GRecordset)s.InputFields;
+                    PDBPP.GRecordset recordset = (PDBPP.GRecordset)s.InputFields;
                     inputGroup = this.ExtractInputGroupName(s.GroupName);
-                    foreach (PDBPP.GField fld in fields.GFields)
+                    foreach (PDBPP.GField fld in recordset.GFields)
                     {
                         // As in the opposite direction, each field's replacement is applied to
                         // rtnExpression in turn.
@@ -709,20 +709,20 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
         private string ReplaceOriginalFieldNameForAliasedName(string strExpression, PDBPP.GField objFld, string inputGroup)
         {
             PDBPP.ExtendedPropertySet extPropSet = null;
-            string s3 = string.Empty;
-            string s4 = string.Empty;
+            string originalName = string.Empty;
+            string aliasedName = string.Empty;
             try
             {
                 extPropSet = objFld.GetExtension("ExtendedPropertySet") as PDBPP.ExtendedPropertySet;
                 if (extPropSet != null)
                 {
-                    string obj = string.Empty;
-                    obj = extPropSet.GetValue("AliasedName") as string;
-                    if (!string.IsNullOrEmpty(obj))
+                    string aliasName = string.Empty;
+                    aliasName = extPropSet.GetValue("AliasedName") as string;
+                    if (!string.IsNullOrEmpty(aliasName))
                     {
-                        s3 = string.Format("{0}{1}", inputGroup, objFld.Name);
-                        s4 = string.Format("{0}{1}", inputGroup, obj);
-                        strExpression = strExpression.Replace(s4, s3);
+                        originalName = string.Format("{0}{1}", inputGroup, objFld.Name);
+                        aliasedName = string.Format("{0}{1}", inputGroup, aliasName);
+                        strExpression = strExpression.Replace(aliasedName, originalName);
                     }
                 }
             }
@@ -849,7 +849,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                     attrName = GetAliasedFieldName(gmfld);
                     // Geometry and attachment fields get their label from the subtype; text fields
                     // also show their size, e.g. a label followed by "(50)".
-                    switch ((short)gmfld.Type)
+                    switch (gmfld.Type)
                     {
                         case (short)PDBPP.GMMemberTypeConstants.gdbBoolean:				//a Bool True/False
                             type = Resources.FAD_E_FA_gdbBoolean;
@@ -889,7 +889,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                             break;
                         case (short)PDBPP.GMMemberTypeConstants.gdbGeometry:				//object field type discriminator - spatial
                         case (short)PDBPP.GMMemberTypeConstants.gdbAttachment:			//object field type discriminator - attachments
-                            switch ((int)gmfld.SubType)
+                            switch (gmfld.SubType)
                             {
                                 case (int)PDBPP.GMJetFieldSubTypeConstants.gdbPoint:					//object fld is a point geometry
                                     type = Resources.FAD_E_FA_gdbPoint;
