@@ -1086,10 +1086,10 @@ namespace Pelrenor.PelvoLio.GMControls
                 for (int index = 0; index <= 255; index++)
                 {
                     color = colorDetailsList[index];
-                    SolidColorBrush x = color.Color as SolidColorBrush;
+                    SolidColorBrush currentColor = color.Color as SolidColorBrush;
                     color = copyOfColorTable[index];
-                    SolidColorBrush y = color.Color as SolidColorBrush;
-                    if (AreColorsSame(x.Color, y.Color) == false)
+                    SolidColorBrush savedColor = color.Color as SolidColorBrush;
+                    if (AreColorsSame(currentColor.Color, savedColor.Color) == false)
                     {
                         return true;
                     }

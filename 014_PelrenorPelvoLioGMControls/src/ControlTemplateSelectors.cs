@@ -197,7 +197,7 @@ namespace Pelrenor.PelvoLio.GMControls
     {
         public event ModifyToolTip ToolTipChanged; //modify the tooltip from here in the picklist class.
         private metadata_type MetaData; //access to the metadata for that row.
-        private PropertiesControlModel MobelObject;  //reference for invoking code back in the model class
+        private PropertiesControlModel ModelObject;  //reference for invoking code back in the model class
         private string sErrorMessage; //tooltip error from the modify tooltip function in model class.
         private string _SelectedValue;  //used in the ui to update just one row of combobox
 
@@ -208,7 +208,7 @@ namespace Pelrenor.PelvoLio.GMControls
         public PickListValues(ref metadata_type metaData, PropertiesControlModel Model) //constructor passing in model class, and the metaData row
         {
             MetaData = metaData;
-            MobelObject = Model;
+            ModelObject = Model;
             PickList = new System.Collections.ObjectModel.ObservableCollection<string>(); //initialize list of picklistvalues
             NameProp = "PickListValues";
         }
@@ -226,7 +226,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 // model between sets.
                 if (this.ToolTipChanged == null)
                 {
-                    this.ToolTipChanged += new ModifyToolTip(MobelObject.ColPickList_ToolTipChanged);  //register the ui object to receive updates.
+                    this.ToolTipChanged += new ModifyToolTip(ModelObject.ColPickList_ToolTipChanged);  //register the ui object to receive updates.
                 }
                 if (this.ToolTipChanged != null) //This method modifies the ToolTip now 
                 {
@@ -239,7 +239,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     // The model receives the metadata by ref and may replace it or fill in
                     // sErrorMessage. Both changes persist in this object's fields.
                     this.ToolTipChanged.Invoke(ref this.MetaData, ref sErrorMessage);  //modify tooltip
-                    this.ToolTipChanged -= new ModifyToolTip(MobelObject.ColPickList_ToolTipChanged); //clear bincding
+                    this.ToolTipChanged -= new ModifyToolTip(ModelObject.ColPickList_ToolTipChanged); //clear bincding
                 }
                 // The notification is raised on every set, even when the value is unchanged.
                 if (this.PropertyChanged != null)  //tell ui object change happened
@@ -257,14 +257,14 @@ namespace Pelrenor.PelvoLio.GMControls
         private string sErrorMessage;  //used for tooltip
         public event ModifyToolTipBoolean BooleanToolTipChanged;  //used for entry in the class for changing tooltip
         private metadata_type MetaData;  //to access metadata for the row
-        private PropertiesControlModel MobelObject; //to get at the model class and code behind.
+        private PropertiesControlModel ModelObject; //to get at the model class and code behind.
         public delegate void ModifyToolTipBoolean(ref metadata_type obj, ref string sErrMsg); //signture for function for delegate
 
         public BooleanValue(ref metadata_type metaData, PropertiesControlModel Model)  //constructor pass in metaData and model
         {
             BooleanValues = new System.Collections.ObjectModel.ObservableCollection<string>();
             this.MetaData = metaData;
-            this.MobelObject = Model;
+            this.ModelObject = Model;
         }
         public System.Collections.ObjectModel.ObservableCollection<string> BooleanValues { get; set; }  //initializes the boolean values
         /// <summary>
@@ -282,7 +282,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 this.NameProp = "BooleanValue";  //used in model class for sending back an attab update
                 if (this.BooleanToolTipChanged == null)
                 {
-                    this.BooleanToolTipChanged += new ModifyToolTipBoolean(MobelObject.ColBoolean_ToolTipChanged); //hookup delegate to model method
+                    this.BooleanToolTipChanged += new ModifyToolTipBoolean(ModelObject.ColBoolean_ToolTipChanged); //hookup delegate to model method
                 }
                 if (this.BooleanToolTipChanged != null) //This method modifies the ToolTip now
                 {
@@ -291,7 +291,7 @@ namespace Pelrenor.PelvoLio.GMControls
                         this.MetaData.BoolSelectedValue = _combobool.ToString();  //update metadata
                     }
                     this.BooleanToolTipChanged.Invoke(ref this.MetaData, ref sErrorMessage);  //execute to registered code
-                    this.BooleanToolTipChanged -= new ModifyToolTipBoolean(MobelObject.ColBoolean_ToolTipChanged); //clear registered code
+                    this.BooleanToolTipChanged -= new ModifyToolTipBoolean(ModelObject.ColBoolean_ToolTipChanged); //clear registered code
                 }
                 if (this.PropertyChanged != null)  //update ui binding.
                 {
@@ -308,12 +308,12 @@ namespace Pelrenor.PelvoLio.GMControls
         public delegate void StringChangedDelegate(ref metadata_type obj, string UpdatedValue, ref string sErrMsg);
         private string sErrorMessage;  //tooltip isnt used anymore, just here if required again
         public metadata_type MetaData;
-        private PropertiesControlModel MobelObject; //used for calling code back in the model class
+        private PropertiesControlModel ModelObject; //used for calling code back in the model class
         private string _strValue;  //for binding tot he textbox
         public StringValue( ref metadata_type metaData, PropertiesControlModel Model)  //constructor with a passed in metaData
         {
             MetaData = metaData;
-            MobelObject = Model; //stores it but not used
+            ModelObject = Model; //stores it but not used
         }
         public string StrValue
         {
@@ -340,10 +340,10 @@ namespace Pelrenor.PelvoLio.GMControls
         public delegate void HyperTextChangedDelegate(ref metadata_type obj, ref string sErrMsg);
         private string sErrorMessage;  //not used anymore, was for tooltip, now atts dont have tooltips.
         private metadata_type MetaData;
-        private PropertiesControlModel MobelObject;
+        private PropertiesControlModel ModelObject;
         public HyperlinkValue(ref metadata_type metaData, PropertiesControlModel Model)  //constructor
         {
-            MobelObject = Model; //set the model class
+            ModelObject = Model; //set the model class
             MetaData = metaData;
         }
         /// <summary>
@@ -362,13 +362,13 @@ namespace Pelrenor.PelvoLio.GMControls
                 // whether to call the model on this set.
                 if (this.HyperTextChanged != null)  //remove old code callback so we dont forsome reason get double update.
                 {
-                    this.HyperTextChanged -= new HyperTextChangedDelegate(MobelObject.HyperTextValue_HyperTextChanged);
+                    this.HyperTextChanged -= new HyperTextChangedDelegate(ModelObject.HyperTextValue_HyperTextChanged);
                 }
                 if (this.HyperTextChanged == null)   
                 {
                     if (_Hyperlink != MetaData.PreviousValue)  //if URL is different from previous setting up event handler so when you leave it checks to see if the url was changed.
                     {
-                        this.HyperTextChanged += new HyperTextChangedDelegate(MobelObject.HyperTextValue_HyperTextChanged);
+                        this.HyperTextChanged += new HyperTextChangedDelegate(ModelObject.HyperTextValue_HyperTextChanged);
                     }
                 }
                 if (this.HyperTextChanged != null) //notify the model of the changed url
@@ -376,7 +376,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     this.HyperTextChanged.Invoke(ref this.MetaData, ref sErrorMessage);
                     // The handler is detached right after the call, so one assignment yields at
                     // most one model call.
-                    this.HyperTextChanged -= new HyperTextChangedDelegate(MobelObject.HyperTextValue_HyperTextChanged); //release code to prevent doubling problem.
+                    this.HyperTextChanged -= new HyperTextChangedDelegate(ModelObject.HyperTextValue_HyperTextChanged); //release code to prevent doubling problem.
                 }
                 if (this.PropertyChanged != null)   //notify ui binding of update
                 {

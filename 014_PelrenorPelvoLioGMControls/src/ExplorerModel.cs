@@ -187,7 +187,7 @@ namespace Pelrenor.PelvoLio.GMControls
                         ((DGMApplication)this._GMApp).SetProgressBarPosition(currentNodeIndex);
                     }
 
-                    ((DGMApplication)this._GMApp).SetStatusBar("", 1);
+                    ((DGMApplication)this._GMApp).SetStatusBar("", (int)GStatusPane.gsPaneGeneral);
                     ((DGMApplication)this._GMApp).SetStatusBar("", 5);
 
                     ((DGMApplication)this._GMApp).EndProgressBar();
@@ -635,9 +635,9 @@ namespace Pelrenor.PelvoLio.GMControls
 
                     writer.WriteToLog(Resources.GMExplorer_Input + sParentNode + "." + selectedNode.DisplayName);
                     String strPerformExport = String.Format(CultureInfo.CurrentCulture, Resources.GMExplorer_ExportFile_Status, selectedNode.DisplayName, sParentNode);
-                    ((DGMApplication)_GMApp).SetStatusBar(String.Empty, 1);
+                    ((DGMApplication)_GMApp).SetStatusBar(String.Empty, (int)GStatusPane.gsPaneGeneral);
                     ((DGMApplication)_GMApp).SetStatusBar(String.Empty, 5);
-                    ((DGMApplication)_GMApp).SetStatusBar(strPerformExport, 1);
+                    ((DGMApplication)_GMApp).SetStatusBar(strPerformExport, (int)GStatusPane.gsPaneGeneral);
 
                     PClient.Connection GMConnection = null;
 
@@ -1059,12 +1059,12 @@ namespace Pelrenor.PelvoLio.GMControls
                     objCSSPipe.InputGeometryFieldName = GetPrimaryGeometryField(InputRecset).Name;
                     objCSSPipe.CoordSystemsMgr = objCoordSystemMgr;
                     objReturnResults = objCSSPipe.OutputRecordset as GDO.GRecordset;
-                    PDBPipe.Query queryOffie = objReturnResults.GetExtension("Name") as PDBPipe.Query;
-                    PDBPipe.Query queryOfinrecset = InputRecset.GetExtension("Name") as PDBPipe.Query;
+                    PDBPipe.Query outputQuery = objReturnResults.GetExtension("Name") as PDBPipe.Query;
+                    PDBPipe.Query inputQuery = InputRecset.GetExtension("Name") as PDBPipe.Query;
                     // The transformed output takes the input query's name and description, so the
                     // later export and its naming see the original query.
-                    queryOffie.Name = queryOfinrecset.Name;
-                    queryOffie.Description = queryOfinrecset.Description;
+                    outputQuery.Name = inputQuery.Name;
+                    outputQuery.Description = inputQuery.Description;
                 }
             }
             catch

@@ -19,9 +19,9 @@ namespace Pelrenor.PelvoLio.GMControls
                                                                                                         NumberTextBox box = (NumberTextBox)sender;
                                                                                                         if (!IsDataValid(e.DataObject) || !box.IsResultValid(e.DataObject, box.SelectionStart, box.SelectionLength))
                                                                                                         {
-                                                                                                            DataObject non = new DataObject();
-                                                                                                            non.SetText(string.Empty);
-                                                                                                            e.DataObject = non;
+                                                                                                            DataObject emptyData = new DataObject();
+                                                                                                            emptyData.SetText(string.Empty);
+                                                                                                            e.DataObject = emptyData;
                                                                                                             e.Handled = false;
                                                                                                         }
                                                                                                     }

@@ -2,23 +2,20 @@ using System;
 using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 using genCollection = Pelrenor.PelvoLio.PClient.GMCollection;
-using genConn = Pelrenor.PelvoLio.PClient.Connection;
-using genDg = Pelrenor.PelvoLio.PDBPipe.GField;
-using genRecordset = Pelrenor.PelvoLio.GDO.GRecordset;
+using GField = Pelrenor.PelvoLio.PDBPipe.GField;
 using Runtime_Recordset = Pelrenor.PelvoLio.GDO.GRecordset;
 using Runtime_RecordsetService = Pelrenor.PelvoLio.GMCmdSuptEx.RecordsetService;
 using Runtime_RecordsetServiceClass = Pelrenor.PelvoLio.GMCmdSuptEx.RecordsetServiceClass;
 using Runtime_Document = Pelrenor.PelvoLio.GeoMedia.Document;
 using Runtime_Application = Pelrenor.PelvoLio.GeoMedia.Application;
 using Runtime_Connections = Pelrenor.PelvoLio.PClient.Connections;
-using exceptionMessage = Pelrenor.PelvoLio.GMControls.Properties.Resources;
+using Resources = Pelrenor.PelvoLio.GMControls.Properties.Resources;
 using Runtime_Field = Pelrenor.PelvoLio.GDO.GField;
 using Runtime_Fields = Pelrenor.PelvoLio.GDO.GFields;
 using GMPreferenceSet = Pelrenor.PelvoLio.GMService.PreferenceSet;
 using GDatabase = Pelrenor.PelvoLio.PClient.GDatabase;
-using GConnection = Pelrenor.PelvoLio.PClient.Connection;
 using Query = Pelrenor.PelvoLio.PDBPipe.Query;
-using originatingPipe = Pelrenor.PelvoLio.PClient.OriginatingPipe;
+using OriginatingPipe = Pelrenor.PelvoLio.PClient.OriginatingPipe;
 using Runtime_Connection = Pelrenor.PelvoLio.PClient.Connection;
 
 namespace Pelrenor.PelvoLio.GMControls
@@ -98,7 +95,7 @@ namespace Pelrenor.PelvoLio.GMControls
                         // Errors are reported only when a handler is attached. Otherwise the
                         // method returns silently.
                         if (RaiseExcMsgModel != null)
-                            RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_LocateCountTooSmall);
+                            RaiseExcMsgModel(Resources.GM_PICKQUICK_E_LocateCountTooSmall);
                     }
                     else if (locatedObjects.Count > 1)
                     {
@@ -108,7 +105,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 else
                 {
                     if (RaiseExcMsgModel != null)
-                        RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_NotValidLocateCollection);
+                        RaiseExcMsgModel(Resources.GM_PICKQUICK_E_NotValidLocateCollection);
                 }
             }
             return count;
@@ -178,13 +175,13 @@ namespace Pelrenor.PelvoLio.GMControls
                     // branch returns early and the method falls through to return false.
                     if (null == mapView && RaiseExcMsgModel != null)
                     {
-                        RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_NoMapView);
+                        RaiseExcMsgModel(Resources.GM_PICKQUICK_E_NoMapView);
                         return false;
                     }
 
                     if (null == locatedObjects && RaiseExcMsgModel != null)
                     {
-                        RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_NoLocatedObject);
+                        RaiseExcMsgModel(Resources.GM_PICKQUICK_E_NoLocatedObject);
                         return false;
                     }
                 }
@@ -211,14 +208,14 @@ namespace Pelrenor.PelvoLio.GMControls
                 if (null == MapView)
                 {
                     if (RaiseExcMsgModel != null)
-                        RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_NoMapView);
+                        RaiseExcMsgModel(Resources.GM_PICKQUICK_E_NoMapView);
                     return false;
                 }
 
                 if (null == locatedObjects)
                 {
                     if (RaiseExcMsgModel != null)
-                        RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_NoLocatedObject);
+                        RaiseExcMsgModel(Resources.GM_PICKQUICK_E_NoLocatedObject);
                     return false;
                 }
 
@@ -232,7 +229,7 @@ namespace Pelrenor.PelvoLio.GMControls
                         if (locatedObjects.Count < 2)
                         {
                             if (RaiseExcMsgModel != null)
-                                RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_LocateCountTooSmall);
+                                RaiseExcMsgModel(Resources.GM_PICKQUICK_E_LocateCountTooSmall);
                             return false;
                         }
                         return true;
@@ -240,7 +237,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     else
                     {
                         if (RaiseExcMsgModel != null)
-                            RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_NotValidLocateCollection);
+                            RaiseExcMsgModel(Resources.GM_PICKQUICK_E_NotValidLocateCollection);
                         return false;
                     }
                 }
@@ -273,14 +270,14 @@ namespace Pelrenor.PelvoLio.GMControls
                     {
                         if (null == MapView)
                         {
-                            RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_NoMapView);
+                            RaiseExcMsgModel(Resources.GM_PICKQUICK_E_NoMapView);
                             return;
                         }
 
                         // This message is raised only when the map view exists, because the branch
                         // above already returned.
                         if (null == locatedObjects)
-                            RaiseExcMsgModel(exceptionMessage.GM_PICKQUICK_E_NoLocatedObject);
+                            RaiseExcMsgModel(Resources.GM_PICKQUICK_E_NoLocatedObject);
                     }
                     return; //failure case
                 }
@@ -410,7 +407,7 @@ namespace Pelrenor.PelvoLio.GMControls
             Runtime_RecordsetService recordservice = null;
             genCollection originatingPipes = null;
             genCollection authorityRecordPipes = null;
-            genDg genericField = null;
+            GField genericField = null;
             Runtime_Field gDOField = null;
             try
             {
@@ -425,7 +422,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     // Otherwise the first field (index 0) is used.
                     gDOField = objRS.GFields[geomField] as Runtime_Field;
                     if (gDOField != null)
-                        genericField = gDOField as genDg;
+                        genericField = gDOField as GField;
                     if (genericField != null)
                         featureClassName = genericField.SourceTable;
                 }
@@ -433,7 +430,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     gDOField = objRS.GFields[0] as Runtime_Field;
                     if (gDOField != null)
-                        genericField = gDOField as genDg;
+                        genericField = gDOField as GField;
                     if (genericField != null)
                         featureClassName = genericField.SourceTable;
                 }
@@ -445,10 +442,10 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     // COM collections here are 1-based, so item 1 is the first originating pipe.
                     // Only that first pipe supplies the connection name.
-                    originatingPipe originatingPipe = originatingPipes[1] as originatingPipe;
+                    OriginatingPipe originatingPipe = originatingPipes[1] as OriginatingPipe;
                     if (originatingPipe == null)
                         return;
-                    genConn geoConnection = originatingPipe.Connection as genConn;
+                    Runtime_Connection geoConnection = originatingPipe.Connection as Runtime_Connection;
                     if (null != geoConnection)
                     {
                         if ((!(string.IsNullOrEmpty((geoConnection as Runtime_Connection).Name))))
@@ -466,7 +463,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 // field name was given above.
                 gDOField = objRS.GFields[0] as Runtime_Field;
                 if (gDOField != null)
-                    genericField = gDOField as genDg;
+                    genericField = gDOField as GField;
                 if (null != genericField)
                     strSourceDB = genericField.SourceDatabase as string;
                 if (!(string.IsNullOrEmpty(strSourceDB)))
@@ -630,7 +627,7 @@ namespace Pelrenor.PelvoLio.GMControls
                             strtooltipText = featureClassName;
 
                             if (addPrefixToFeatureNames)
-                                strtooltipText = string.Format("{0}{1}{2}", (object)connName, (object)dotValue, (object)featureClassName);
+                                strtooltipText = string.Format("{0}{1}{2}", connName, dotValue, featureClassName);
                         }
                     }
                     else
@@ -651,7 +648,7 @@ namespace Pelrenor.PelvoLio.GMControls
                         strtooltipText = featureClassName;
 
                         if (addPrefixToFeatureNames)
-                            strtooltipText = string.Format("{0}{1}{2}", (object)connName, (object)dotValue, (object)featureClassName);
+                            strtooltipText = string.Format("{0}{1}{2}", connName, dotValue, featureClassName);
                     }
                 }
             }

@@ -294,9 +294,9 @@ namespace Pelrenor.PelvoLio.GMControls
                             unSelectedCollection.Clear();
                             // The old selection must be copied before this.selectedItems is
                             // cleared below. Otherwise the host would get an empty unselected set.
-                            foreach (int gus in this.selectedItems)
+                            foreach (int itemNumber in this.selectedItems)
                             {
-                                unSelectedCollection.Add(gus);
+                                unSelectedCollection.Add(itemNumber);
                             }
                         }
                         else
@@ -325,9 +325,9 @@ namespace Pelrenor.PelvoLio.GMControls
                             // rebuilt. That way the host receives the new selection, not the old
                             // one.
                             selectedCollection.Clear();
-                            foreach (int gus in this.selectedItems)
+                            foreach (int itemNumber in this.selectedItems)
                             {
-                                selectedCollection.Add(gus);
+                                selectedCollection.Add(itemNumber);
                             }
                         }
                         //Callback for delegate if it exists from plug-in.
@@ -345,9 +345,9 @@ namespace Pelrenor.PelvoLio.GMControls
                     {
                         this.ToolTipText = this.ConstructToolTipText(null, selectedItems.FirstOrDefault());
                         unSelectedCollection.Clear();
-                        foreach (int gus in this.selectedItems)
+                        foreach (int itemNumber in this.selectedItems)
                         {
-                            unSelectedCollection.Add(gus);
+                            unSelectedCollection.Add(itemNumber);
                         }
                     }
 
@@ -368,9 +368,9 @@ namespace Pelrenor.PelvoLio.GMControls
                     if (this.isGeneric)
                     {
                         selectedCollection.Clear();
-                        foreach (int gus in this.selectedItems)
+                        foreach (int itemNumber in this.selectedItems)
                         {
-                            selectedCollection.Add(gus);
+                            selectedCollection.Add(itemNumber);
                         }
                     }
 
@@ -545,9 +545,9 @@ namespace Pelrenor.PelvoLio.GMControls
                     // The selection is copied into a new collection, so the Done handler cannot
                     // alter this.selectedItems through the ref.
                     var col = new Collection<int>();
-                    foreach (var ol in this.selectedItems)
+                    foreach (var item in this.selectedItems)
                     {
-                        col.Add(ol);
+                        col.Add(item);
                     }
                     Done.Invoke(ref col);
                     if (this.CloseAction != null)
@@ -577,9 +577,9 @@ namespace Pelrenor.PelvoLio.GMControls
                     if (this.isGeneric)
                     {
                         var col = new Collection<int>();
-                        foreach (var ol in this.selectedItems)
+                        foreach (var item in this.selectedItems)
                         {
-                            col.Add(ol);
+                            col.Add(item);
                         }
                         Done.Invoke(ref col);
                         if (this.CloseAction != null)

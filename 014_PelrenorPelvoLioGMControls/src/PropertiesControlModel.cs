@@ -9,7 +9,7 @@ using PelvoLioGDO = Pelrenor.PelvoLio.GDO;
 using GMService = Pelrenor.PelvoLio.GMService;
 using GMPCmdSupt = Pelrenor.PelvoLio.PCmdSupt;
 using GMPClient = Pelrenor.PelvoLio.PClient;
-using Mics = System.Runtime.InteropServices;
+using InteropServices = System.Runtime.InteropServices;
 using System.Windows.Media;
 using GMUtil = Pelrenor.PelvoLio.GMUtilities;
 using Pelrenor.PelvoLio.Interfaces;
@@ -28,7 +28,7 @@ namespace Pelrenor.PelvoLio.GMControls
 
 		#region Application
 
-		[Mics.DllImport("PSupt1.dll", SetLastError = true)]
+		[InteropServices.DllImport("PSupt1.dll", SetLastError = true)]
 		public static extern GeoMedia.Application GetGMApplicationDispatch();
 		private GMPCmdSupt.PickListService mPickListService = new GMPCmdSupt.PickListService();
 		private GeoMedia.Application GMApp;
@@ -335,18 +335,18 @@ namespace Pelrenor.PelvoLio.GMControls
 							object temp = null;
 							// The typed text, not the stored field value, is what gets validated.
 							retval = ValidValue(orignalValue, ref temp, ref metadata);
-							string lgt = string.Empty;
+							string validatedText = string.Empty;
 							if (retval == true && temp != null)
 							{
-								lgt = temp.ToString();
+								validatedText = temp.ToString();
 								if (fType == (short)PelvoLioGDO.gdDataType.gdText)
 								{
-									if (!string.IsNullOrEmpty(lgt))
+									if (!string.IsNullOrEmpty(validatedText))
 									{
 										// The text length is checked against GField.Size only
 										// after validation, so a value the validator trims or
 										// reshapes is measured in its final form.
-										if (lgt.Length > ifldSize)
+										if (validatedText.Length > ifldSize)
 										{
 											sErrorMsg = GMControls.Properties.Resources.GM_InputFieldSizeErr;
 											return;
@@ -365,10 +365,10 @@ namespace Pelrenor.PelvoLio.GMControls
 								return;
 							}
 							string errorMsg;
-							// lgt stays empty when validation failed or gave no value, so a
+							// validatedText stays empty when validation failed or gave no value, so a
 							// required field with empty input gets the required-field message, not
 							// the type message.
-							if (gField.Required && (lgt.Length == 0))
+							if (gField.Required && (validatedText.Length == 0))
 							{
 								errorMsg = string.Format(GMControls.Properties.Resources.GM_E_REQUIRED, GetAliasedFieldName(gField));
 								sErrorMsg = errorMsg;
@@ -721,34 +721,34 @@ namespace Pelrenor.PelvoLio.GMControls
 			object convFormattedVal = null;
 			switch (objMetaData.FieldType)
 			{
-				case 1:
+				case (short)GMUtilitiesDefines.fieldType.GdBoolField:
 					convFormattedVal = Convert.ToBoolean(origVal);
 					break;
-				case 2:
+				case (short)GMUtilitiesDefines.fieldType.GdByteField:
 					convFormattedVal = Convert.ToByte(origVal);
 					break;
-				case 3:
+				case (short)GMUtilitiesDefines.fieldType.GdIntegerField:
 					convFormattedVal = Convert.ToInt32(origVal);
 					break;
-				case 4:
+				case (short)GMUtilitiesDefines.fieldType.GdLongField:
 					convFormattedVal = Convert.ToInt64(origVal);
 					break;
-				case 6:
+				case (short)GMUtilitiesDefines.fieldType.GdSingleField:
 					convFormattedVal = Convert.ToSingle(origVal);
 					break;
-				case 7:
+				case (short)GMUtilitiesDefines.fieldType.GdDoubleField:
 					convFormattedVal = Convert.ToDouble(origVal);
 					break;
-				case 5:
+				case (short)GMUtilitiesDefines.fieldType.GdCurrencyField:
 					convFormattedVal = Convert.ToDecimal(origVal);
 					break;
-				case 8:
+				case (short)GMUtilitiesDefines.fieldType.GdDateField:
 					convFormattedVal = Convert.ToDateTime(origVal);
 					break;
-				case 10:
+				case (short)GMUtilitiesDefines.fieldType.GdTextField:
 					convFormattedVal = Convert.ToString(origVal);
 					break;
-				case 12:
+				case (short)GMUtilitiesDefines.fieldType.GdMemoField:
 					convFormattedVal = origVal;
 					break;
 				default:

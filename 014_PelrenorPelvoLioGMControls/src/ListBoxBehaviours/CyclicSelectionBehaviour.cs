@@ -34,11 +34,11 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
             // change to true adds another subscription.
             if (lstBox != null && ((bool)e.NewValue))
             {
-                lstBox.KeyDown += temp_KeyDown;
+                lstBox.KeyDown += ListBox_KeyDown;
             }
         }
 
-        private static void temp_KeyDown(object sender, KeyEventArgs e)
+        private static void ListBox_KeyDown(object sender, KeyEventArgs e)
         {
             VirtualizingStackPanel vsPanel = null;
             if (sender != null)
