@@ -291,7 +291,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 if (newApplication != null)
                 {
                     // Passed as the context data to the help call below.
-                    uint HELP_CONTEXT = 65;
+                    uint HELP_CONTEXT = (uint)HelpContextIDs.PRECCOORDWPF;
 
                     //Get the window handle for the control.
                     IntPtr windowHandle = this.Handle;
@@ -306,8 +306,8 @@ namespace Pelrenor.PelvoLio.GMControls
                     GetLocalizedFilePath(new IntPtr(0), lpProductName, lpProductSubKey, lpComponentName, lpLocalPathFile, sbHelp, sbHelp.Capacity + 1, windowHandle);
                     String resHelp = sbHelp.ToString();
 
-                    // 0x000F is passed as the help command, with HELP_CONTEXT as its data.
-                    HtmlHelp(windowHandle.ToInt32(), resHelp, 0x000F, HELP_CONTEXT);
+                    // HH_HELP_CONTEXT is passed as the help command, with HELP_CONTEXT as its data.
+                    HtmlHelp(windowHandle.ToInt32(), resHelp, (uint)GMUtilities.GMHelperWPF.HTMLHelpCommand.HH_HELP_CONTEXT, HELP_CONTEXT);
                 }
             }
             catch (System.Exception exp)

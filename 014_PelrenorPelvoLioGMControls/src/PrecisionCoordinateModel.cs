@@ -98,7 +98,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     {
                         // The type list labels depend on the unit format of the view's coordinate
                         // system, so they are rebuilt only when a different non-null view is set.
-                        UnitFormatSpec unitFormatSpec = ((DGMCoordSystem)((DGMCoordSystemsMgr)this.activeMapView.CoordSystemsMgr).CoordSystem).RefSpaceMgr.UnitFormatSpec;
+                        UnitFormatSpec unitFormatSpec = this.activeMapView.CoordSystemsMgr.CoordSystem.RefSpaceMgr.UnitFormatSpec;
                         this.UpdateCoordinateTypeList(unitFormatSpec);
                     }
                 }
@@ -348,7 +348,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     // Alternate readouts are enabled only when the named path exists; finding
                     // nothing keeps the current enable state unchanged.
-                    if (((DGMCoordSystemsMgr)this.ActiveMapView.CoordSystemsMgr).AltCoordSystemPaths.Item(this.strAltCSPathName) != null)
+                    if (this.ActiveMapView.CoordSystemsMgr.AltCoordSystemPaths.Item(this.strAltCSPathName) != null)
                     {
                         this.EnableAltCSReadouts = true;
                     }
@@ -383,16 +383,16 @@ namespace Pelrenor.PelvoLio.GMControls
                 // system, 3 clear after Enter; any other value is reported as an error message.
                 switch (keyType)
                 {
-                    case 0:  // Update- Mouse Events
+                    case (int)CoordInformationAction.UpdateOnMouseMove:  // Update- Mouse Events
                         this.PreferenceSet.SetValue(PrecisionCoordinateModel.PrefSetKeyCoordinatesUpdateMouseMove, this.IsUpdateOnMouseMoveChecked);
                         break;
-                    case 1:  // Update- Button Click Events
+                    case (int)CoordInformationAction.UpdateOnClick:  // Update- Button Click Events
                         this.PreferenceSet.SetValue(PrecisionCoordinateModel.PrefSetKeyCoordinatesUpdateOnClick, this.IsUpdateOnClickChecked);
                         break;
-                    case 2:  // Option- Readout Alternate Coord System Is Checked
+                    case (int)CoordInformationAction.UseAlternateCoordSys:  // Option- Readout Alternate Coord System Is Checked
                         this.PreferenceSet.SetValue(PrecisionCoordinateModel.PrefSetKeyCoordinatesUseAlternateCoordSystem, this.IsUseAltCoordSysChecked);
                         break;
-                    case 3:  // Option -clear Coordinates
+                    case (int)CoordInformationAction.ClearCoordinates:  // Option -clear Coordinates
                         this.PreferenceSet.SetValue(PrecisionCoordinateModel.PrefSetKeyCoordinatesClearAfterEnter, this.IsClearCoordinatesChecked);
                         break;
                     default:
@@ -536,11 +536,11 @@ namespace Pelrenor.PelvoLio.GMControls
             try
             {
                 coordSystemsMgr = currentMapView.CoordSystemsMgr;
-                activeCS = ((DGMCoordSystemsMgr)coordSystemsMgr).CoordSystem;
-                unitFormatSpec = ((DGMCoordSystem)activeCS).RefSpaceMgr.UnitFormatSpec;
+                activeCS = coordSystemsMgr.CoordSystem;
+                unitFormatSpec = activeCS.RefSpaceMgr.UnitFormatSpec;
                 if (this.IsUseAltCoordSysChecked)
                 {
-                    altCSPath = ((DGMCoordSystemsMgr)coordSystemsMgr).AltCoordSystemPaths.Item(this.strAltCSPathName);
+                    altCSPath = coordSystemsMgr.AltCoordSystemPaths.Item(this.strAltCSPathName);
                     TransLinks altCSTransLinks = altCSPath.TransLinks;
                     altCSLink = altCSTransLinks.Item(altCSTransLinks.Count);
                     // With a path whose last link is not a coordinate system, the readout keeps
@@ -559,15 +559,15 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     if (this.IsUseAltCoordSysChecked)
                     {
-                        altCSHgtStorage = ((DGMCoordSystem)altCS).HeightStorageType;
+                        altCSHgtStorage = altCS.HeightStorageType;
                         csPointType = this.GetGeographicPointType(altCSHgtStorage);
                         altCSPath.TransformPoint(CSPointConstants.csPTstorage, 1, csPointType, 2, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
                     }
                     else
                     {
-                        CSHeightStorageConstants csHgtStorage = ((DGMCoordSystem)activeCS).HeightStorageType;
+                        CSHeightStorageConstants csHgtStorage = activeCS.HeightStorageType;
                         csPointType = this.GetGeographicPointType(csHgtStorage);
-                        ((DGMCoordSystem)activeCS).TransformPoint(CSPointConstants.csPTstorage, 1, csPointType, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
+                        activeCS.TransformPoint(CSPointConstants.csPTstorage, 1, csPointType, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
                     }
 
                     unitFormatSpec.FormatPointString(CSPointStringConstants.csPSgeographic, dblWorldX, dblWorldY, dblWorldZ, out activeCoords);
@@ -576,15 +576,15 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     if (this.IsUseAltCoordSysChecked)
                     {
-                        altCSHgtStorage = ((DGMCoordSystem)altCS).HeightStorageType;
+                        altCSHgtStorage = altCS.HeightStorageType;
                         csPointType = this.GetProjectedPointType(altCSHgtStorage);
                         altCSPath.TransformPoint(CSPointConstants.csPTstorage, 1, csPointType, 2, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
                     }
                     else
                     {
-                        CSHeightStorageConstants csHgtStorage = ((DGMCoordSystem)activeCS).HeightStorageType;
+                        CSHeightStorageConstants csHgtStorage = activeCS.HeightStorageType;
                         csPointType = this.GetProjectedPointType(csHgtStorage);
-                        ((DGMCoordSystem)activeCS).TransformPoint(CSPointConstants.csPTstorage, 1, csPointType, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
+                        activeCS.TransformPoint(CSPointConstants.csPTstorage, 1, csPointType, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
                     }
 
                     unitFormatSpec.FormatPointString(CSPointStringConstants.csPSprojected, dblWorldX, dblWorldY, dblWorldZ, out activeCoords);
@@ -773,11 +773,11 @@ namespace Pelrenor.PelvoLio.GMControls
                     if (this.ActiveMapView != null)
                     {
                         coordSystemsMgr = this.ActiveMapView.CoordSystemsMgr;
-                        activeCS = ((DGMCoordSystemsMgr)coordSystemsMgr).CoordSystem;
-                        unitFormatSpec = ((DGMCoordSystem)activeCS).RefSpaceMgr.UnitFormatSpec;
+                        activeCS = coordSystemsMgr.CoordSystem;
+                        unitFormatSpec = activeCS.RefSpaceMgr.UnitFormatSpec;
                         if (this.IsUseAltCoordSysChecked)
                         {
-                            altCSPath = ((DGMCoordSystemsMgr)coordSystemsMgr).AltCoordSystemPaths.Item(this.strAltCSPathName);
+                            altCSPath = coordSystemsMgr.AltCoordSystemPaths.Item(this.strAltCSPathName);
                             TransLinks altCSTransLinks = altCSPath.TransLinks;
                             // The last link of the alternate path must be a coordinate system
                             // link; its object is the system that alternate input is read in.
@@ -803,15 +803,15 @@ namespace Pelrenor.PelvoLio.GMControls
                             unitFormatSpec.ParsePointString(CSPointStringConstants.csPSgeographic, userInput, out dblWorldX, out dblWorldY, out dblWorldZ);
                             if (this.IsUseAltCoordSysChecked)
                             {
-                                unitHgtType = ((DGMCoordSystem)altCS).HeightStorageType;
+                                unitHgtType = altCS.HeightStorageType;
                                 csPointType = this.GetGeographicPointType(unitHgtType);
                                 altCSPath.TransformPoint(csPointType, 2, CSPointConstants.csPTstorage, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
                             }
                             else
                             {
-                                unitHgtType = ((DGMCoordSystem)activeCS).HeightStorageType;
+                                unitHgtType = activeCS.HeightStorageType;
                                 csPointType = this.GetGeographicPointType(unitHgtType);
-                                ((DGMCoordSystem)activeCS).TransformPoint(csPointType, 1, CSPointConstants.csPTstorage, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
+                                activeCS.TransformPoint(csPointType, 1, CSPointConstants.csPTstorage, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
                             }
                         }
                         else if (KeyctlProjected == this.selectedCoordinateSystemIndex)
@@ -820,15 +820,15 @@ namespace Pelrenor.PelvoLio.GMControls
                             unitFormatSpec.ParsePointString(CSPointStringConstants.csPSprojected, userInput, out dblWorldX, out dblWorldY, out dblWorldZ);
                             if (this.IsUseAltCoordSysChecked)
                             {
-                                unitHgtType = ((DGMCoordSystem)altCS).HeightStorageType;
+                                unitHgtType = altCS.HeightStorageType;
                                 csPointType = this.GetProjectedPointType(unitHgtType);
                                 altCSPath.TransformPoint(csPointType, 2, CSPointConstants.csPTstorage, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
                             }
                             else
                             {
-                                unitHgtType = ((DGMCoordSystem)activeCS).HeightStorageType;
+                                unitHgtType = activeCS.HeightStorageType;
                                 csPointType = this.GetProjectedPointType(unitHgtType);
-                                ((DGMCoordSystem)activeCS).TransformPoint(csPointType, 1, CSPointConstants.csPTstorage, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
+                                activeCS.TransformPoint(csPointType, 1, CSPointConstants.csPTstorage, 1, ref dblWorldX, ref dblWorldY, ref dblWorldZ);
                             }
                         }
                         else
@@ -938,7 +938,7 @@ namespace Pelrenor.PelvoLio.GMControls
                             int unitID = ((DGMUnitsOfMeasure)this.unitsOfMeasure).GetUnitID(UnitTypeConstants.csUtMeasure, refHgtUnit);
                             double refHgtUnitToInp = ((DGMUnitsOfMeasure)this.unitsOfMeasure).ConvertUnitToUnit(
                                                  UnitTypeConstants.csUtMeasure, this.ActiveMapView.DefaultZ, unitID, (short)CSUnitsOfMeasureConstants.csUmInp);
-                            var matrixElements = ((DGMCoordSystem)activeCS).StorageToCompMatrix as Array;
+                            var matrixElements = activeCS.StorageToCompMatrix as Array;
                             double m11 = Convert.ToDouble(matrixElements.GetValue(8));
                             double m12 = Convert.ToDouble(matrixElements.GetValue(9));
                             double m13 = Convert.ToDouble(matrixElements.GetValue(10));
@@ -975,8 +975,8 @@ namespace Pelrenor.PelvoLio.GMControls
                         }
 
                         // broadcast mouse down and mouse up
-                        this.ActiveMapView.BroadcastWorldPoint(513, iKey, dblWorldX, dblWorldY, dblWorldZ, Type.Missing);
-                        this.ActiveMapView.BroadcastWorldPoint(514, iKey, dblWorldX, dblWorldY, dblWorldZ, Type.Missing);
+                        this.ActiveMapView.BroadcastWorldPoint((int)WindowEventConstants.WM_LBUTTONDOWN, iKey, dblWorldX, dblWorldY, dblWorldZ, Type.Missing);
+                        this.ActiveMapView.BroadcastWorldPoint((int)WindowEventConstants.WM_LBUTTONUP, iKey, dblWorldX, dblWorldY, dblWorldZ, Type.Missing);
                     }
                 }
 
@@ -1047,7 +1047,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     // display option is csHDno and two otherwise; distance types use two.
                     if ((0 == this.selectedCoordinateSystemIndex) || (1 == this.selectedCoordinateSystemIndex))
                     {
-                        if (((DGMCoordSystem)((DGMCoordSystemsMgr)this.ActiveMapView.CoordSystemsMgr).CoordSystem).RefSpaceMgr.UnitFormatSpec.HeightDisplayOpt == CSHeightDisplayConstants.csHDno)
+                        if (this.ActiveMapView.CoordSystemsMgr.CoordSystem.RefSpaceMgr.UnitFormatSpec.HeightDisplayOpt == CSHeightDisplayConstants.csHDno)
                         {
                             numberofSeperators = 3;
                         }

@@ -416,7 +416,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
                     GetLocalizedFilePath(new IntPtr(), productName, productSubKey, componentName, helpFileName, sbLocalizedHelpFile, sbLocalizedHelpFile.Capacity + 1, hWnd);
                     var localizedHelpFileCHM = sbLocalizedHelpFile.ToString();
 
-                    HtmlHelp((int)hWnd, localizedHelpFileCHM, 15, 243);
+                    HtmlHelp((int)hWnd, localizedHelpFileCHM, (uint)GMUtilities.GMHelperWPF.HTMLHelpCommand.HH_HELP_CONTEXT, 243);
                 }
             }
             catch (Exception)

@@ -2503,7 +2503,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
             FunctionalAttribute functAttr = new FunctionalAttribute();
             // The numbers match the switch cases in the two error handlers; 0 and any value not
             // listed there move focus to the expression.
-            int typeSetFocus = 0;       // 0 = Expression, 1 = Format, 2 = Precision,3 = TextLength, 4 = Field Name
+            int typeSetFocus = (int)FunctionalAttributeInputFocusConstants.FADFocusExpression;       // 0 = Expression, 1 = Format, 2 = Precision,3 = TextLength, 4 = Field Name
             int resultType = 0;
             int resultSubType = 0;
             int resultSize = 0;
@@ -2713,17 +2713,17 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
             case 1:     // FADFocusFormat
                 this.FormatSetFocus = true;
                 break;
-            case 2:     // FADFocusPrecision
+            case (int)FunctionalAttributeInputFocusConstants.FADFocusPrecision:     // FADFocusPrecision
                 this.PrecisionSetFocus = true;
                 // For precision and text length the underlying message is replaced with a generic
                 // "zero or positive number" text.
                 errorString = Properties.Resources.FAD_ZERO_OR_POSITIVE_NUMBER;
                 break;
-            case 3:     // FADFocusTextLength
+            case (int)FunctionalAttributeInputFocusConstants.FADFocusTextLength:     // FADFocusTextLength
                 errorString = Properties.Resources.FAD_ZERO_OR_POSITIVE_NUMBER;
                 this.TextLengthSetFocus = true;
                 break;
-            case 4:
+            case (int)FunctionalAttributeInputFocusConstants.FADFocusFieldName:
                 this.FieldNameSetFocus = true;
                 break;
             default:    // FADFocusExpression, FADFocusDefault
@@ -2745,13 +2745,13 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
                 case 1:     // FADFocusFormat
                     this.FormatSetFocus = true;
                     break;
-                case 2:     // FADFocusPrecision
+                case (int)FunctionalAttributeInputFocusConstants.FADFocusPrecision:     // FADFocusPrecision
                     this.PrecisionSetFocus = true;
                     break;
-                case 3:     // FADFocusTextLength
+                case (int)FunctionalAttributeInputFocusConstants.FADFocusTextLength:     // FADFocusTextLength
                     this.TextLengthSetFocus = true;
                     break;
-                case 4:
+                case (int)FunctionalAttributeInputFocusConstants.FADFocusFieldName:
                     this.FieldNameSetFocus = true;
                     break;
                 default:    // FADFocusExpression, FADFocusDefault
