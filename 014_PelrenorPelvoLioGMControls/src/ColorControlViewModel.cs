@@ -299,7 +299,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     // The index is narrowed to Int16 before indexing, so values outside the Int16
                     // range throw an OverflowException here instead of an out-of-range error.
-                    this.HighLightColor(this.ColorCollection[(int)Convert.ToInt16(this.index)].Color, this.index.ToString());
+                    this.HighLightColor(this.ColorCollection[Convert.ToInt16(this.index)].Color, this.index.ToString());
                 }
 
                 if (this.CloseTheParent != null)
@@ -464,7 +464,7 @@ namespace Pelrenor.PelvoLio.GMControls
             {
                 if (this.HighLightColor != null)
                 {
-                    this.HighLightColor(this.ColorCollection[(int)Convert.ToInt16(this.index)].Color, this.index.ToString());
+                    this.HighLightColor(this.ColorCollection[Convert.ToInt16(this.index)].Color, this.index.ToString());
                 }
             }
         }

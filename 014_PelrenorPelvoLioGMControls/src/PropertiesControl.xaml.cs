@@ -257,27 +257,23 @@ namespace Pelrenor.PelvoLio.GMControls
                 break;
                 case "FontFamily":
                 {
-                        FontFamily newvalue = (FontFamily)value;
                         // The font is set on the whole user control, so both grids inherit it.
-                        this.GMPropertiesUserControl.FontFamily = newvalue;
+                        this.GMPropertiesUserControl.FontFamily = (FontFamily)value;
                 }
                 break;
                 case "FontSize":
                 {
-                    double newvalue = (double)value;
-                    this.GMPropertiesUserControl.FontSize = newvalue;
+                    this.GMPropertiesUserControl.FontSize = (double)value;
                 }
                 break;
                 case "Recordset":
                 {
-                        GRecordset newvalue = (GRecordset)value;
-                        this.Recordset = newvalue;
+                        this.Recordset = (GRecordset)value;
                 }
                 break;
                 case "Bookmark":
                 {
-                    object newValue = value;
-                    this.Bookmark = newValue;
+                    this.Bookmark = value;
                 }
                 break;
             }

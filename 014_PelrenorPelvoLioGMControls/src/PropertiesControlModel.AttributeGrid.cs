@@ -50,7 +50,7 @@ namespace Pelrenor.PelvoLio.GMControls
 
 				metadata_type metadata = new metadata_type();
 				metadata.FieldName = field.Name;
-				metadata.FieldType = (short)field.Type;
+				metadata.FieldType = field.Type;
 				metadata.Attributes = field.Attributes;
 				metadata.IsMandatory = field.Required;
 				metadata.DefaultValue = field.DefaultValue == null ? string.Empty : field.DefaultValue.ToString();
@@ -123,7 +123,7 @@ namespace Pelrenor.PelvoLio.GMControls
 					metadata.PLDisplayField = 1;
 					metadata.PickListValues = pickListValues;
 					metadata.PickListDescs = pickListDescs;
-					metadata.pFieldType = (short)pickList.GFields[1].Type;
+					metadata.pFieldType = pickList.GFields[1].Type;
 					string pickFormat = string.Empty;
 					int pickPrecision = 0;
 					SetFormat(pickList.GFields[1], metadata.pFieldType, ref pickFormat, ref pickPrecision);
