@@ -6,12 +6,6 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
     /// </summary>
     public static class MouseEventBehaviour
     {
-        /// <summary>
-        /// This field is shared by every element using the behaviour. It holds the last value passed to
-        /// SetMouseOverSelect; each element's own property value decides for that element.
-        /// </summary>
-        private static System.Windows.Controls.SelectionMode mode = System.Windows.Controls.SelectionMode.Single;
-        
         public static readonly System.Windows.DependencyProperty MouseOverSelectProperty = System.Windows.DependencyProperty.RegisterAttached("MouseOverSelect",
             typeof(System.Windows.Controls.SelectionMode), typeof(MouseEventBehaviour),
             new System.Windows.UIPropertyMetadata(new System.Windows.PropertyChangedCallback(MouseOverSelectChanged)));
@@ -23,9 +17,6 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
         
         public static void SetMouseOverSelect(System.Windows.DependencyObject obj, System.Windows.Controls.SelectionMode value)
         {
-            // The field keeps the last value passed here; the change callback reads e.NewValue,
-            // not this field.
-            Pelrenor.PelvoLio.GMControls.ListBoxBehaviours.MouseEventBehaviour.mode = value;
             obj.SetValue(Pelrenor.PelvoLio.GMControls.ListBoxBehaviours.MouseEventBehaviour.MouseOverSelectProperty, value);
         }
         
