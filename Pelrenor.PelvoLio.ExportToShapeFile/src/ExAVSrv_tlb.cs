@@ -40,7 +40,7 @@ namespace Pelrenor.PelvoLio.ExportToShapeFile
                     148, 221, 175, 132, 88 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref connectionpointiidIEventNotify, out connectionPoint);
             
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event IEventNotify_RecordProcessedEventHandler RecordProcessed

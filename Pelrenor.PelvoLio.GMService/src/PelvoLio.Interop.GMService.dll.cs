@@ -91,7 +91,7 @@ namespace Pelrenor.PelvoLio.GMService
 				122
 			});
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -321,7 +321,7 @@ namespace Pelrenor.PelvoLio.GMService
 				122
 			});
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -526,7 +526,7 @@ namespace Pelrenor.PelvoLio.GMService
 				139
 			});
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

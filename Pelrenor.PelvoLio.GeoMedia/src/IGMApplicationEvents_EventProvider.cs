@@ -39,7 +39,7 @@ namespace Pelrenor.PelvoLio.GeoMedia
                                                             0x6A, 0xF5, 0x80, 0x3F, 0x29, 0xD4 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref IID_IGMApplicationEvents, out cp);
 
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
 
             // A fresh list is created on every Init, so helpers from an earlier connection are
             // never carried into a new one.

@@ -22,7 +22,7 @@ namespace Pelrenor.PelvoLio.PClient {
             // Identifier of the event interface whose connection point is requested.
             System.Guid tempGUID = new System.Guid(new byte[] { ((byte)(23)), ((byte)(96)), ((byte)(91)), ((byte)(145)), ((byte)(20)), ((byte)(199)), ((byte)(99)), ((byte)(72)), ((byte)(160)), ((byte)(242)), ((byte)(187)), ((byte)(41)), ((byte)(34)), ((byte)(102)), ((byte)(39)), ((byte)(66)) });
             tempConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // A fresh list is made on every Init, because removing the last sink sets the list to
             // null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

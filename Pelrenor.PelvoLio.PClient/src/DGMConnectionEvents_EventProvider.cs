@@ -57,7 +57,7 @@ internal sealed partial class DGMConnectionEvents_EventProvider : DGMConnectionE
             24
         });
         ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref rriid, out ppCP);
-        this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+        this.m_ConnectionPoint = ppCP;
         this.m_aEventSinkHelpers = new ArrayList();
     }
 

@@ -53,7 +53,7 @@ namespace Pelrenor.PelvoLio.PClient
             // If FindConnectionPoint throws, m_ConnectionPoint stays null and no list is created,
             // so the next add calls Init again. The list below is created fresh because the last
             // removal sets it to null along with the connection point.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
 
             // create the event sink helper object array
             m_aEventSinkHelpers = new ArrayList();

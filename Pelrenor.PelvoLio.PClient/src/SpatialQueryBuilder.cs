@@ -44,7 +44,7 @@ namespace Pelrenor.PelvoLio.PClient {
                 0xb7
             });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid,out connPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connPoint;
+            this.m_ConnectionPoint = connPoint;
             // Init builds a new list each time, so a list dropped by remove_Change is never
             // reused.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -96,7 +96,7 @@ namespace Pelrenor.PelvoLio.PClient {
         public void remove_Change(
                     ExtendedPropertySetEvents_ChangeEventHandler value) {
             int i;
-            int c;
+            int count;
             ExtendedPropertySetEvents_SinkHelper helper;
             try {
                 System.Threading.Monitor.Enter(this);
@@ -105,18 +105,18 @@ namespace Pelrenor.PelvoLio.PClient {
                 if (this.m_aEventSinkHelpers != null) {
                     // The count is taken before any removal. The loop breaks right after RemoveAt,
                     // so the old count never indexes past the shrunk list.
-                    c = this.m_aEventSinkHelpers.Count;
-                    for (i = 0 ; i < c ; i++) {
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (i = 0 ; i < count ; i++) {
                         helper = (ExtendedPropertySetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                         if ((helper.m_ChangeDelegate != null) && (helper.m_ChangeDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             // Unadvise uses the cookie stored at add time. The helper itself is
                             // not handed back to the connection point.
-                            this.m_ConnectionPoint.Unadvise(((ExtendedPropertySetEvents_SinkHelper)helper).m_dwCookie);
-                            // c is the count before removal, so c <= 1 means the list is now
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // count was read before removal, so count <= 1 means the list is now
                             // empty. The connection point is released and the provider goes back
                             // to the unconnected state, so the next add_Change runs Init again.
-                            if (c <= 1) {
+                            if (count <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
@@ -165,8 +165,8 @@ namespace Pelrenor.PelvoLio.PClient {
         /// </summary>
         private void ReleaseConnection() {
             if (this.m_aEventSinkHelpers != null) {
-                int c = this.m_aEventSinkHelpers.Count;
-                for (int i = 0 ; i < c ; i++) {
+                int count = this.m_aEventSinkHelpers.Count;
+                for (int i = 0 ; i < count ; i++) {
                     ExtendedPropertySetEvents_SinkHelper helper = (ExtendedPropertySetEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                 }

@@ -27,7 +27,7 @@ namespace Pelrenor.PelvoLio.PClient {
             // the container.
             System.Guid tempGUID = new System.Guid(new byte[] { ((byte)(204)), ((byte)(42)), ((byte)(11)), ((byte)(91)), ((byte)(178)), ((byte)(52)), ((byte)(159)), ((byte)(75)), ((byte)(177)), ((byte)(221)), ((byte)(192)), ((byte)(252)), ((byte)(53)), ((byte)(103)), ((byte)(189)), ((byte)(129)) });
             tempConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // The list is recreated together with the connection point, since the last removal
             // nulls both. Sinks of every event type share this one list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -29,7 +29,7 @@ namespace Pelrenor.PelvoLio.PCmdSupt
           ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref t_CorDefaultInterfaceIID, out t_ConnectionPoint);
           // The sink list is created together with the connection point, so both are null or both
           // are set.
-          m_ConnectionPoint=(IConnectionPoint)t_ConnectionPoint;
+          m_ConnectionPoint=t_ConnectionPoint;
           m_aEventSinkHelpers= new ArrayList();
       }
    
@@ -61,7 +61,7 @@ namespace Pelrenor.PelvoLio.PCmdSupt
       /// </summary>
       public void remove_Apply(__LegendEntryPropertiesDialog_ApplyEventHandler A_1)
       {
-         int t_cookie,t_index;
+         int t_count,t_index;
          __LegendEntryPropertiesDialog_SinkHelper t_SinkHelper;
          
          lock(this)
@@ -71,15 +71,15 @@ namespace Pelrenor.PelvoLio.PCmdSupt
                return;
 
             // The count is taken before removal; 1 here means the list has just become empty.
-            t_cookie= m_aEventSinkHelpers.Count;
-            for (t_index=0; t_index < t_cookie; t_index++)
+            t_count= m_aEventSinkHelpers.Count;
+            for (t_index=0; t_index < t_count; t_index++)
             {
                t_SinkHelper= (__LegendEntryPropertiesDialog_SinkHelper)m_aEventSinkHelpers[t_index];
                if ((! (t_SinkHelper.m_ApplyDelegate == null)) && t_SinkHelper.m_ApplyDelegate.Equals(A_1))
                {
                   m_aEventSinkHelpers.RemoveAt(t_index);
                   m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
-                  if (t_cookie==1) 
+                  if (t_count==1) 
                   {
                      // Once the last sink is gone the connection point is released and both fields
                      // return to null, so a later add starts over through Init.

@@ -61,15 +61,15 @@ namespace Pelrenor.PelvoLio.PControl
         {
             // Init runs lazily on the first add_Change call and again after the list has been
             // emptied.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 
             // IID of _GMGeomInfoPipeProps outgoing interface.
             Guid g = new Guid(new byte[]{128, 81, 209, 235, 76, 232, 210, 17, 160, 120, 8, 0, 54, 142, 255, 2});
 
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out tmp);
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out connectionPoint);
 
             // The connection point and the list are always set together and cleared together.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         // Event handling methods.

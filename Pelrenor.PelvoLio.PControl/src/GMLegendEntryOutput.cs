@@ -70,7 +70,7 @@ namespace Pelrenor.PelvoLio.PControl
                 2
             });
             (this.m_wkConnectionPointContainer.Target as IConnectionPointContainer).FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = ppCP as IConnectionPoint;
+            this.m_ConnectionPoint = ppCP;
             // A fresh, empty list of sinks for each connection.
             this.m_aEventSinkHelpers = new ArrayList();
         }

@@ -79,10 +79,10 @@ namespace Pelrenor.PelvoLio.PControl
                     this.Init();
                 }
                 __GMPlacementControl_SinkHelper helper = new __GMPlacementControl_SinkHelper();
-                int num = 0;
+                int cookie = 0;
                 // The helper is stored only after Advise succeeds.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // Only the feature class delegate is set, so geometry type calls on this sink do
                 // nothing.
                 helper.m_FeatureClassChangedDelegate = A_1;
@@ -109,10 +109,10 @@ namespace Pelrenor.PelvoLio.PControl
                     this.Init();
                 }
                 __GMPlacementControl_SinkHelper helper = new __GMPlacementControl_SinkHelper();
-                int num = 0;
+                int cookie = 0;
                 // The helper is stored only after Advise succeeds.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // Only the geometry type delegate is set on this sink.
                 helper.m_GeometryTypeChangedDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(helper);
@@ -158,7 +158,7 @@ namespace Pelrenor.PelvoLio.PControl
                 2
             });
             (this.m_wkConnectionPointContainer.Target as IConnectionPointContainer).FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = ppCP as IConnectionPoint;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

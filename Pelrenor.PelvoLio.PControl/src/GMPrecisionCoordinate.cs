@@ -67,7 +67,7 @@ namespace Pelrenor.PelvoLio.PControl
                 142
             });
             (this.m_wkConnectionPointContainer.Target as IConnectionPointContainer).FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = ppCP as IConnectionPoint;
+            this.m_ConnectionPoint = ppCP;
             // A fresh, empty list of sinks for each connection.
             this.m_aEventSinkHelpers = new ArrayList();
         }

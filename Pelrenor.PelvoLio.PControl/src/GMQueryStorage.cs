@@ -62,11 +62,11 @@ namespace Pelrenor.PelvoLio.PControl
                     this.Init();
                 }
                 __GMQueryStorage_SinkHelper helper = new __GMQueryStorage_SinkHelper();
-                int num = 0;
+                int cookie = 0;
                 // The helper is stored only after Advise succeeds, so a failed advise leaves the
                 // list unchanged.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // Subscribing the same handler twice makes two connections, and each needs its own
                 // remove.
                 helper.m_ChangeDelegate = A_1;
@@ -113,7 +113,7 @@ namespace Pelrenor.PelvoLio.PControl
                 2
             });
             (this.m_wkConnectionPointContainer.Target as IConnectionPointContainer).FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = ppCP as IConnectionPoint;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

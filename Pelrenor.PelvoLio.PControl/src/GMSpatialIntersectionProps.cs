@@ -60,16 +60,16 @@ namespace Pelrenor.PelvoLio.PControl
         private void Init()
         {
             // Init runs on the first add_Change call and again after the last handler is removed.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 
             // IID of _GMSpatialIntersectionProps outgoing interface.
             Guid g = new Guid(new byte[]{34, 209, 133, 7, 39, 252, 211, 17, 191, 209, 0, 16, 75, 54, 70, 142});
 
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out tmp);
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out connectionPoint);
 
             // The connection point and the list are set together, and remove_Change also clears
             // them together.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         // Event handling methods.

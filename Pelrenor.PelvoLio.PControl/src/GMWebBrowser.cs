@@ -62,11 +62,11 @@ namespace Pelrenor.PelvoLio.PControl
                     this.Init();
                 }
                 __GMWebBrowser_SinkHelper helper = new __GMWebBrowser_SinkHelper();
-                int num = 0;
+                int cookie = 0;
                 // The helper is added only after Advise succeeds, so a failure leaves no entry
                 // without a cookie.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // The same handler added twice produces two connections, and each needs its own
                 // remove.
                 helper.m_CaptionChangeDelegate = A_1;
@@ -113,7 +113,7 @@ namespace Pelrenor.PelvoLio.PControl
                 2
             });
             (this.m_wkConnectionPointContainer.Target as IConnectionPointContainer).FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = ppCP as IConnectionPoint;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -64,7 +64,7 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Guid tmpIID;
             tmpIID = new Guid(new byte[] { 0x38, 0x4B, 0xE9, 6, 0xCB, 0x51, 0x44, 0x4A, 0xA9, 0xEA, 0x95, 0x91, 0x9B, 0x86, 0x8C, 0x7B });
             tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Allocate the collection to keep track of event sink helpers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -82,7 +82,7 @@ namespace Pelrenor.PelvoLio.PControl {
                 tmpSinkHelper = new __GMBufferZoneProps_SinkHelper();
                 int tmpdwCookie;
                 // If Advise fails, the finally still releases the lock and no helper is recorded.
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpdwCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpdwCookie);
                 tmpSinkHelper.m_dwCookie = tmpdwCookie;
                 tmpSinkHelper.m_ChangeDelegate = A_1;
                 // Keeping the helper in the list prevents its collection while it is advised.
@@ -100,13 +100,13 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    int tmpEventIndex;
+                    int tmpCount;
                     // Read before RemoveAt; a count of 1 means this removal empties the list.
-                    tmpEventIndex = this.m_aEventSinkHelpers.Count;
+                    tmpCount = this.m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
                     for (
-                    ; (i < tmpEventIndex); 
+                    ; (i < tmpCount); 
                     i = (i + 1)
                     ) {
                         __GMBufferZoneProps_SinkHelper tmpSinkHelper;
@@ -118,7 +118,7 @@ namespace Pelrenor.PelvoLio.PControl {
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                             // The last removal releases the connection point and resets state, so
                             // the next add looks it up again.
-                            if ((tmpEventIndex <= 1)) {
+                            if ((tmpCount <= 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;

@@ -51,7 +51,7 @@ namespace Pelrenor.PelvoLio.PControl {
             tmpIID = new Guid(new byte[] { 0x3A, 0xD1, 0x85, 7, 0x27, 0xFC, 0xD3, 0x11, 0xBF, 0xD1, 0, 0x10, 0x4B, 0x36, 70, 0x8E });
             // Throws a COMException when the container exposes no connection point for this IID.
             tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Allocate the collection to keep track of event sink helpers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

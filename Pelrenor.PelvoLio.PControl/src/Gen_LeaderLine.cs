@@ -64,7 +64,7 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Guid tmpIID;
             tmpIID = new Guid(new byte[] { 0x73, 0x97, 0xA3, 0x5F, 0x9F, 0xB5, 0x10, 0x47, 0x9E, 0x54, 0x94, 0xE3, 0xE8, 30, 0xCB, 0x47 });
             tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Allocate the collection to keep track of event sink helpers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -82,7 +82,7 @@ namespace Pelrenor.PelvoLio.PControl {
                 tmpSinkHelper = new __GMLeaderLine_SinkHelper();
                 int tmpdwCookie;
                 // A failure here leaves the list untouched, and the lock is still released.
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpdwCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpdwCookie);
                 tmpSinkHelper.m_dwCookie = tmpdwCookie;
                 tmpSinkHelper.m_ChangeDelegate = A_1;
                 // The list keeps the advised helper reachable.
@@ -100,13 +100,13 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    int tmpEventIndex;
+                    int tmpCount;
                     // Counted before removal; 1 or less marks the final sink.
-                    tmpEventIndex = this.m_aEventSinkHelpers.Count;
+                    tmpCount = this.m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
                     for (
-                    ; (i < tmpEventIndex); 
+                    ; (i < tmpCount); 
                     i = (i + 1)
                     ) {
                         __GMLeaderLine_SinkHelper tmpSinkHelper;
@@ -118,7 +118,7 @@ namespace Pelrenor.PelvoLio.PControl {
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                             // Releasing on the last sink frees the connection point; the next add
                             // performs the lookup again.
-                            if ((tmpEventIndex <= 1)) {
+                            if ((tmpCount <= 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;

@@ -49,7 +49,7 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Guid tmpIID;
             tmpIID = new Guid(new byte[] { 0x0E, 0x88, 0xD3, 0x25, 0x96, 0xCA, 0x58, 0x4E, 0xBB, 0xB0, 0x1B, 0xB9, 0xC1, 0x0B, 0x34, 0x9E });
             tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Allocate the collection to keep track of event sink helpers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -68,7 +68,7 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Guid tmpIID;
             tmpIID = new Guid(new byte[] { 0x2C, 0xD1, 0x85, 7, 0x27, 0xFC, 0xD3, 0x11, 0xBF, 0xD1, 0, 0x10, 0x4B, 0x36, 70, 0x8E });
             tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Allocate the collection to keep track of event sink helpers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -88,7 +88,7 @@ namespace Pelrenor.PelvoLio.PControl {
                 int tmpdwCookie;
                 // If Advise throws, the finally still releases the lock and the list is left
                 // unchanged.
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpdwCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpdwCookie);
                 tmpSinkHelper.m_dwCookie = tmpdwCookie;
                 tmpSinkHelper.m_ChangeDelegate = A_1;
                 // Storing the helper here keeps it reachable for as long as COM may call Change on
@@ -108,14 +108,14 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    int tmpEventIndex;
+                    int tmpCount;
                     // The count is taken before RemoveAt, so a value of 1 or less identifies the
                     // last remaining sink.
-                    tmpEventIndex = this.m_aEventSinkHelpers.Count;
+                    tmpCount = this.m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
                     for (
-                    ; (i < tmpEventIndex); 
+                    ; (i < tmpCount); 
                     i = (i + 1)
                     ) {
                         __GMSpatialDifferenceProps_SinkHelper tmpSinkHelper;
@@ -128,7 +128,7 @@ namespace Pelrenor.PelvoLio.PControl {
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                             // Removing the last sink releases the COM connection point and clears
                             // both fields, which sends the next add back through the lookup.
-                            if ((tmpEventIndex <= 1)) {
+                            if ((tmpCount <= 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;

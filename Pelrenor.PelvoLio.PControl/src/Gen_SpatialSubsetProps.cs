@@ -64,7 +64,7 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Guid tmpIID;
             tmpIID = new Guid(new byte[] { 0x7B, 0xEC, 0, 0xF4, 0xC4, 0xBF, 0xD4, 0x11, 0x80, 0x26, 0, 0x60, 0x97, 0x5D, 0x45, 0x17 });
             tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Allocate the collection to keep track of event sink helpers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -84,7 +84,7 @@ namespace Pelrenor.PelvoLio.PControl {
                 int tmpdwCookie;
                 // Advise runs before the list is updated, so a failed Advise leaves no stale
                 // helper behind.
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpdwCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpdwCookie);
                 tmpSinkHelper.m_dwCookie = tmpdwCookie;
                 tmpSinkHelper.m_ChangeDelegate = A_1;
                 // The list reference keeps the helper alive while COM holds its cookie.
@@ -102,14 +102,14 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    int tmpEventIndex;
+                    int tmpCount;
                     // The count before removal decides whether this is the last sink; for example,
                     // a count of 1 means the list will be empty afterwards.
-                    tmpEventIndex = this.m_aEventSinkHelpers.Count;
+                    tmpCount = this.m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
                     for (
-                    ; (i < tmpEventIndex); 
+                    ; (i < tmpCount); 
                     i = (i + 1)
                     ) {
                         __GMSpatialSubsetProps_SinkHelper tmpSinkHelper;
@@ -121,7 +121,7 @@ namespace Pelrenor.PelvoLio.PControl {
                             this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                             // After the last sink, the connection point is released and nulled so
                             // a later add starts over.
-                            if ((tmpEventIndex <= 1)) {
+                            if ((tmpCount <= 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;

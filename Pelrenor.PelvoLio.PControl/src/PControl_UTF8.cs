@@ -39,7 +39,7 @@ namespace Pelrenor.PelvoLio.PControl
                 175,
                 91});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A fresh list is created together with the connection point. Remove methods treat a
             // null list as "nothing subscribed".
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -967,7 +967,7 @@ namespace Pelrenor.PelvoLio.PControl
                 85,
                 97});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A null list, before Init or after the last removal, tells remove_Change there is
             // nothing to do.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -1155,7 +1155,7 @@ namespace Pelrenor.PelvoLio.PControl
                 18,
                 154});
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>

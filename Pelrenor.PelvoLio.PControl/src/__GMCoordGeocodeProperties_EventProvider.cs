@@ -36,7 +36,7 @@ namespace Pelrenor.PelvoLio.PControl {
             // FindConnectionPoint throws a COMException if the container has no connection point
             // for this IID.
             tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Allocate the collection to keep track of event sink helpers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -58,7 +58,7 @@ namespace Pelrenor.PelvoLio.PControl {
                 int tmpdwCookie;
                 // Advise comes before the helper is stored, so if it throws, nothing is added to
                 // the list and no cookie is left to track.
-                this.m_ConnectionPoint.Advise(((object)(tmpSinkHelper)), out tmpdwCookie);
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpdwCookie);
                 tmpSinkHelper.m_dwCookie = tmpdwCookie;
                 tmpSinkHelper.m_ChangeDelegate = A_1;
                 // The list holds the only managed reference to the helper, which keeps it from
@@ -77,14 +77,14 @@ namespace Pelrenor.PelvoLio.PControl {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    int tmpEventIndex;
+                    int tmpCount;
                     // The count is read before any removal, so a value of 1 here means the list
                     // becomes empty once this match is taken out.
-                    tmpEventIndex = this.m_aEventSinkHelpers.Count;
+                    tmpCount = this.m_aEventSinkHelpers.Count;
                     int i;
                     i = 0;
                     for (
-                    ; (i < tmpEventIndex); 
+                    ; (i < tmpCount); 
                     i = (i + 1)
                     ) {
                         __GMCoordGeocodeProperties_SinkHelper tmpSinkHelper;
@@ -100,7 +100,7 @@ namespace Pelrenor.PelvoLio.PControl {
                             // When the last sink goes, the connection point is released and both
                             // fields are cleared, so the next add looks up the connection point
                             // and builds a new list.
-                            if ((tmpEventIndex <= 1)) {
+                            if ((tmpCount <= 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;

@@ -22,7 +22,7 @@ namespace Pelrenor.PelvoLio.PControl
             IConnectionPoint ppCP = null;
             Guid guid = new Guid(new byte[] { 150, 0x34, 0xae, 0xf1, 0x83, 0xaf, 0xd1, 0x11, 0xb6, 0x83, 8, 0, 0x36, 0x54, 200, 2 });
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out ppCP);
-            m_ConnectionPoint = (IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -22,7 +22,7 @@ namespace Pelrenor.PelvoLio.PControl
             IConnectionPoint ppCP = null;
             Guid guid = new Guid(new byte[] { 0x9b, 0x34, 0xae, 0xf1, 0x83, 0xaf, 0xd1, 0x11, 0xb6, 0x83, 8, 0, 0x36, 0x54, 200, 2 });
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out ppCP);
-            m_ConnectionPoint = (IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -32,7 +32,7 @@ namespace Pelrenor.PelvoLio.PControl
         public void add_Change(__GMFeatureComboboxInput_ChangeEventHandler A_1)
         {
             __GMFeatureComboboxInput_SinkHelper item;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -40,9 +40,9 @@ namespace Pelrenor.PelvoLio.PControl
                     Init();
                 }
                 item = new __GMFeatureComboboxInput_SinkHelper();
-                num = 0;
-                m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
+                cookie = 0;
+                m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_ChangeDelegate = A_1;
                 m_aEventSinkHelpers.Add(item);
             }

@@ -23,7 +23,7 @@ namespace Pelrenor.PelvoLio.PControl
             // Interface ID of the event interface this connection point serves.
             Guid guid = new Guid(new byte[] { 10, 1, 0x91, 0xea, 0xbf, 0x6f, 0xd5, 0x11, 0x92, 0x76, 0, 0, 0xe2, 0x2b, 0x9e, 240 });
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out ppCP);
-            m_ConnectionPoint = (IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -33,7 +33,7 @@ namespace Pelrenor.PelvoLio.PControl
         public void add_Change(__GMFunctionalAttributesControl_ChangeEventHandler A_1)
         {
             __GMFunctionalAttributesControl_SinkHelper item;
-            int num;
+            int cookie;
             lock (this)
             {
                 // The connection point is fetched lazily on first subscribe, and again after the
@@ -43,11 +43,11 @@ namespace Pelrenor.PelvoLio.PControl
                     Init();
                 }
                 item = new __GMFunctionalAttributesControl_SinkHelper();
-                num = 0;
+                cookie = 0;
                 // Advise must succeed before the helper is recorded; if it throws, nothing is
                 // added to the list.
-                m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
+                m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_ChangeDelegate = A_1;
                 m_aEventSinkHelpers.Add(item);
             }
@@ -96,7 +96,7 @@ namespace Pelrenor.PelvoLio.PControl
         public void add_PopupMenu(__GMFunctionalAttributesControl_PopupMenuEventHandler A_1)
         {
             __GMFunctionalAttributesControl_SinkHelper item;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -104,9 +104,9 @@ namespace Pelrenor.PelvoLio.PControl
                     Init();
                 }
                 item = new __GMFunctionalAttributesControl_SinkHelper();
-                num = 0;
-                m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
+                cookie = 0;
+                m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_PopupMenuDelegate = A_1;
                 m_aEventSinkHelpers.Add(item);
             }

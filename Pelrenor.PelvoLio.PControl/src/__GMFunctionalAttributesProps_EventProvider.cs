@@ -22,7 +22,7 @@ namespace Pelrenor.PelvoLio.PControl
             IConnectionPoint ppCP = null;
             Guid guid = new Guid(new byte[] { 0x18, 0xd7, 0xfe, 0x88, 0x92, 0xac, 0xa3, 0x40, 0x9b, 0x38, 0x2d, 0x13, 0xe4, 0xf1, 0x1d, 0x93 });
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out ppCP);
-            m_ConnectionPoint = (IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -32,7 +32,7 @@ namespace Pelrenor.PelvoLio.PControl
         public void add_Change(__GMFunctionalAttributesProps_ChangeEventHandler A_1)
         {
             __GMFunctionalAttributesProps_SinkHelper item;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -40,9 +40,9 @@ namespace Pelrenor.PelvoLio.PControl
                     Init();
                 }
                 item = new __GMFunctionalAttributesProps_SinkHelper();
-                num = 0;
-                m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
+                cookie = 0;
+                m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_ChangeDelegate = A_1;
                 m_aEventSinkHelpers.Add(item);
             }

@@ -40,11 +40,11 @@ namespace Pelrenor.PelvoLio.PControl
                     this.Init();
                 }
                 __GMLabelProperties_SinkHelper helper = new __GMLabelProperties_SinkHelper();
-                int num = 0;
+                int cookie = 0;
                 // Advise comes before the helper is stored. If it throws, no helper with an unset
                 // cookie is left in the list.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // Adding the same handler twice makes two separate connections, and it must be
                 // removed twice.
                 helper.m_ChangeDelegate = A_1;
@@ -90,7 +90,7 @@ namespace Pelrenor.PelvoLio.PControl
                 2
             });
             (this.m_wkConnectionPointContainer.Target as IConnectionPointContainer).FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = ppCP as IConnectionPoint;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -21,7 +21,7 @@ namespace Pelrenor.PelvoLio.PControl
             IConnectionPoint ppCP = null;
             Guid guid = new Guid(new byte[] { 14, 1, 0x91, 0xea, 0xbf, 0x6f, 0xd5, 0x11, 0x92, 0x76, 0, 0, 0xe2, 0x2b, 0x9e, 240 });
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid, out ppCP);
-            m_ConnectionPoint = (IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -31,7 +31,7 @@ namespace Pelrenor.PelvoLio.PControl
         public void add_Change(__GMMergeProps_ChangeEventHandler A_1)
         {
             __GMMergeProps_SinkHelper item;
-            int num;
+            int cookie;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -39,9 +39,9 @@ namespace Pelrenor.PelvoLio.PControl
                     Init();
                 }
                 item = new __GMMergeProps_SinkHelper();
-                num = 0;
-                m_ConnectionPoint.Advise(item, out num);
-                item.m_dwCookie = num;
+                cookie = 0;
+                m_ConnectionPoint.Advise(item, out cookie);
+                item.m_dwCookie = cookie;
                 item.m_ChangeDelegate = A_1;
                 m_aEventSinkHelpers.Add(item);
             }

@@ -30,7 +30,7 @@ namespace Pelrenor.PelvoLio.PControl
       // The GUID identifies the outgoing event interface whose connection point is requested from
       // the container.
       aIConnectionPointContainer.FindConnectionPoint(ref aGuid, out anIConnectionPoint);
-      m_ConnectionPoint = (IConnectionPoint)anIConnectionPoint;
+      m_ConnectionPoint = anIConnectionPoint;
       // The list is created here together with the connection point, so both are null or both are
       // set.
       m_aEventSinkHelpers = new ArrayList();
@@ -52,10 +52,10 @@ namespace Pelrenor.PelvoLio.PControl
         dwCookie = 0;
         // Every added handler gets its own sink helper and its own Advise, so adding the same
         // handler twice makes two connections.
-        m_ConnectionPoint.Advise((Object)aEventSinkHelper, out dwCookie);
+        m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
         aEventSinkHelper.m_dwCookie = dwCookie;
         aEventSinkHelper.m_PointPlacementModeChangedDelegate = A_1;
-        m_aEventSinkHelpers.Add((Object)aEventSinkHelper);
+        m_aEventSinkHelpers.Add(aEventSinkHelper);
       }
     }
     // Function to handle the RemoveHandler event
@@ -87,7 +87,7 @@ namespace Pelrenor.PelvoLio.PControl
               break;
             // This was the last helper, so the connection point is released and both fields are
             // cleared; the next add runs Init again.
-            Marshal.ReleaseComObject((Object)m_ConnectionPoint);
+            Marshal.ReleaseComObject(m_ConnectionPoint);
             m_ConnectionPoint = null;
             m_aEventSinkHelpers = null;
             break;
@@ -107,10 +107,10 @@ namespace Pelrenor.PelvoLio.PControl
 
         aEventSinkHelper = new __GMPointPlacement_SinkHelper();
         dwCookie = 0;
-        m_ConnectionPoint.Advise((Object)aEventSinkHelper, out dwCookie);
+        m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
         aEventSinkHelper.m_dwCookie = dwCookie;
         aEventSinkHelper.m_PlacementAngleChangedDelegate = A_1;
-        m_aEventSinkHelpers.Add((Object)aEventSinkHelper);
+        m_aEventSinkHelpers.Add(aEventSinkHelper);
       }
     }
     // Function to handle the RemoveHandler event
@@ -135,7 +135,7 @@ namespace Pelrenor.PelvoLio.PControl
             
             if (iEventCounter > 1) 
               break;
-            Marshal.ReleaseComObject((Object)m_ConnectionPoint);
+            Marshal.ReleaseComObject(m_ConnectionPoint);
             m_ConnectionPoint = null;
             m_aEventSinkHelpers = null;
             break;
@@ -155,10 +155,10 @@ namespace Pelrenor.PelvoLio.PControl
 
         aEventSinkHelper = new __GMPointPlacement_SinkHelper();
         dwCookie = 0;
-        m_ConnectionPoint.Advise((Object)aEventSinkHelper, out dwCookie);
+        m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
         aEventSinkHelper.m_dwCookie = dwCookie;
         aEventSinkHelper.m_KeyUpDelegate = A_1;
-        m_aEventSinkHelpers.Add((Object)aEventSinkHelper);
+        m_aEventSinkHelpers.Add(aEventSinkHelper);
       }
     }
     // Function to handle the RemoveHandler event
@@ -183,7 +183,7 @@ namespace Pelrenor.PelvoLio.PControl
             
             if (iEventCounter > 1) 
               break;
-            Marshal.ReleaseComObject((Object)m_ConnectionPoint);
+            Marshal.ReleaseComObject(m_ConnectionPoint);
             m_ConnectionPoint = null;
             m_aEventSinkHelpers = null;
             break;
@@ -222,7 +222,7 @@ namespace Pelrenor.PelvoLio.PControl
     {
       ReleaseConnection();
       // Finalization is suppressed so the same cleanup does not run again on the finalizer thread.
-      System.GC.SuppressFinalize((Object)this);
+      System.GC.SuppressFinalize(this);
     }
 
   }

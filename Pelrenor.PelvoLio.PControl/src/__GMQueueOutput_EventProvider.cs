@@ -23,7 +23,7 @@ namespace Pelrenor.PelvoLio.PControl
 			System.Guid tmpIID = new System.Guid(new byte[] {64, 229, 42, 97, 96, 212, 216, 64, 137, 111, 18, 231, 191, 243, 9, 109});
 			IConnectionPointContainer container = ((IConnectionPointContainer) (this.m_wkConnectionPointContainer.Target));
 			container.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			this.m_ConnectionPoint = ((IConnectionPoint) (tmpConnectionPoint));
+			this.m_ConnectionPoint = tmpConnectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

@@ -28,16 +28,16 @@ namespace Pelrenor.PelvoLio.PControl
             // Init runs lazily from the first add_ call, and again after the last handler is
             // removed, because removal nulls m_ConnectionPoint. It assumes the container behind
             // the weak reference is still alive.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 
             // IID of IGMTextPlacementEvents outgoing interface.
             Guid g = new Guid(new byte[]{203, 52, 174, 241, 131, 175, 209, 17, 182, 131, 8, 0, 54, 84, 200, 2});
 
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out tmp);
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out connectionPoint);
 
             // The connection point and the helper list are created together and cleared together,
             // so a non-null list always means a live connection point.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_ConnectionPoint = connectionPoint;
             // There is one entry per Advise call. The list holds each sink helper and its cookie
             // so the helper can be unadvised later.
             m_aEventSinkHelpers = new ArrayList();

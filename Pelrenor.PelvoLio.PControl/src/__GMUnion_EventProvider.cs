@@ -23,7 +23,7 @@ namespace Pelrenor.PelvoLio.PControl
 			System.Guid tmpIID = new System.Guid(new byte[] {161, 178, 150, 158, 205, 2, 21, 68, 141, 142, 177, 191, 233, 124, 136, 174});
 			IConnectionPointContainer container = ((IConnectionPointContainer) (this.m_wkConnectionPointContainer.Target));
 			container.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			this.m_ConnectionPoint = ((IConnectionPoint) (tmpConnectionPoint));
+			this.m_ConnectionPoint = tmpConnectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

@@ -25,7 +25,7 @@ namespace Pelrenor.PelvoLio.PControl
 			// collected.
 			IConnectionPointContainer container = ((IConnectionPointContainer) (this.m_wkConnectionPointContainer.Target));
 			container.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			this.m_ConnectionPoint = ((IConnectionPoint) (tmpConnectionPoint));
+			this.m_ConnectionPoint = tmpConnectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

@@ -23,7 +23,7 @@ namespace Pelrenor.PelvoLio.PControl
 			System.Guid tmpIID = new System.Guid(new byte[] {159, 213, 0, 112, 26, 63, 34, 67, 135, 113, 2, 5, 4, 179, 241, 116});
 			IConnectionPointContainer container = ((IConnectionPointContainer) (this.m_wkConnectionPointContainer.Target));
 			container.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			this.m_ConnectionPoint = ((IConnectionPoint) (tmpConnectionPoint));
+			this.m_ConnectionPoint = tmpConnectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

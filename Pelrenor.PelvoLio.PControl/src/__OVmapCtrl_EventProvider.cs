@@ -23,7 +23,7 @@ namespace Pelrenor.PelvoLio.PControl
 			System.Guid tmpIID = new System.Guid(new byte[] {6, 6, 150, 198, 234, 66, 159, 66, 168, 46, 116, 234, 65, 1, 232, 192});
 			IConnectionPointContainer container = ((IConnectionPointContainer) (this.m_wkConnectionPointContainer.Target));
 			container.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			this.m_ConnectionPoint = ((IConnectionPoint) (tmpConnectionPoint));
+			this.m_ConnectionPoint = tmpConnectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		

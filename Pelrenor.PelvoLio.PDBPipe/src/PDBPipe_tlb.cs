@@ -101,16 +101,16 @@ namespace Pelrenor.PelvoLio.PDBPipe
 		
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
 			// This is the interface id of the event interface, used to select its connection
 			// point.
 			System.Guid guid = new System.Guid(new Byte[] { 47,52,                  113,9,114,157,213,17,146,131,0,0,226,43,158,240 });
 
 			//Find the right connection point from the connection point container.
-			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out tmp);
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out connectionPoint);
 			// The connection point is stored only after the lookup succeeds, so a failed lookup
 			// leaves the provider uninitialised and the next add tries again.
-			this.m_ConnectionPoint = tmp;
+			this.m_ConnectionPoint = connectionPoint;
 
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

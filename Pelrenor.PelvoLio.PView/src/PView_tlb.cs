@@ -33,8 +33,8 @@ namespace Pelrenor.PelvoLio.PView {
         /// container has been collected, Target is null and the FindConnectionPoint call throws.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+            connectionPoint = null;
             System.Guid g;
             // These 16 bytes are the IID of the event interface passed to FindConnectionPoint.
             // Guid(byte[]) needs exactly 16 bytes and reads the first three fields little-endian,
@@ -57,8 +57,8 @@ namespace Pelrenor.PelvoLio.PView {
             bytes[14] = 12;  
             bytes[15] = 37;  
             g = new System.Guid(bytes);
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // Replacing the list here drops no helper. Init runs only while m_ConnectionPoint is
             // null, and the remove path nulls that field together with this list.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
