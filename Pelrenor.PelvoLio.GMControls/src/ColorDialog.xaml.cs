@@ -283,10 +283,10 @@ namespace Pelrenor.PelvoLio.GMControls
             colorDlg.CustomColors = customColors;
             if (colorDlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                System.Drawing.Color wpfColor = colorDlg.Color;
+                System.Drawing.Color formsColor = colorDlg.Color;
                 // The Forms color is converted to a WPF color channel by channel, alpha included,
                 // so nothing is lost either way.
-                Color selectedColor = Color.FromArgb(wpfColor.A, wpfColor.R, wpfColor.G, wpfColor.B);
+                Color selectedColor = Color.FromArgb(formsColor.A, formsColor.R, formsColor.G, formsColor.B);
                 editColor = new SolidColorBrush(selectedColor);
                 customColors = colorDlg.CustomColors;
             }

@@ -148,10 +148,10 @@ namespace Pelrenor.PelvoLio.GMControls
                     {
                         // GMApp.Path is the executable folder, so its parent holds the
                         // ColorPalettes folder.
-                        string app = Directory.GetParent(GMApp.Path).FullName + Path.DirectorySeparatorChar + "ColorPalettes" + Path.DirectorySeparatorChar + "DefaultColorPalette.xml";
-                        if (File.Exists(app))
+                        string defaultPalettePath = Directory.GetParent(GMApp.Path).FullName + Path.DirectorySeparatorChar + "ColorPalettes" + Path.DirectorySeparatorChar + "DefaultColorPalette.xml";
+                        if (File.Exists(defaultPalettePath))
                         {
-                            strTemp = app;
+                            strTemp = defaultPalettePath;
                         }
                     }
 
@@ -1083,7 +1083,7 @@ namespace Pelrenor.PelvoLio.GMControls
             if (colorDetailsList.Count > 0)
             {
                 ColorDetail color;
-                for (int index = 0; index <= 255; index++)
+                for (int index = 0; index <= MaxCellIndex; index++)
                 {
                     color = colorDetailsList[index];
                     SolidColorBrush currentColor = color.Color as SolidColorBrush;
@@ -1111,9 +1111,9 @@ namespace Pelrenor.PelvoLio.GMControls
         /// </summary>
         internal void RestoreColorTable()
         {
-            for (int row = 0; row <= MaxCellIndex; row++)
+            for (int cellIndex = 0; cellIndex <= MaxCellIndex; cellIndex++)
             {
-                colorDetails[row] = copyOfColorTable[row].Clone() as ColorDetail;
+                colorDetails[cellIndex] = copyOfColorTable[cellIndex].Clone() as ColorDetail;
             }
         }
 

@@ -446,7 +446,7 @@ namespace Pelrenor.PelvoLio.GMControls
             get
             {
                 string returnMessage=null;
-                Object obj = null;
+                Object formattedValue = null;
 
                 String strValue = null;
 
@@ -487,14 +487,14 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     // The model may return an error message and a formatted value through the two
                     // ref arguments.
-                    this.ValueChanged.Invoke(this.Value, this.Name, this._metaData, ref returnMessage, ref obj);
+                    this.ValueChanged.Invoke(this.Value, this.Name, this._metaData, ref returnMessage, ref formattedValue);
                     this.ValueChanged -= new AttributeValueChangedDelegate(MobelObject.StoreChangedValue);
                 }
                 // When the model returns a formatted value, it is written back to StrValue, which
                 // raises PropertyChanged so the textbox shows the formatted text. Other value
                 // types ignore the formatted value.
-                if ((obj != null) && (this.Value is StringValue))  //only strings really need this and because it just loses focus it will not happen on an error.
-                    (this.Value as StringValue).StrValue = obj.ToString();
+                if ((formattedValue != null) && (this.Value is StringValue))  //only strings really need this and because it just loses focus it will not happen on an error.
+                    (this.Value as StringValue).StrValue = formattedValue.ToString();
                 if (returnMessage != null)
                 {
                     return returnMessage;

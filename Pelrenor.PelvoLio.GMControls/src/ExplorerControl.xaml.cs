@@ -253,7 +253,7 @@ namespace Pelrenor.PelvoLio.GMControls
             if ((e.KeyStates & DragDropKeyStates.ShiftKey) != 0)
                 kb += (int)DataTransfer.KeyboardMods.Shift;
             if ((e.KeyStates & DragDropKeyStates.ControlKey) != 0)
-                kb++;
+                kb += (int)DataTransfer.KeyboardMods.Ctrl;
 
             try
             {

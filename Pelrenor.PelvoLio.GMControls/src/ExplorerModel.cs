@@ -388,18 +388,18 @@ namespace Pelrenor.PelvoLio.GMControls
 
         #region Helper Methods for For SMApp Pipe execution
 
-        private OutputParameter ConvertToOutputParameter(string x)
+        private OutputParameter ConvertToOutputParameter(string storedOutput)
         {
             // The structure of the string is OutputName:;Table
-            string[] splitValue = x.Split(new string[] { ":;" }, StringSplitOptions.None);
+            string[] splitValue = storedOutput.Split(new string[] { ":;" }, StringSplitOptions.None);
 
             // The first part of the list is the name, and the second part is the table
             return new OutputParameter(splitValue[0], splitValue[1]);
         }
 
-        private Pelrenor.PelvoLio.GMServices.SpatialModelerType ConvertToSMType(string x)
+        private Pelrenor.PelvoLio.GMServices.SpatialModelerType ConvertToSMType(string typeName)
         {
-            switch (x)
+            switch (typeName)
             {
                 case "SMBool":
                     return SpatialModelerType.Bool;
@@ -441,10 +441,9 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     if (!string.IsNullOrEmpty(doc.Name))
                     {
-                        string strTmp = ".tmp";
                         // Any document name containing ".tmp", anywhere in the name, is shown with
                         // the default caption.
-                        if (doc.Name.Contains(strTmp))
+                        if (doc.Name.Contains(".tmp"))
                         {
                             //if tmp extension exists then show Untiltled
                             node.DisplayName = Resources.GMExplorer_GWSExplorer_Caption;
@@ -928,13 +927,13 @@ namespace Pelrenor.PelvoLio.GMControls
                 PDBPipe.ExtendedPropertySet eps = inputRecordset.GetExtension("ExtendedPropertySet") as PDBPipe.ExtendedPropertySet;
                 if (eps == null)
                 {
-                    PClient.Notification objNot = inputRecordset.GetExtension("Notification") as PClient.Notification;
-                    if (objNot != null)
+                    PClient.Notification objNotification = inputRecordset.GetExtension("Notification") as PClient.Notification;
+                    if (objNotification != null)
                     {
-                        objNot.Reopen();
+                        objNotification.Reopen();
                         eps = inputRecordset.GetExtension("ExtendedPropertySet") as PDBPipe.ExtendedPropertySet;
                     }
-                    objNot = null;
+                    objNotification = null;
                 }
 
                 if (eps != null)
@@ -1099,19 +1098,19 @@ namespace Pelrenor.PelvoLio.GMControls
             // concatenation. Only ".SHP" files are tested for clashes. For example, if "Roads.SHP"
             // and "Roads1.SHP" exist, the result is "...Roads2", returned without an extension.
             string shapeFilename = folderLocation + nodeName;
-            bool isLclAllowOverwrt = false;
+            bool isNameTaken = false;
             if (File.Exists(shapeFilename + ".SHP"))
             {
-                isLclAllowOverwrt = true;
+                isNameTaken = true;
                 int count = 1;
-                while (isLclAllowOverwrt)
+                while (isNameTaken)
                 {
                     if (File.Exists(shapeFilename + count.ToString(CultureInfo.InvariantCulture) + ".SHP"))
                         count++;
                     else
                     {
                         shapeFilename = (shapeFilename + count.ToString(CultureInfo.InvariantCulture));
-                        isLclAllowOverwrt = false;
+                        isNameTaken = false;
                     }
                 }
             }
@@ -1221,10 +1220,10 @@ namespace Pelrenor.PelvoLio.GMControls
                 objPrimaryGeomEPS = objExtension as PDBPipe.ExtendedPropertySet;
                 if (objPrimaryGeomEPS != null)
                 {
-                    object objtemp = objPrimaryGeomEPS.GetValue("PrimaryGeometryFieldName");
+                    object fieldNameValue = objPrimaryGeomEPS.GetValue("PrimaryGeometryFieldName");
                     // A null or non-string value falls through to the field scan below, the same
                     // way an empty name does.
-                    sFieldName = objtemp == null ? string.Empty : objtemp as string;
+                    sFieldName = fieldNameValue == null ? string.Empty : fieldNameValue as string;
                     if (sFieldName != string.Empty)
                     {
                         return sFieldName;

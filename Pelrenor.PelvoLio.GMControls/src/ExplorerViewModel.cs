@@ -194,10 +194,10 @@ namespace Pelrenor.PelvoLio.GMControls
             {
                 System.Windows.Controls.ContextMenuEventArgs eventArg = sender as System.Windows.Controls.ContextMenuEventArgs;
                 UIElementUnderClick = eventArg.OriginalSource as System.Windows.UIElement;
-                Telerik.Windows.Controls.RadTreeView routeTVEventArgs = eventArg.Source as Telerik.Windows.Controls.RadTreeView;
-                if (routeTVEventArgs != null)
+                Telerik.Windows.Controls.RadTreeView treeView = eventArg.Source as Telerik.Windows.Controls.RadTreeView;
+                if (treeView != null)
                 {
-                    var selItems = routeTVEventArgs.SelectedItems;
+                    var selItems = treeView.SelectedItems;
                     _selectedItemsOnTree.Clear();
                     foreach (Node item in selItems)
                     {
@@ -396,18 +396,15 @@ namespace Pelrenor.PelvoLio.GMControls
                     switch (menuItemContainer.Identifier)
                     {
                         case ContextMenuActionIdentifier.AddToMapWindow:
-                            int numberofleafnodes = GetNumberOfLeafNodes();
-                            _modelObject.AddToMapWindow(_selectedItemsOnTree, numberofleafnodes);
+                            _modelObject.AddToMapWindow(_selectedItemsOnTree, GetNumberOfLeafNodes());
                             break;
                         case ContextMenuActionIdentifier.DisplayDataWindow:
                             int count = GetNumberOfLeafNodes();
-                            string message = string.Empty;
                             // The data window action is limited to 10 leaf nodes. For example, 11
                             // selected category or query leaves show a warning and open nothing.
                             if (count > 10)
                             {
-                                message = Pelrenor.PelvoLio.GMControls.Properties.Resources.GMExplorer_DataWindowlimit;
-                                ShowMessage(message, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
+                                ShowMessage(Pelrenor.PelvoLio.GMControls.Properties.Resources.GMExplorer_DataWindowlimit, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Exclamation);
                                 break;
                             }
                             _modelObject.ShowContentInDataWindow(_selectedItemsOnTree, count);
@@ -618,7 +615,7 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             // The order of this list is the order of the menu. Refresh is the only item that
             // starts visible.
-            var source = new System.Collections.ObjectModel.Collection<MenuItemContainer>(){ 
+            return new System.Collections.ObjectModel.Collection<MenuItemContainer>(){ 
                 new MenuItemContainer(ContextMenuActionIdentifier.RefreshAll, 
                     Pelrenor.PelvoLio.GMControls.Properties.Resources.GMExplorer_ContextMenu_Refresh, 
                     System.Windows.Visibility.Visible, true),
@@ -644,7 +641,6 @@ namespace Pelrenor.PelvoLio.GMControls
                     Pelrenor.PelvoLio.GMControls.Properties.Resources.PROPERTIES, 
                     System.Windows.Visibility.Collapsed, true)
             };
-            return source;
         }
 
         private System.Windows.MessageBoxResult ShowMessage(string strDisplayText, System.Windows.MessageBoxButton mbButton, System.Windows.MessageBoxImage mbImage)
@@ -959,7 +955,7 @@ namespace Pelrenor.PelvoLio.GMControls
             // Only change type 1 that was not cancelled causes a repopulate.
             if (changeType == 1 && !canceled)
             {
-                var node = ((Pelrenor.PelvoLio.PClient.Connection)pConnection).Name;
+                var connectionName = ((Pelrenor.PelvoLio.PClient.Connection)pConnection).Name;
                 RepopulateTreeView(PopulateItems.GeoMediaConnections);
             }
         }

@@ -20,9 +20,9 @@ namespace Pelrenor.PelvoLio.GMControls
         public object Convert(object value, Type targetType,
           object parameter, CultureInfo culture)
         {
-            StringValue listValue = null;
+            StringValue stringValue = null;
             BooleanValue boolValue = null;
-            HyperlinkValue boolHyperlink = null;
+            HyperlinkValue hyperlinkValue = null;
 
             //Check for one of the simple property wrappers. If it is 
             //one of them, return its value - this way, conversion
@@ -35,15 +35,15 @@ namespace Pelrenor.PelvoLio.GMControls
                 // null.
                 try
                 {
-                    listValue = (StringValue)value;
+                    stringValue = (StringValue)value;
                 }
                 catch
                 {
                 }
 
-                if (listValue != null)
+                if (stringValue != null)
                 {
-                    return listValue.StrValue;
+                    return stringValue.StrValue;
                 }
 
                 try
@@ -63,15 +63,15 @@ namespace Pelrenor.PelvoLio.GMControls
 
                 try
                 {
-                    boolHyperlink = (HyperlinkValue)value;
+                    hyperlinkValue = (HyperlinkValue)value;
                 }
                 catch
                 {
                 }
 
-                if (boolHyperlink != null)
+                if (hyperlinkValue != null)
                 {
-                    return boolHyperlink.Hyperlink;
+                    return hyperlinkValue.Hyperlink;
                 }
                 return null;
             }

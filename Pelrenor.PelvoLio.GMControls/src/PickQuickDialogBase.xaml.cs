@@ -117,9 +117,9 @@ namespace Pelrenor.PelvoLio.GMControls
                 // Items in the list are 1-based item numbers, so the last selected number minus
                 // one is its container index. With nothing selected LastOrDefault gives 0 and the
                 // index becomes -1, for which no container is found and no tooltip is shown.
-                var dataResult = LstBox.SelectedItems.Cast<int>();
-                if (dataResult != null)
-                    ShowTooltip(dataResult.LastOrDefault() - 1);
+                var selectedItemNumbers = LstBox.SelectedItems.Cast<int>();
+                if (selectedItemNumbers != null)
+                    ShowTooltip(selectedItemNumbers.LastOrDefault() - 1);
             }
         }
 
@@ -262,11 +262,11 @@ namespace Pelrenor.PelvoLio.GMControls
             double xOffset = GetHorizontalOffset(popupSize.Width, targetSize.Width, offset.X);
 
 
-            CustomPopupPlacement point2;
+            CustomPopupPlacement placement;
             // There is a single placement candidate, so WPF uses it and has no fallback position.
-            point2 = new CustomPopupPlacement(new Point(xOffset, yOffset), PopupPrimaryAxis.Horizontal);
+            placement = new CustomPopupPlacement(new Point(xOffset, yOffset), PopupPrimaryAxis.Horizontal);
 
-            return new CustomPopupPlacement[] { point2 };
+            return new CustomPopupPlacement[] { placement };
         }
 
         /// <summary>
@@ -396,11 +396,11 @@ namespace Pelrenor.PelvoLio.GMControls
 
                 // Item content is assumed to be a boxed int. Any other content type throws
                 // InvalidCastException here.
-                int tempValue = (int)listBoxItem.Content;
+                int itemNumber = (int)listBoxItem.Content;
                 // The hover event is forwarded only for the generic dialog, where IsGeneric stays
                 // true.
                 if (RaisePickQuickMouseMoveEvent != null && viewModelObject.IsGeneric == true)
-                    RaisePickQuickMouseMoveEvent(ref tempValue);
+                    RaisePickQuickMouseMoveEvent(ref itemNumber);
             }
         }
 
@@ -603,11 +603,11 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     IntPtr hwnd = (new WindowInteropHelper(this)).Handle;
                     StringBuilder stringBuilder = new StringBuilder(1000);
-                    string tempFileName = app.HelpFileName;
-                    string tempName = app.Name; ;
+                    string helpFileName = app.HelpFileName;
+                    string productName = app.Name; ;
 
                     //Get the localized help fIle path
-                    long PSUPT1ErrorCode = GetLocalizedFilePath(IntPtr.Zero, tempName, tempName, "Help", tempFileName, stringBuilder, stringBuilder.Capacity + 1, hwnd);
+                    long PSUPT1ErrorCode = GetLocalizedFilePath(IntPtr.Zero, productName, productName, "Help", helpFileName, stringBuilder, stringBuilder.Capacity + 1, hwnd);
 
                     string localizedHelpFile = stringBuilder.ToString();
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
-using genCollection = Pelrenor.PelvoLio.PClient.GMCollection;
+using GMCollection = Pelrenor.PelvoLio.PClient.GMCollection;
 using GField = Pelrenor.PelvoLio.PDBPipe.GField;
 using Runtime_Recordset = Pelrenor.PelvoLio.GDO.GRecordset;
 using Runtime_RecordsetService = Pelrenor.PelvoLio.GMCmdSuptEx.RecordsetService;
@@ -405,8 +405,8 @@ namespace Pelrenor.PelvoLio.GMControls
             connName = string.Empty;
             string strSourceDB = string.Empty;
             Runtime_RecordsetService recordservice = null;
-            genCollection originatingPipes = null;
-            genCollection authorityRecordPipes = null;
+            GMCollection originatingPipes = null;
+            GMCollection authorityRecordPipes = null;
             GField genericField = null;
             Runtime_Field gDOField = null;
             try
@@ -420,7 +420,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 {
                     // A named geometry field is preferred as the source of the feature class.
                     // Otherwise the first field (index 0) is used.
-                    gDOField = objRS.GFields[geomField] as Runtime_Field;
+                    gDOField = objRS.GFields[geomField];
                     if (gDOField != null)
                         genericField = gDOField as GField;
                     if (genericField != null)
@@ -428,7 +428,7 @@ namespace Pelrenor.PelvoLio.GMControls
                 }
                 else
                 {
-                    gDOField = objRS.GFields[0] as Runtime_Field;
+                    gDOField = objRS.GFields[0];
                     if (gDOField != null)
                         genericField = gDOField as GField;
                     if (genericField != null)
@@ -448,8 +448,8 @@ namespace Pelrenor.PelvoLio.GMControls
                     Runtime_Connection geoConnection = originatingPipe.Connection as Runtime_Connection;
                     if (null != geoConnection)
                     {
-                        if ((!(string.IsNullOrEmpty((geoConnection as Runtime_Connection).Name))))
-                            connName = (geoConnection as Runtime_Connection).Name;
+                        if ((!(string.IsNullOrEmpty(geoConnection.Name))))
+                            connName = geoConnection.Name;
                     }
                 }
 
@@ -461,7 +461,7 @@ namespace Pelrenor.PelvoLio.GMControls
 
                 // The source database is always read from the first field, even when a geometry
                 // field name was given above.
-                gDOField = objRS.GFields[0] as Runtime_Field;
+                gDOField = objRS.GFields[0];
                 if (gDOField != null)
                     genericField = gDOField as GField;
                 if (null != genericField)
@@ -485,19 +485,19 @@ namespace Pelrenor.PelvoLio.GMControls
                         for (int i = 1; i <= gmConnections.Count; i++)
                         {
                             Runtime_Connection connection = null;
-                            GDatabase gDBconnection = null;
+                            GDatabase database = null;
                             connection = gmConnections.Item(i);
                             if (null != connection)
                             {
-                                gDBconnection = connection.Database as GDatabase;
-                                if (gDBconnection != null)
+                                database = connection.Database as GDatabase;
+                                if (database != null)
                                 {
                                     // The comparison is case-sensitive (ignoreCase is false). The
                                     // connection name reported is the database name, not the
                                     // connection's own Name.
-                                    if (0 == string.Compare(gDBconnection.Name, strSourceDB, false)) //The database name should be equal
+                                    if (0 == string.Compare(database.Name, strSourceDB, false)) //The database name should be equal
                                     {
-                                        connName = gDBconnection.Name;
+                                        connName = database.Name;
                                         return;
                                     }
                                 }
@@ -576,7 +576,7 @@ namespace Pelrenor.PelvoLio.GMControls
                         return strtooltipText;
 
                     Runtime_Fields fields = null;
-                    fields = recordset.GFields as Runtime_Fields;
+                    fields = recordset.GFields;
                     if (fields == null)
                         return strtooltipText;
 

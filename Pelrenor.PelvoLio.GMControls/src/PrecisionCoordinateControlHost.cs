@@ -299,11 +299,11 @@ namespace Pelrenor.PelvoLio.GMControls
                     // Output buffer for the localized help path. The size passed is one more than
                     // the capacity.
                     StringBuilder sbHelp = new StringBuilder(1000);
-                    String lpLocalPathFile = (newApplication.HelpFileName);
+                    String lpFileName = (newApplication.HelpFileName);
                     String lpProductName = newApplication.Name;
                     String lpProductSubKey = newApplication.Name;
                     String lpComponentName = "Help";
-                    GetLocalizedFilePath(new IntPtr(0), lpProductName, lpProductSubKey, lpComponentName, lpLocalPathFile, sbHelp, sbHelp.Capacity + 1, windowHandle);
+                    GetLocalizedFilePath(new IntPtr(0), lpProductName, lpProductSubKey, lpComponentName, lpFileName, sbHelp, sbHelp.Capacity + 1, windowHandle);
                     String resHelp = sbHelp.ToString();
 
                     // HH_HELP_CONTEXT is passed as the help command, with HELP_CONTEXT as its data.

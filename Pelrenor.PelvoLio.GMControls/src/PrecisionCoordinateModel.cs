@@ -429,7 +429,7 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             var strDesc = string.Empty;
             var position = 0;
-            object csv = null;
+            object storedCoordinatesType = null;
             try
             {
                 //this is a courtesy to save the current selected index
@@ -471,15 +471,15 @@ namespace Pelrenor.PelvoLio.GMControls
                 // Get the coordinates type preference setting, so that we can display the previously sleected item
                 if (this.PreferenceSet != null)
                 {
-                    this.PreferenceSet.GetValue(PrefSetKeyCoordinatesType, ref csv);           // Geog-Proj
+                    this.PreferenceSet.GetValue(PrefSetKeyCoordinatesType, ref storedCoordinatesType);           // Geog-Proj
                 }
 
-                if (csv != null)
+                if (storedCoordinatesType != null)
                 {
-                    this.SelectedCoordinateSystemIndex = Convert.ToInt32(csv);
+                    this.SelectedCoordinateSystemIndex = Convert.ToInt32(storedCoordinatesType);
                     // This line has no bounds check, so a stored index past the six entries throws
                     // and is reported through the dialog service.
-                    this.SelectedCoordinateDefinition = this.CoordinateDefinitionTypeList[Convert.ToInt32(csv)];
+                    this.SelectedCoordinateDefinition = this.CoordinateDefinitionTypeList[Convert.ToInt32(storedCoordinatesType)];
                 }
                 else
                 {
@@ -555,7 +555,7 @@ namespace Pelrenor.PelvoLio.GMControls
 
                 CSHeightStorageConstants altCSHgtStorage;
 
-                if (0 == this.SelectedCoordinateSystemIndex)
+                if (KeyctlGeographic == this.SelectedCoordinateSystemIndex)
                 {
                     if (this.IsUseAltCoordSysChecked)
                     {
@@ -795,7 +795,7 @@ namespace Pelrenor.PelvoLio.GMControls
                             altCS = (CoordSystem)altCSLink.LinkObject;
                         }
 
-                        if (0 == this.SelectedCoordinateSystemIndex)
+                        if (KeyctlGeographic == this.SelectedCoordinateSystemIndex)
                         {
                             // The dimension check is done on the raw text before parsing, because
                             // the parse always fills Z.
@@ -1045,7 +1045,7 @@ namespace Pelrenor.PelvoLio.GMControls
                     int numberofSeperators;
                     // Geographic and projected types allow three separators when the height
                     // display option is csHDno and two otherwise; distance types use two.
-                    if ((0 == this.selectedCoordinateSystemIndex) || (1 == this.selectedCoordinateSystemIndex))
+                    if ((KeyctlGeographic == this.selectedCoordinateSystemIndex) || (KeyctlProjected == this.selectedCoordinateSystemIndex))
                     {
                         if (this.ActiveMapView.CoordSystemsMgr.CoordSystem.RefSpaceMgr.UnitFormatSpec.HeightDisplayOpt == CSHeightDisplayConstants.csHDno)
                         {

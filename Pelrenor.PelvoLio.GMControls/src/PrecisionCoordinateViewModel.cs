@@ -816,8 +816,8 @@ namespace Pelrenor.PelvoLio.GMControls
             CustomRadWatermarkTextBox customRadCoordTextBox = dependencyObject as CustomRadWatermarkTextBox;
             if (!customRadCoordTextBox.changeFromUI)
             {
-                int index = (int)args.NewValue;
-                customRadCoordTextBox.SelectionLength = index;
+                int length = (int)args.NewValue;
+                customRadCoordTextBox.SelectionLength = length;
             }
             else
             {

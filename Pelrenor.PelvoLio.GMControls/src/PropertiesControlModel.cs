@@ -244,7 +244,7 @@ namespace Pelrenor.PelvoLio.GMControls
 		private string GetAliasedFieldName(PelvoLioGDO.GField fld)
 		{
 			GMPClient.ExtendedPropertySet esProp = null;
-			string temp = string.Empty;
+			string aliasedName = string.Empty;
 			string fldName = fld.Name;
 
 			try
@@ -261,14 +261,14 @@ namespace Pelrenor.PelvoLio.GMControls
 				{
 					object propVal = esProp.GetValue("AliasedName");
 					if (propVal != null)
-						temp = propVal.ToString();
+						aliasedName = propVal.ToString();
 				}
 				catch (Exception)
 				{
 				}
 
-				if (temp != "")
-					return temp;
+				if (aliasedName != "")
+					return aliasedName;
 				else
 					return fldName;
 			}
@@ -289,7 +289,7 @@ namespace Pelrenor.PelvoLio.GMControls
 			int ifldSize;
 			short fType;
 			bool retval;
-			string ftype = string.Empty;
+			string typeName = string.Empty;
 			sErrorMsg = null;
 			try
 			{
@@ -320,25 +320,25 @@ namespace Pelrenor.PelvoLio.GMControls
 							val.StrValue = metadata.PreviousValue;
 							return;
 						}
-						string orignalValue = string.Empty;
-						string modifiedValue = string.Empty;
+						string typedText = string.Empty;
+						string storedText = string.Empty;
 						if (gField.Value != null)
 							metadata.PreviousValue = (gField.Value).ToString();
-						orignalValue = val.StrValue;
+						typedText = val.StrValue;
 						
 						if(gField.Value != null)
-							modifiedValue = (gField.Value).ToString();
+							storedText = (gField.Value).ToString();
 						// When the typed text already matches the stored value, nothing is written
 						// and no event is raised.
-						if (modifiedValue != orignalValue)
+						if (storedText != typedText)
 						{
-							object temp = null;
+							object validatedValue = null;
 							// The typed text, not the stored field value, is what gets validated.
-							retval = ValidValue(orignalValue, ref temp, ref metadata);
+							retval = ValidValue(typedText, ref validatedValue, ref metadata);
 							string validatedText = string.Empty;
-							if (retval == true && temp != null)
+							if (retval == true && validatedValue != null)
 							{
-								validatedText = temp.ToString();
+								validatedText = validatedValue.ToString();
 								if (fType == (short)PelvoLioGDO.gdDataType.gdText)
 								{
 									if (!string.IsNullOrEmpty(validatedText))
@@ -356,67 +356,64 @@ namespace Pelrenor.PelvoLio.GMControls
 								// The field is written first, then listeners are told, and only
 								// then is the display string built. A listener therefore always
 								// sees the stored value.
-								gField.Value = temp;
-								if (FieldChangedInModel != null) FieldChangedInModel(gField, temp.ToString());
+								gField.Value = validatedValue;
+								if (FieldChangedInModel != null) FieldChangedInModel(gField, validatedValue.ToString());
 								
 								string outputStr;
-								FormatInput(temp, metadata, out outputStr);
+								FormatInput(validatedValue, metadata, out outputStr);
 								FormattedValue = outputStr;
 								return;
 							}
-							string errorMsg;
 							// validatedText stays empty when validation failed or gave no value, so a
 							// required field with empty input gets the required-field message, not
 							// the type message.
 							if (gField.Required && (validatedText.Length == 0))
 							{
-								errorMsg = string.Format(GMControls.Properties.Resources.GM_E_REQUIRED, GetAliasedFieldName(gField));
-								sErrorMsg = errorMsg;
+								sErrorMsg = string.Format(GMControls.Properties.Resources.GM_E_REQUIRED, GetAliasedFieldName(gField));
 								return;
 							}
 							switch (fType)
 							{
 								case (short)PelvoLioGDO.gdDataType.gdText:
-									ftype = GMControls.Properties.Resources.GPO_S_GRAPHICSTEXT;
+									typeName = GMControls.Properties.Resources.GPO_S_GRAPHICSTEXT;
 									if (metadata.HyperType == true)
 									{
-										ftype = GMControls.Properties.Resources.GPO_S_HYPERTEXT;
+										typeName = GMControls.Properties.Resources.GPO_S_HYPERTEXT;
 									}
 									break;
 								case (short)PelvoLioGDO.gdDataType.gdMemo:
-									ftype = GMControls.Properties.Resources.GPO_S_MEMO;
+									typeName = GMControls.Properties.Resources.GPO_S_MEMO;
 									break;
 								case (short)PelvoLioGDO.gdDataType.gdByte:
-									ftype = GMControls.Properties.Resources.IDS_BYTE;
+									typeName = GMControls.Properties.Resources.IDS_BYTE;
 									break;
 								case (short)PelvoLioGDO.gdDataType.gdLong:
-									ftype = GMControls.Properties.Resources.IDS_LONG_INTEGER;
+									typeName = GMControls.Properties.Resources.IDS_LONG_INTEGER;
 									break;
 								case (short)PelvoLioGDO.gdDataType.gdInteger:
-									ftype = GMControls.Properties.Resources.IDS_INTEGER;
+									typeName = GMControls.Properties.Resources.IDS_INTEGER;
 									break;
 								case (short)PelvoLioGDO.gdDataType.gdDouble:
-									ftype = GMControls.Properties.Resources.IDS_DOUBLE;
+									typeName = GMControls.Properties.Resources.IDS_DOUBLE;
 									break;
 								case (short)PelvoLioGDO.gdDataType.gdSingle:
-									ftype = GMControls.Properties.Resources.IDS_SINGLE;
+									typeName = GMControls.Properties.Resources.IDS_SINGLE;
 									break;
 								case (short)PelvoLioGDO.gdDataType.gdCurrency:
-									ftype = GMControls.Properties.Resources.IDS_CURRENCY;
+									typeName = GMControls.Properties.Resources.IDS_CURRENCY;
 									break;
 								case (short)PelvoLioGDO.gdDataType.gdDate:
-									ftype = GMControls.Properties.Resources.IDS_DATE;
+									typeName = GMControls.Properties.Resources.IDS_DATE;
 									break;
 								case (short)PelvoLioGDO.gdDataType.gdGuid:
-									ftype = GMControls.Properties.Resources.IDS_GUID;
+									typeName = GMControls.Properties.Resources.IDS_GUID;
 									break;
 							}
 
 							// The message is built from the user's raw text and the localized type
-							// name. Types not listed in the switch leave ftype empty.
-							string Msg = string.Format(GMControls.Properties.Resources.GPO_E_VALIDATEVALUE,
-														orignalValue, ftype);
-							sErrorMsg = Msg;
+							// name. Types not listed in the switch leave typeName empty.
+							sErrorMsg = string.Format(GMControls.Properties.Resources.GPO_E_VALIDATEVALUE,
+														typedText, typeName);
 							return;
 						}
 						else
@@ -608,7 +605,7 @@ namespace Pelrenor.PelvoLio.GMControls
 						strToolTip = GMControls.Properties.Resources.IDS_LONG_INTEGER;
 						// Bit value 16 of Attributes turns a long field into an auto number. Auto
 						// number fields show no default value hint.
-						if (Convert.ToBoolean(objMetaData.Attributes & 16))
+						if (Convert.ToBoolean(objMetaData.Attributes & PDBPipe.GConstants.gdbAutoIncrField))
 						{
 							strToolTip = GMControls.Properties.Resources.IDS_AUTONUMBER;
 							FlgHint = false;
@@ -645,26 +642,26 @@ namespace Pelrenor.PelvoLio.GMControls
 				}
 				if (FlgHint && !string.IsNullOrEmpty(objMetaData.DefaultValue))
 				{
-					string strTemporary = "";
-					Object tmpValue = null;
-					strTemporary = GMControls.Properties.Resources.GM_STYLE_M_DEFAULT;
-					if (strTemporary == "")
-						strTemporary = "Default";
+					string defaultLabel = "";
+					Object defaultValue = null;
+					defaultLabel = GMControls.Properties.Resources.GM_STYLE_M_DEFAULT;
+					if (defaultLabel == "")
+						defaultLabel = "Default";
 					// If the default value does not pass validation, it is converted straight by
 					// field type instead. That conversion can throw, and the outer catch then
 					// turns the exception into the tooltip.
-					if (ValidValue(objMetaData.DefaultValue, ref tmpValue, ref objMetaData))
+					if (ValidValue(objMetaData.DefaultValue, ref defaultValue, ref objMetaData))
 					{
 						string strOutput;
-						FormatInput(tmpValue, objMetaData, out strOutput);
-						strToolTip = strToolTip + " : " + strTemporary + " = " + strOutput;
+						FormatInput(defaultValue, objMetaData, out strOutput);
+						strToolTip = strToolTip + " : " + defaultLabel + " = " + strOutput;
 					}
 					else
 					{
-						tmpValue = convert(ref objMetaData, objMetaData.DefaultValue);
+						defaultValue = convert(ref objMetaData, objMetaData.DefaultValue);
 						string strOutput;
-						FormatInput(tmpValue, objMetaData, out strOutput);
-						strToolTip = strToolTip + " : " + strTemporary + " = " + strOutput;
+						FormatInput(defaultValue, objMetaData, out strOutput);
+						strToolTip = strToolTip + " : " + defaultLabel + " = " + strOutput;
 					}
 				}
 
@@ -939,7 +936,7 @@ namespace Pelrenor.PelvoLio.GMControls
 			{
 				case (short)GMUtilitiesDefines.fieldType.GdBoolField:
 					bytes = 1024;
-					retVal = GMUtil.I18UTIL.FormatBoolean((Object)origVal, dfldFormat, ref Dstring, ref bytes);
+					retVal = GMUtil.I18UTIL.FormatBoolean(origVal, dfldFormat, ref Dstring, ref bytes);
 					DestVal = Dstring;
 					break;
 				case (short)GMUtilitiesDefines.fieldType.GdByteField:
@@ -948,7 +945,7 @@ namespace Pelrenor.PelvoLio.GMControls
 				case (short)GMUtilitiesDefines.fieldType.GdSingleField:
 				case (short)GMUtilitiesDefines.fieldType.GdDoubleField:
 					bytes = 1024;
-					if (System.DBNull.Value != (object)origVal)
+					if (System.DBNull.Value != origVal)
 					{
 						// The number goes through ToString and back to double, so it is parsed
 						// with the current culture.

@@ -153,12 +153,9 @@ namespace Pelrenor.PelvoLio.GMControls
                         // This alpha is never stored, because the brush is built with FromRgb,
                         // which is fully opaque.
                         rampColor.A = System.Convert.ToByte(200);
-                        double startRedRGB = System.Convert.ToDouble(startColor.R);
-                        rampColor.R = this.GetValidByteValue(redIncrement, iLoop, startRedRGB);
-                        double startGreenRGB = System.Convert.ToDouble(startColor.G);
-                        rampColor.G = GetValidByteValue(greenIncrement, iLoop, startGreenRGB);
-                        double startBlueRGB = System.Convert.ToDouble(startColor.B);
-                        rampColor.B = this.GetValidByteValue(blueIncrement, iLoop, startBlueRGB);
+                        rampColor.R = this.GetValidByteValue(redIncrement, iLoop, System.Convert.ToDouble(startColor.R));
+                        rampColor.G = GetValidByteValue(greenIncrement, iLoop, System.Convert.ToDouble(startColor.G));
+                        rampColor.B = this.GetValidByteValue(blueIncrement, iLoop, System.Convert.ToDouble(startColor.B));
 
                         iIndex = startIndex + iLoop;
                         this.colorDetails[iIndex].Color = new SolidColorBrush(System.Windows.Media.Color.FromRgb(rampColor.R, rampColor.G, rampColor.B));
@@ -189,7 +186,7 @@ namespace Pelrenor.PelvoLio.GMControls
         {
             try
             {
-                return (Convert.ToInt32(bRed)) + (Convert.ToInt32(bGreen) * Convert.ToInt32(256)) + (Convert.ToInt32(bBlue) * Convert.ToInt32(65536));
+                return (Convert.ToInt32(bRed)) + (Convert.ToInt32(bGreen) * 256) + (Convert.ToInt32(bBlue) * 65536);
             }
             catch
             {
@@ -202,26 +199,26 @@ namespace Pelrenor.PelvoLio.GMControls
         /// Gets the range valid byte value.
         /// </summary>
         /// <param name="rgbincrement">The rgb increment.</param>
-        /// <param name="i">The i.</param>
+        /// <param name="step">The step number.</param>
         /// <param name="value">The value.</param>
         /// <returns>Valid Byte value</returns>
-        private byte GetValidByteValue(Double rgbincrement, Double i, Double value)
+        private byte GetValidByteValue(Double rgbincrement, Double step, Double value)
         {
             Byte returnByte;
             // Adding 0.5 before converting clamps to 0..255 and rounds. Example: 254.7 + 0.5 =
             // 255.2, clamped to 255.
-            Double count = value + (i * rgbincrement) + 0.5;
-            if (count < 0.0)
+            Double channelValue = value + (step * rgbincrement) + 0.5;
+            if (channelValue < 0.0)
             {
                 returnByte = Convert.ToByte(0);
             }
-            else if (count > 255.00)
+            else if (channelValue > 255.00)
             {
                 returnByte = Convert.ToByte(255);
             }
             else
             {
-                returnByte = Convert.ToByte(count);
+                returnByte = Convert.ToByte(channelValue);
             }
 
             return returnByte;

@@ -77,7 +77,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
 
             // KeyDown is attached to the window, so F1 and the undo shortcut work whatever control
             // has focus.
-            this.KeyDown += new System.Windows.Input.KeyEventHandler(faViewModel_KeyDown);
+            this.KeyDown += new System.Windows.Input.KeyEventHandler(Window_KeyDown);
 
         }
 
@@ -104,8 +104,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
                     faViewModel = (GMFunctionalAttributeDialogViewModel)this.DataContext;
                 }
                 faViewModel.EvaluateExpressionType(false);
-                string currentText = e.Expression;
-                this.AddTextToExpression(currentText);
+                this.AddTextToExpression(e.Expression);
                 if (faViewModel != null)
                     faViewModel.UpdateUndoButton();
             }
@@ -269,7 +268,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
             Close();
         }
 
-        void faViewModel_KeyDown(object sender, KeyEventArgs e)
+        void Window_KeyDown(object sender, KeyEventArgs e)
         {
             if (faViewModel == null)
             {
@@ -297,7 +296,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
                 ((GMFunctionalAttributeDialogViewModel)this.DataContext).Form_Activate();
             }
         }
-        void faViewModel_FAExceptionEvent(object arg1, FAExceptionArgs faExceptionArgs)
+        void faViewModel_FAExceptionEvent(object sender, FAExceptionArgs faExceptionArgs)
         {
             RtlAwareMessageBox.Show(faExceptionArgs.Message, UtilityFunctions.GetSourceString(),
                 MessageBoxButton.OK, MessageBoxImage.Exclamation);

@@ -1338,11 +1338,11 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         {
             try
             {
-                // If the argument is not a mouse event, btn is null and the resulting exception is
+                // If the argument is not a mouse event, mouseArgs is null and the resulting exception is
                 // discarded with the rest.
-                MouseButtonEventArgs btn = obj as MouseButtonEventArgs;
+                MouseButtonEventArgs mouseArgs = obj as MouseButtonEventArgs;
                 TextBlock txtboxIcon =
-                    btn.OriginalSource
+                    mouseArgs.OriginalSource
                         as TextBlock;
                 if (txtboxIcon != null)
                 {
@@ -1364,9 +1364,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         {
             try
             {
-                KeyboardEventArgs btn = obj as KeyboardEventArgs;
+                KeyboardEventArgs keyArgs = obj as KeyboardEventArgs;
                 RadListBoxItem theItem =
-                    btn.KeyboardDevice.Target as RadListBoxItem;
+                    keyArgs.KeyboardDevice.Target as RadListBoxItem;
                 if (theItem != null)
                 {
                     this.ActiveListBox = 0;
@@ -1383,9 +1383,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         {
             try
             {
-                MouseButtonEventArgs btn = obj as MouseButtonEventArgs;
+                MouseButtonEventArgs mouseArgs = obj as MouseButtonEventArgs;
                 TextBlock txtboxIcon =
-                    btn.OriginalSource
+                    mouseArgs.OriginalSource
                         as TextBlock;
                 if (txtboxIcon != null)
                 {
@@ -1401,11 +1401,11 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
             try
             {
                 Trace.WriteLine("OnSelectedFunctionWithArrowKey");
-                KeyboardEventArgs btn = obj as KeyboardEventArgs;
+                KeyboardEventArgs keyArgs = obj as KeyboardEventArgs;
                 RadListBox theOptionsList =
-                    btn.KeyboardDevice.Target as RadListBox;
+                    keyArgs.KeyboardDevice.Target as RadListBox;
                 RadListBoxItem theItem =
-                    btn.KeyboardDevice.Target as RadListBoxItem;
+                    keyArgs.KeyboardDevice.Target as RadListBoxItem;
                 if (theItem != null)
                 {
                     this.modelObject.SelectedFunctionName = theItem.Content.ToString();
@@ -1425,9 +1425,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         {
             try
             {
-                MouseButtonEventArgs btn = obj as MouseButtonEventArgs;
+                MouseButtonEventArgs mouseArgs = obj as MouseButtonEventArgs;
                 TextBlock txtboxIcon =
-                    btn.OriginalSource
+                    mouseArgs.OriginalSource
                         as TextBlock;
                 if (txtboxIcon != null)
                 {
@@ -1442,9 +1442,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         {
             try
             {
-                KeyboardEventArgs btn = obj as KeyboardEventArgs;
+                KeyboardEventArgs keyArgs = obj as KeyboardEventArgs;
                 RadListBoxItem theItem =
-                    btn.KeyboardDevice.Target as RadListBoxItem;
+                    keyArgs.KeyboardDevice.Target as RadListBoxItem;
                 if (theItem != null)
                 {
                     this.modelObject.SelectedAttributeName = theItem.Content.ToString();
@@ -1458,10 +1458,10 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         {
             try
             {
-                MouseButtonEventArgs btn = obj as MouseButtonEventArgs;
+                MouseButtonEventArgs mouseArgs = obj as MouseButtonEventArgs;
 
                 TextBlock txtboxIcon =
-                    btn.OriginalSource
+                    mouseArgs.OriginalSource
                         as TextBlock;
 
                 if (txtboxIcon != null)
@@ -1477,10 +1477,10 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         {
             try
             {
-                MouseButtonEventArgs btn = obj as MouseButtonEventArgs;
+                MouseButtonEventArgs mouseArgs = obj as MouseButtonEventArgs;
 
                 TextBlock txtboxIcon =
-                    btn.OriginalSource
+                    mouseArgs.OriginalSource
                         as TextBlock;
 
                 if (txtboxIcon != null)
@@ -1494,10 +1494,10 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
         {
             try
             {
-                MouseButtonEventArgs btn = obj as MouseButtonEventArgs;
+                MouseButtonEventArgs mouseArgs = obj as MouseButtonEventArgs;
 
                 TextBlock txtboxIcon =
-                    btn.OriginalSource
+                    mouseArgs.OriginalSource
                     as TextBlock;
 
                 if (txtboxIcon != null)
@@ -2567,14 +2567,14 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
                     }
 
                     //Validate the Field Name as a GDO name.
-                    int busNameSize = 256;
-                    string busName = string.Empty;
+                    int resolvedNameSize = 256;
+                    string resolvedName = string.Empty;
                     // 256 is the buffer size passed to the name check by reference; the method may
                     // update it.
-                    UtilityFunctions.ValidateGDOName(this.FieldName, ref busName, ref busNameSize);
+                    UtilityFunctions.ValidateGDOName(this.FieldName, ref resolvedName, ref resolvedNameSize);
                     // Validate the FieldName against the other field names.
-                    busName = UtilityFunctions.GenerateUniqueFieldName(this.ExistingFieldNames, this.FieldName);
-                    if (string.Compare(busName, this.FieldName,StringComparison.OrdinalIgnoreCase) != 0)
+                    resolvedName = UtilityFunctions.GenerateUniqueFieldName(this.ExistingFieldNames, this.FieldName);
+                    if (string.Compare(resolvedName, this.FieldName,StringComparison.OrdinalIgnoreCase) != 0)
                     {
                         throw new Exception(Properties.Resources.FAD_E_FA_DUPLICITY);
                     }
@@ -2710,7 +2710,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
             string errorString = ex.Message;
             switch(typeSetFocus)
             {
-            case 1:     // FADFocusFormat
+            case (int)GMFADFocusTypeConstants.gmfadFormatFocus:     // FADFocusFormat
                 this.FormatSetFocus = true;
                 break;
             case (int)FunctionalAttributeInputFocusConstants.FADFocusPrecision:     // FADFocusPrecision
@@ -2742,7 +2742,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog
             {
                 switch (typeSetFocus)
                 {
-                case 1:     // FADFocusFormat
+                case (int)GMFADFocusTypeConstants.gmfadFormatFocus:     // FADFocusFormat
                     this.FormatSetFocus = true;
                     break;
                 case (int)FunctionalAttributeInputFocusConstants.FADFocusPrecision:     // FADFocusPrecision

@@ -45,9 +45,9 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
                 spaceKeyBinding.CommandParameter = "ListboxItem";
                 elem.InputBindings.Add(spaceKeyBinding);
 
-                KeyBinding tabKeyBinding = new KeyBinding((args.NewValue as System.Windows.Input.ICommand), Key.Space, ModifierKeys.Control);
-                tabKeyBinding.CommandParameter = "ListboxItem";
-                elem.InputBindings.Add(tabKeyBinding);
+                KeyBinding ctrlSpaceKeyBinding = new KeyBinding((args.NewValue as System.Windows.Input.ICommand), Key.Space, ModifierKeys.Control);
+                ctrlSpaceKeyBinding.CommandParameter = "ListboxItem";
+                elem.InputBindings.Add(ctrlSpaceKeyBinding);
             }
             else
             {

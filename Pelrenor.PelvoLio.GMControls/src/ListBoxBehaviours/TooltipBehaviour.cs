@@ -49,11 +49,11 @@ namespace Pelrenor.PelvoLio.GMControls.ListBoxBehaviours
             double yOffset = GetVerticalOffset(popupSize.Height, targetSize.Height, offset.Y);
             double xOffset = GetHorizontalOffset(popupSize.Width, targetSize.Width, offset.X);
 
-            System.Windows.Controls.Primitives.CustomPopupPlacement placement1 =
+            System.Windows.Controls.Primitives.CustomPopupPlacement placement =
                 new System.Windows.Controls.Primitives.CustomPopupPlacement(new System.Windows.Point(xOffset, yOffset),
                 System.Windows.Controls.Primitives.PopupPrimaryAxis.Horizontal);
 
-            return new[] { placement1 };
+            return new[] { placement };
 
         }
 

@@ -183,8 +183,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                 {
                     // An out-of-range index throws and lands in the catch, but assigning an empty
                     // name is ignored by the setter, so the previous selection stays.
-                    TCategory sc = categories.ElementAt(value);
-                    SelectedCategoryName = sc.Category;
+                    SelectedCategoryName = categories.ElementAt(value).Category;
                 }
                 catch
                 {
@@ -252,8 +251,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                     if (index != -1)
                     {
                         var functions = this.categories[index].Functions;
-                        TFunction sf = functions[value];
-                        this.selectedFunctionName = sf.FunctionName;
+                        this.selectedFunctionName = functions[value].FunctionName;
                     }
                 }
                 catch
@@ -809,15 +807,15 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                 try { rtnVal = objInput.Item(strName); } catch { }
                 if (objInput != null)
                 {
-                    foreach (dynamic obj1 in objInput)
+                    foreach (dynamic inputItem in objInput)
                     {
-                        var extPropSet = obj1.GetExtension("ExtendedPropertySet") as PDBPP.ExtendedPropertySet;
+                        var extPropSet = inputItem.GetExtension("ExtendedPropertySet") as PDBPP.ExtendedPropertySet;
                         if (extPropSet != null)
                         {
                             string aliasName = extPropSet.GetValue("AliasedName") as string;
                             if (String.Compare(strName, aliasName, StringComparison.OrdinalIgnoreCase) == 0)
                             {
-                                rtnVal = obj1;
+                                rtnVal = inputItem;
                                 break;
                             }
                         }
@@ -962,7 +960,7 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             // their Displayable property says so.
             if (IsDisplayable(field))
             {
-                string attrName = GetAliasedFieldName((PDBPP.GField)field);
+                string attrName = GetAliasedFieldName(field);
                 if (!String.IsNullOrEmpty(prefix))
                 {
                     AttributeList.Add(string.Format("{0}.{1}", prefix, attrName));
@@ -1266,19 +1264,18 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             // The coordinate system is taken from the recordset's primary geometry field, so a
             // recordset without one cannot be loaded.
             String fieldName = GMUtilities.GMTools.GetPrimaryGeometryFieldFromRecordset(rs as GDO.GRecordset).Name;
-            var igfields = (GDO.GRecordset)rs.GFields[fieldName].GetExtension("CoordSystem");
+            var coordSystemRecordset = (GDO.GRecordset)rs.GFields[fieldName].GetExtension("CoordSystem");
 
             // The coordinate system row is copied field by field into a buffer of 119 slots in
             // field order; a table with more than 119 fields would overrun it.
             object[] values = new object[119];
             int i = 0;
-            foreach (GDO.GField field in igfields.GFields)
+            foreach (GDO.GField field in coordSystemRecordset.GFields)
             {
                 values[i] = field.Value;
                 i++;
             }
-            Array arr = values;
-            cs.LoadFromGCoordSystemTableRowFormat(arr);
+            cs.LoadFromGCoordSystemTableRowFormat(values);
         }
         /// <summary>
         /// Replaces commas in the text with the list separator of the current culture.
@@ -1299,12 +1296,12 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             string rtnVal = string.Empty;
             System.Text.StringBuilder strBuild = new System.Text.StringBuilder();
             // The buffer size of 99 characters limits how long a separator can be read.
-            int goptions = 0x0000000C; // LOCALE_SLIST, the list item separator
-            int gcis = 99;
+            int lcType = 0x0000000C; // LOCALE_SLIST, the list item separator
+            int bufferSize = 99;
 
             // The separator comes from the current thread's culture, not the user default locale,
             // so a culture change on the thread changes the result.
-            GetLocaleInfo(System.Threading.Thread.CurrentThread.CurrentCulture.LCID, goptions, strBuild, gcis);
+            GetLocaleInfo(System.Threading.Thread.CurrentThread.CurrentCulture.LCID, lcType, strBuild, bufferSize);
             rtnVal = strBuild.ToString();
             return rtnVal;
         }

@@ -362,9 +362,9 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.ViewModel
                 faView.ShowDialog();
 
                 if (faViewModel.Canceled)
-                    retVal = 2; // Canceled
+                    retVal = (int)Common.GMVB6DialogResultConstants.vbCancel; // Canceled
                 else
-                    retVal = 1; // OK
+                    retVal = (int)Common.GMVB6DialogResultConstants.vbOK; // OK
             }
             catch (Exception exc)
             {
