@@ -315,8 +315,7 @@ namespace Pelrenor.PelvoLio.BaseClasses
         {
             if(_disposed)
             {
-                string error = GetType().ToString();
-                throw new ObjectDisposedException(error);
+                throw new ObjectDisposedException(GetType().ToString());
             }
         }
 

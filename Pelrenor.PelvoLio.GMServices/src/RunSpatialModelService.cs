@@ -494,8 +494,7 @@ namespace Pelrenor.PelvoLio.GMServices
             if (inputParameters != null && inputParameters.Count > 0)
             {
                 // Check if all input parameters have values
-                bool result = inputParameters.Any(y => string.IsNullOrEmpty(y.Value.ToString()));
-                if (result)
+                if (inputParameters.Any(y => string.IsNullOrEmpty(y.Value.ToString())))
                 {
                     throw new Exception(Properties.Resources.INVALID_INPUT_PARAMETERS);
                 }
@@ -528,7 +527,7 @@ namespace Pelrenor.PelvoLio.GMServices
                 }
             }
 
-            List<ModelResult> result1 = null;
+            List<ModelResult> modelResults = null;
             Dictionary<string, string> inputDetails = null;
             List<string> outPutDetails = null;
 
@@ -557,10 +556,10 @@ namespace Pelrenor.PelvoLio.GMServices
                     throw new RSMException(Properties.Resources.INVALID_INPUT_PARAMETERS);
                 }
                                 
-                foreach (var temp in this.lstInputInfoW)
+                foreach (var inputParameterInfo in this.lstInputInfoW)
                 {
                     // Cast the list of input parameters received from application
-                    InputParameter inputInfo = inputParameters.Where(item => item.Name == temp.ParameterName)
+                    InputParameter inputInfo = inputParameters.Where(item => item.Name == inputParameterInfo.ParameterName)
                         .FirstOrDefault();
 
                     if (inputInfo == null)
@@ -595,20 +594,20 @@ namespace Pelrenor.PelvoLio.GMServices
                     // Check if input parameter is a recordset (Polygon layer / Point layer)
                     if (inputInfo.SupportedInputTypes.Contains(SpatialModelerType.Features))
                     {
-                        this.CreateIFCFile(tempIFCfiles,inputDetails, temp, inputInfo, supportedInputTypesCollection);
+                        this.CreateIFCFile(tempIFCfiles,inputDetails, inputParameterInfo, inputInfo, supportedInputTypesCollection);
                     }
                     else if(inputInfo.SupportedInputTypes.Contains(SpatialModelerType.File) && inputInfo.OperatorName == "Features Input")
                     {
-                        this.CreateIFCFile(tempIFCfiles, inputDetails, temp, inputInfo, supportedInputTypesCollection);
+                        this.CreateIFCFile(tempIFCfiles, inputDetails, inputParameterInfo, inputInfo, supportedInputTypesCollection);
                     }
                     else
                     {
-                        temp.Value = inputInfo.Value.ToString();
-                        if (!string.IsNullOrWhiteSpace(temp.Value))
+                        inputParameterInfo.Value = inputInfo.Value.ToString();
+                        if (!string.IsNullOrWhiteSpace(inputParameterInfo.Value))
                         {
                             // The stored form is "value:;types", for example "10:;3::5". A
                             // duplicate parameter name in lstInputInfoW makes Add throw.
-                            inputDetails.Add(inputInfo.Name, temp.Value + ":;" + supportedInputTypesCollection);
+                            inputDetails.Add(inputInfo.Name, inputParameterInfo.Value + ":;" + supportedInputTypesCollection);
                         }
                     }
                 }
@@ -626,7 +625,7 @@ namespace Pelrenor.PelvoLio.GMServices
                 }
 
                 this.UpdateStatus(Properties.Resources.RUNNING_MODEL);
-                // Inputs are handed to the wrapper through the temp objects in lstInputInfoW,
+                // Inputs are handed to the wrapper through the objects in lstInputInfoW,
                 // which are changed above. They must be set before this call.
                 var operationStatus = this.modelWrapper.RunModel();
 
@@ -659,7 +658,7 @@ namespace Pelrenor.PelvoLio.GMServices
                         return null;
                     }
 
-                    result1 = new List<ModelResult>(result.Count);
+                    modelResults = new List<ModelResult>(result.Count);
                     QueryFolder outputQueryFolder = null;
 
                     // Check if we need to overwrite a query folder in PDB
@@ -843,12 +842,12 @@ namespace Pelrenor.PelvoLio.GMServices
                                         }
                                     }
 
-                                    bool flag = false;
-                                    foreach (var temp in outputParameters)
+                                    bool isListedOutput = false;
+                                    foreach (var outputParameter in outputParameters)
                                     {
-                                        if (item.ParameterName == temp.Name)
+                                        if (item.ParameterName == outputParameter.Name)
                                         {
-                                            flag = true;
+                                            isListedOutput = true;
                                             break;
                                         }
                                     }
@@ -856,7 +855,7 @@ namespace Pelrenor.PelvoLio.GMServices
                                     // The output must still exist in the caller's list; otherwise
                                     // the model definition is taken to have changed and the run
                                     // stops.
-                                    if (!flag)
+                                    if (!isListedOutput)
                                     {
                                         throw new ApplicationException(Properties.Resources.GMExplorer_E_ModelDefnChange);
                                     }
@@ -1063,7 +1062,7 @@ namespace Pelrenor.PelvoLio.GMServices
                             }
                             modelResult.Value = ifcRecordSet;
                         }
-                        result1.Add(modelResult);
+                        modelResults.Add(modelResult);
                     }
 
                     this.UpdateStatus(Properties.Resources.OUTPUT_COMPLETE);
@@ -1102,7 +1101,7 @@ namespace Pelrenor.PelvoLio.GMServices
                 File.WriteAllLines(@GetCacheFileLocation() + Path.DirectorySeparatorChar + "TempIFCFileToBeDeleted" + Process.GetCurrentProcess().Id + ".txt", tempIFCfiles);
             }
 
-            return result1;
+            return modelResults;
         }
 
         /// <summary>
@@ -1110,14 +1109,14 @@ namespace Pelrenor.PelvoLio.GMServices
         /// </summary>
         /// <param name="tempIFCfiles">temporary ifc bent caches list</param>
         /// <param name="inputDetails">input details necessary to create a model result for every run</param>
-        /// <param name="temp">Input parameter information</param>
+        /// <param name="inputParameterInfo">Input parameter information</param>
         /// <param name="inputInfo">Input Parameter</param>
         /// <param name="supportedInputTypesCollection">supported Input Types have been delimited with "::" to string format</param>
-        private void CreateIFCFile(List<string> tempIFCfiles,Dictionary<string, string> inputDetails, InputParameterInfo temp, InputParameter inputInfo, string supportedInputTypesCollection)
+        private void CreateIFCFile(List<string> tempIFCfiles,Dictionary<string, string> inputDetails, InputParameterInfo inputParameterInfo, InputParameter inputInfo, string supportedInputTypesCollection)
         {
 
             ////Create a temporary file to store the IFC files in ../Cache folder and log the information
-            string fileName = string.Format("{0}{1}.{2}-{3}.ifc", this.GetCacheFileLocation(), temp.OperatorName, inputInfo.Name, System.Guid.NewGuid().ToString());
+            string fileName = string.Format("{0}{1}.{2}-{3}.ifc", this.GetCacheFileLocation(), inputParameterInfo.OperatorName, inputInfo.Name, System.Guid.NewGuid().ToString());
             // Create a IFCPublisher object
             IFCPublisher.IFCPublisher ifcPublisher = new IFCPublisher.IFCPublisher();
             // Publish the IFC file
@@ -1125,7 +1124,7 @@ namespace Pelrenor.PelvoLio.GMServices
             //Add the Ifcfile name to the temp Ifc file collection
             tempIFCfiles.Add(fileName);
             // Update the input parameter value
-            temp.Value = fileName;
+            inputParameterInfo.Value = fileName;
 
             GRecordset inputGrecordset = inputInfo.Value as GRecordset;
             if (inputGrecordset != null)

@@ -472,22 +472,22 @@ namespace Pelrenor.PelvoLio.GMServices
             // a null bitmap is converted, the node gets an empty image.
             switch (GEOMTYPE)
             {
-                case 10: //Point
+                case GConstants.gdbPoint: //Point
                     oBMPImage = Resources.ConnPnt;
                     break;
-                case 1: //Line
+                case GConstants.gdbLinear: //Line
                     oBMPImage = Resources.ConnLine;
                     break;
-                case 2: //Area
+                case GConstants.gdbAreal: //Area
                     oBMPImage = Resources.ConnArea;
                     break;
-                case 3: //Any Spatial
+                case GConstants.gdbAnySpatial: //Any Spatial
                     oBMPImage = Resources.ConnASpa;
                     break;
-                case 4: //Coverage
+                case GConstants.gdbCoverage: //Coverage
                     oBMPImage = Resources.ConnCov;
                     break;
-                case 33: //Text
+                case GConstants.gdbGraphic: //Text
                     oBMPImage = Resources.ConnGTxt;
                     break;
                 case -1: //NonGraphics
@@ -609,25 +609,25 @@ namespace Pelrenor.PelvoLio.GMServices
             // which passes a mask of 255 but fails a mask of 3.
             switch (GEOMTYPE)
             {
-                case 10: //Point
+                case GConstants.gdbPoint: //Point
                     RET_VALUE = 1;
                     break;
-                case 1: //Line
+                case GConstants.gdbLinear: //Line
                     RET_VALUE = 2;
                     break;
-                case 2: //Area
+                case GConstants.gdbAreal: //Area
                     RET_VALUE = 4;
                     break;
-                case 3: //Any Spatial
+                case GConstants.gdbAnySpatial: //Any Spatial
                     RET_VALUE = 8;
                     break;
-                case 4: //Coverage
+                case GConstants.gdbCoverage: //Coverage
                     RET_VALUE = 16;
                     break;
-                case 5:
+                case GConstants.gdbGraphicsText:
                     RET_VALUE = 32;
                     break;
-                case 33: //Text
+                case GConstants.gdbGraphic: //Text
                     RET_VALUE = 128;
                     break;
                 default:
@@ -717,8 +717,8 @@ namespace Pelrenor.PelvoLio.GMServices
 
                 if (oRootQfolder != null)
                 {
-                    Node r = null;
-                    this.CreateCategorySubTree(ref r, ref oCategoriesNode,
+                    Node oTreeview = null;
+                    this.CreateCategorySubTree(ref oTreeview, ref oCategoriesNode,
                         ref oRootQfolder);
                 }
              }
@@ -925,7 +925,7 @@ namespace Pelrenor.PelvoLio.GMServices
                                                 // the QueryClosed icon.
                                                 if (objNotification != null && objNotification.Status == NotificationConstants.gmnStatusRecordsetOpen)
                                                 {
-                                                    GFields field = objQuery.Recordset.GFields;
+                                                    GFields fields = objQuery.Recordset.GFields;
                                                     bIsGeomFC = true;
                                                 }
                                             }
@@ -943,7 +943,7 @@ namespace Pelrenor.PelvoLio.GMServices
 
 
 
-                                                    object oPrimaryGeomStringValue = ((ExtendedPropertySet)(object)objRecordset.GetExtension("ExtendedPropertySet")).GetValue("PrimaryGeometryFieldName");
+                                                    object oPrimaryGeomStringValue = ((ExtendedPropertySet)objRecordset.GetExtension("ExtendedPropertySet")).GetValue("PrimaryGeometryFieldName");
                                                     GField primaryGeometryField = null;
                                                     if (oPrimaryGeomStringValue != null)
                                                     {

@@ -188,14 +188,13 @@ namespace Pelrenor.PelvoLio.GMUtilities
         public static void SetThePositionalToleranceFromMapviewCoordSys(GMMapView mapviewDispatch)
         {
             CoordSystem currentMapviewCoordsys = default(CoordSystem);
-            // A null mapview, a CoordSystemsMgr of another type or any COM failure is ignored, and
-            // then nothing is set.
+            // A null mapview or any COM failure is ignored, and then nothing is set.
             try
             {
-                currentMapviewCoordsys = (mapviewDispatch.CoordSystemsMgr as CoordSystemsMgr).CoordSystem;
+                currentMapviewCoordsys = mapviewDispatch.CoordSystemsMgr.CoordSystem;
                 // The tolerance is 0.0001 divided by the scale. A scale of 1000 gives 0.0000001,
                 // and a scale of 0 gives positive infinity rather than an exception.
-                new GeoMathService().PositionalTolerance = 0.0001 / ((currentMapviewCoordsys as CoordSystem).StorageToProjectionScale);
+                new GeoMathService().PositionalTolerance = 0.0001 / currentMapviewCoordsys.StorageToProjectionScale;
             }
             catch
             { }

@@ -259,15 +259,15 @@ namespace Pelrenor.PelvoLio.GMUtilities
                                     first = false;
                                 }
 
-                                bool bCondition0 = distanceOut < minDist;
-                                bool bCondition1 = snapTypeRet != 0;
-                                bool bCondition2 = snapTypeOut == 0;
+                                bool bIsNearer = distanceOut < minDist;
+                                bool bHasSnapType = snapTypeRet != 0;
+                                bool bBestIsPlain = snapTypeOut == 0;
                                 // Once any vector candidate has a non-zero snap type, a type-0 hit
                                 // never replaces it, however close. A non-zero type wins over a
                                 // type-0 current best regardless of distance. Otherwise a
                                 // candidate must be strictly nearer and either carry a non-zero
                                 // type or replace a type-0 best.
-                                if ((bCondition1 && bCondition2) || (bCondition0 && (bCondition1 || bCondition2)))
+                                if ((bHasSnapType && bBestIsPlain) || (bIsNearer && (bHasSnapType || bBestIsPlain)))
                                 {
                                     minDist = distanceOut;
                                     snapTypeOut = snapTypeRet;
@@ -380,8 +380,7 @@ namespace Pelrenor.PelvoLio.GMUtilities
             {
                 // The precision-coordinate control is looked up by its registered name among the
                 // dockable controls. When it is absent, nothing is displayed.
-                gmPrecisionCoordinate = ((((DGMApplication)GMApp).DockableControls as DockableControls).Item("GMControl.GMPrecisionCoordinate")
-                as DockableControl).ControlObject as GMPrecisionCoordinate;
+                gmPrecisionCoordinate = ((DGMApplication)GMApp).DockableControls.Item("GMControl.GMPrecisionCoordinate").ControlObject as GMPrecisionCoordinate;
 
                 if (gmPrecisionCoordinate != null)
                 {
@@ -390,7 +389,6 @@ namespace Pelrenor.PelvoLio.GMUtilities
                     // click always sets the anchor point, whether or not the readout is updated.
                     if (MouseEventsType.pccMouseMove == MoveOrClickValue)
                     {
-                        bool coordType = _Preferences.CoordinatesUpdateOnMouseMove;
                         if (_Preferences.CoordinatesUpdateOnMouseMove)
                         {
                             x = SnapPoint.X;
@@ -404,10 +402,10 @@ namespace Pelrenor.PelvoLio.GMUtilities
 
                         if (_Preferences.CoordinatesUpdateOnClick)
                         {
-                            z = SnapPoint.X;
+                            x = SnapPoint.X;
                             y = SnapPoint.Y;
-                            x = SnapPoint.Z;
-                            gmPrecisionCoordinate.DisplayWorldPoint(ref z, ref y, ref x);
+                            z = SnapPoint.Z;
+                            gmPrecisionCoordinate.DisplayWorldPoint(ref x, ref y, ref z);
                         }
                         // The anchor is set from the snap point's X, Y, Z in order.
                         x = SnapPoint.X;

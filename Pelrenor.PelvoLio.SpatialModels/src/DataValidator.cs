@@ -71,15 +71,15 @@ namespace Pelrenor.PelvoLio.SpatialModels
 					//YYYYMMDDTHHmmss "20090625T194329"
 					if (!sVal.Contains('T') || sVal.Length != 15)
 						return false;
-					string[] temp = sVal.Split('T');
-					if (temp.Length != 2 || temp[0].Length != 8 || temp[1].Length != 6)
+					string[] dateAndTime = sVal.Split('T');
+					if (dateAndTime.Length != 2 || dateAndTime[0].Length != 8 || dateAndTime[1].Length != 6)
 						return false;
 					try
 					{
 						// Out-of-range parts such as month 13 or hour 25 make DateTime throw and
 						// yield false.
-						DateTime d = new DateTime(System.Int32.Parse(temp[0].Substring(0, 4)), System.Int32.Parse(temp[0].Substring(4, 2)), System.Int32.Parse(temp[0].Substring(6, 2)),
-							System.Int32.Parse(temp[1].Substring(0, 2)), System.Int32.Parse(temp[1].Substring(2, 2)), System.Int32.Parse(temp[1].Substring(4, 2)));
+						DateTime d = new DateTime(System.Int32.Parse(dateAndTime[0].Substring(0, 4)), System.Int32.Parse(dateAndTime[0].Substring(4, 2)), System.Int32.Parse(dateAndTime[0].Substring(6, 2)),
+							System.Int32.Parse(dateAndTime[1].Substring(0, 2)), System.Int32.Parse(dateAndTime[1].Substring(2, 2)), System.Int32.Parse(dateAndTime[1].Substring(4, 2)));
 						return d.Year >= 1400 && d.Year <= 9999;
 					}
 					catch
@@ -95,27 +95,27 @@ namespace Pelrenor.PelvoLio.SpatialModels
 					System.Double dVal;
 					// Parsed with the current culture but written to result with invariant culture
 					// and two decimals, e.g. 1234.5 becomes "1234.50".
-					bool ret = System.Double.TryParse(sVal, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out dVal) &&
+					bool isValidDouble = System.Double.TryParse(sVal, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out dVal) &&
 							 System.Double.MinValue <= dVal && System.Double.MaxValue >= dVal;
-					if (ret)
+					if (isValidDouble)
 						result = dVal.ToString("f", System.Globalization.CultureInfo.InvariantCulture);
-					return ret;
+					return isValidDouble;
 				case SpatialModelerType.Int:
 					System.Int32 iVal;
 					// NumberStyles.Number allows thousands separators, so 1,000 is valid and gives
 					// result "1000" in an en-US culture.
-					bool ret2 = System.Int32.TryParse(sVal, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out iVal) &&
+					bool isValidInt = System.Int32.TryParse(sVal, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out iVal) &&
 					   System.Int32.MinValue <= iVal && System.Int32.MaxValue >= iVal;
-					if (ret2)
+					if (isValidInt)
 						result = iVal.ToString(System.Globalization.CultureInfo.InvariantCulture);
-					return ret2;
+					return isValidInt;
 				case SpatialModelerType.Unsigned:
 					System.UInt32 uiVal;
-					bool ret3 = System.UInt32.TryParse(sVal, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out uiVal) &&
+					bool isValidUnsigned = System.UInt32.TryParse(sVal, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out uiVal) &&
 					   System.UInt32.MinValue <= uiVal && System.UInt32.MaxValue >= uiVal;
-					if (ret3)
+					if (isValidUnsigned)
 						result = uiVal.ToString(System.Globalization.CultureInfo.InvariantCulture);
-					return ret3;
+					return isValidUnsigned;
 				// String, Other and any other type accept every value.
 				default: return true;
 			}

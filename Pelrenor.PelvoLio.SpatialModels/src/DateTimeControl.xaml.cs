@@ -66,11 +66,11 @@ namespace Pelrenor.PelvoLio.SpatialModels
       DateTimeControl dateTimeControl = (d as DateTimeControl);
       try
       {
-        string errorMessage = null;
+        string validatedValue = null;
         string dateString = e.NewValue as string;
         // Only a non-blank string the validator accepts for DateTime is parsed; any other value
         // leaves the picker as it was.
-        if (!string.IsNullOrWhiteSpace(dateString) && DataValidator.IsValidValue(SpatialModelerType.DateTime, dateString, out errorMessage))
+        if (!string.IsNullOrWhiteSpace(dateString) && DataValidator.IsValidValue(SpatialModelerType.DateTime, dateString, out validatedValue))
         {
           // The string is expected as yyyyMMddTHHmmss, the same form OnDateTimeValueChanged
           // writes; for example "20240315T134502" splits into "20240315" and "134502", giving

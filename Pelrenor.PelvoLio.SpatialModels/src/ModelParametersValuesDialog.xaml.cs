@@ -236,7 +236,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
             if (inputParameter.SupportedInputTypes.Contains(SpatialModelerType.Features) || inputParameter.OperatorName == "Features Input")
             {
                 object recordset = null;
-                Pelrenor.PelvoLio.PDBPipe.QueryFolder queryFolder = vm.GeoApp != null ? (vm.GeoApp.Document as Pelrenor.PelvoLio.GeoMedia.Document).QueryFolder as Pelrenor.PelvoLio.PDBPipe.QueryFolder : null;
+                Pelrenor.PelvoLio.PDBPipe.QueryFolder queryFolder = vm.GeoApp != null ? (vm.GeoApp.Document as Pelrenor.PelvoLio.GeoMedia.Document).QueryFolder : null;
                 if (queryFolder != null && !string.IsNullOrWhiteSpace(paramVM.PortValue))
                     recordset = FindQueryRecordset(queryFolder, paramVM.PortValue.Trim());
 

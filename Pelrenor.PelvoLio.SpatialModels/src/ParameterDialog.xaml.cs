@@ -56,7 +56,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
         {
           // Passing 1 asks the helper library to swallow the next help message, so the F1 press
           // that opened help is not handled a second time.
-          long ConsumeMsg = ConsumeF1Event(1);
+          ConsumeF1Event(1);
           // Topic identifier passed to HtmlHelp for this dialog; RunSpatialModelCommand uses its
           // own value.
           uint helpContextId = 733829;
@@ -64,14 +64,14 @@ namespace Pelrenor.PelvoLio.SpatialModels
           int nSize = 1000;
           StringBuilder fileName = new StringBuilder(nSize);
 
-          string file = Application.HelpFileName;
-          string sub = Application.Name;
-          string comp1 = Application.Name;
-          string comp2 = "Help";
+          string helpFileName = Application.HelpFileName;
+          string productName = Application.Name;
+          string productSubKey = Application.Name;
+          string componentName = "Help";
 
           // The helper writes the localized help file path into fileName, whose capacity is 1000
           // characters.
-          GetLocalizedFilePath(IntPtr.Zero, sub, comp1, comp2, file, fileName, fileName.Capacity + 1, hWnd);
+          GetLocalizedFilePath(IntPtr.Zero, productName, productSubKey, componentName, helpFileName, fileName, fileName.Capacity + 1, hWnd);
           string helpFile = Convert.ToString(fileName);
 
           // HH_HELP_CONTEXT is the HtmlHelp command that opens a topic by its numeric identifier given in

@@ -153,7 +153,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
         public string GetWarehousesFolder()
         {
             string strlocation = string.Empty;
-            object objtemp = null;
+            object objLocation = null;
             //check if already presetspath has been caught
             this.CreatePrefSet();
             
@@ -164,10 +164,10 @@ namespace Pelrenor.PelvoLio.SpatialModels
             {
                 // The final argument 0 is passed through unchanged; a missing or non-string value
                 // yields an empty string.
-                objPrefSet.GetValue("GeoWorkspaceFileLocation", ref objtemp, 0);
-                if (objtemp != null)
+                objPrefSet.GetValue("GeoWorkspaceFileLocation", ref objLocation, 0);
+                if (objLocation != null)
                 {
-                    strlocation = objtemp as string;
+                    strlocation = objLocation as string;
                 }
 
             }
@@ -184,7 +184,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
         public string GetSpatialModelsFolder()
         {
             string strlocation = string.Empty;
-            object objtemp = null;
+            object objLocation = null;
             //check if already presetspath has been caught
             this.CreatePrefSet();
 
@@ -192,10 +192,10 @@ namespace Pelrenor.PelvoLio.SpatialModels
             // saved-which would be warehouse folder
             if (objPrefSet != null)
             {
-                objPrefSet.GetValue("SpatialModelsFileLocation", ref objtemp, 0);
-                if (objtemp != null)
+                objPrefSet.GetValue("SpatialModelsFileLocation", ref objLocation, 0);
+                if (objLocation != null)
                 {
-                    strlocation = objtemp as string;
+                    strlocation = objLocation as string;
                 }
 
             }
@@ -246,7 +246,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
                 {
                     if (gobjDOC.QueryFolder != null && gobjDOC.QueryFolder is QueryFolder)
                     {
-                        QueryFolder pQueryFolder = gobjDOC.QueryFolder as QueryFolder;
+                        QueryFolder pQueryFolder = gobjDOC.QueryFolder;
                         QueryFolder spatialModelsQueryFolder = null;
                         try
                         {
@@ -512,47 +512,47 @@ namespace Pelrenor.PelvoLio.SpatialModels
 
             }
 
-            List<OutputParameter> outputTemp = null;
+            List<OutputParameter> featureOrRasterOutputs = null;
             //create new instnace; set it to empty
             outputParamtersList = new List<OutputParameter>();
 
             if (this.smEngine != null)
             {
                 //get the  output  parameters  from modeler ( Named collection/ other parameters )
-                outputTemp = smEngine.GetOutputParameters().FindAll(x => x.ExpectedOutputTypes.Contains(SpatialModelerType.Features) || (x.ExpectedOutputTypes.Contains(SpatialModelerType.Raster)));
+                featureOrRasterOutputs = smEngine.GetOutputParameters().FindAll(x => x.ExpectedOutputTypes.Contains(SpatialModelerType.Features) || (x.ExpectedOutputTypes.Contains(SpatialModelerType.Raster)));
 
                 // Grouping by DisplayName always yields one group per distinct name, so this count
                 // is positive whenever any output exists and the else branch runs only for an
                 // empty list.
-                var duplicateResults =
-                 from keyword in outputTemp
-                 group keyword by keyword.DisplayName
-                 into keywordGroup
-                 select keywordGroup.ToList();
-                if (duplicateResults.Count() > 0)
+                var outputsByDisplayName =
+                 from output in featureOrRasterOutputs
+                 group output by output.DisplayName
+                 into sameNameGroup
+                 select sameNameGroup.ToList();
+                if (outputsByDisplayName.Count() > 0)
                 {
                     int i = 0;
 
-                    foreach (var res in duplicateResults)
+                    foreach (var sameNameOutputs in outputsByDisplayName)
                     {
                         // The first item in each group keeps its name and later ones get their
                         // position appended; three outputs named "Result" become "Result",
                         // "Result1", "Result2".
                         i = 0;
-                        foreach (var tempParameter in res)
+                        foreach (var outputParameter in sameNameOutputs)
                         {
                             if (i != 0)
-                                tempParameter.DisplayName = tempParameter.DisplayName + i;
+                                outputParameter.DisplayName = outputParameter.DisplayName + i;
 
                             i++;
 
-                            outputParamtersList.Add(tempParameter);
+                            outputParamtersList.Add(outputParameter);
                         }
                     }
                 }
                 else
                 {
-                    outputParamtersList.AddRange(outputTemp);
+                    outputParamtersList.AddRange(featureOrRasterOutputs);
                 }
 
             }
@@ -574,7 +574,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
             // gobjDOC must be set; a null document throws here.
             if (gobjDOC.Connections != null && gobjDOC.Connections is Connections)
             {
-                Connections connections = gobjDOC.Connections as Connections;
+                Connections connections = gobjDOC.Connections;
                 if (connections.Count > 0)
                 {
                     var items = connections.OfType<Connection>();
@@ -637,7 +637,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
 
             }
 
-            QueryFolder queryFolder = gobjDOC.QueryFolder as QueryFolder;
+            QueryFolder queryFolder = gobjDOC.QueryFolder;
             bool isUniqueNameFound = false;
             int i = 1;
             var name = displayname;
@@ -694,14 +694,14 @@ namespace Pelrenor.PelvoLio.SpatialModels
             {
                 if (gobjDOC.QueryFolder != null && gobjDOC.QueryFolder is QueryFolder)
                 {
-                    QueryFolder pQueryFolder = gobjDOC.QueryFolder as QueryFolder;
+                    QueryFolder pQueryFolder = gobjDOC.QueryFolder;
 
                     if (pQueryFolder.QuerySubFolders[SPATIALMODELQUERYFOLDERNAME] != null)
                     {
                         // The SpatialModels subfolder and the named folder must exist; the indexer
                         // or the property assignments throw otherwise, since there is no catch
                         // here.
-                        QueryFolder queryFolder = pQueryFolder.QuerySubFolders[SPATIALMODELQUERYFOLDERNAME].QuerySubFolders[queryFolderName] as QueryFolder;
+                        QueryFolder queryFolder = pQueryFolder.QuerySubFolders[SPATIALMODELQUERYFOLDERNAME].QuerySubFolders[queryFolderName];
                         queryFolder.PropertySet[SPATIALMODELFILENAME].Value = this.ModelFilePath;
                         queryFolder.Name = this.SpatialModelName;
                         queryFolder.Description = this.SpatialModelDescription;
@@ -721,7 +721,7 @@ namespace Pelrenor.PelvoLio.SpatialModels
             }
 
             //if already exists return false.
-            QueryFolder pQueryFolder = gobjDOC.QueryFolder as QueryFolder;
+            QueryFolder pQueryFolder = gobjDOC.QueryFolder;
             try
             {
                 if (pQueryFolder.QuerySubFolders[SPATIALMODELQUERYFOLDERNAME] != null)
