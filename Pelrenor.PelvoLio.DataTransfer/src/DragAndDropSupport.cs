@@ -122,7 +122,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
             invalidFiles.Clear();
             Pelrenor.PelvoLio.GeoMedia.Application gmApp = gmAppObj as Pelrenor.PelvoLio.GeoMedia.Application;
             Pelrenor.PelvoLio.GeoMedia.Document gmDoc = (gmApp.Document as Pelrenor.PelvoLio.GeoMedia.Document);
-            Connections conns = gmDoc.Connections as Connections;
+            Connections conns = gmDoc.Connections;
 
             // A single workspace file is opened in place of a drop. Any other single file, or
             // several files, goes through the normal drop handling below.
@@ -141,7 +141,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
 
             GMMapView gmMapView = null;
             int finalCheckIndex = 0;
-            LegendEntries feIndices = null;
+            LegendEntries legendEntries = null;
             bool haveAnyFE = false;
 
             switch (enumTargetTypes)
@@ -175,8 +175,8 @@ namespace Pelrenor.PelvoLio.DataTransfer
                     // view is fitted at the end only if it had none before and has one after.
                     if (enumTargetTypes == TargetTypes.MapView || enumTargetTypes == TargetTypes.LegendView)
                     {
-                        feIndices = gmMapView.Legend.LegendEntries;
-                        foreach (PView.LegendEntry le in feIndices)
+                        legendEntries = gmMapView.Legend.LegendEntries;
+                        foreach (PView.LegendEntry le in legendEntries)
                         {
                             if (le.Status == (int)ODMLStatus_Constant.odmlOpen && le.GeometryCount > 0)
                             {
@@ -337,7 +337,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                         if (!haveAnyFE)
                         {
                             bool haveNewFE = false;
-                            foreach (PView.LegendEntry le in feIndices)
+                            foreach (PView.LegendEntry le in legendEntries)
                             {
                                 if (le.Status == (int)ODMLStatus_Constant.odmlOpen && le.GeometryCount > 0)
                                 {
@@ -467,7 +467,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                 try
                 {
                     PView.LegendEntry basemapLE;
-                    if ((basemapLE = legendEntryService.GetDefaultBaseMapLegendEntry((object)Path.GetFileNameWithoutExtension(filepath), grs, primaryGeomColumn)
+                    if ((basemapLE = legendEntryService.GetDefaultBaseMapLegendEntry(Path.GetFileNameWithoutExtension(filepath), grs, primaryGeomColumn)
                      as PView.LegendEntry) != null)
                     {
                         InsertLegendEntry(basemapLE, legendEntries, iLocation, ref finalCheckIndex, filepath);
@@ -488,7 +488,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                         if (field.Name != primaryGeomColumn && field.SubType != (int)GeometryTypeConstants.gdbCoverage)
                         {
                             PView.LegendEntry basemapLE = null;
-                            basemapLE = legendEntryService.GetDefaultBaseMapLegendEntry((object)Path.GetFileNameWithoutExtension(filepath), grs, field.Name)
+                            basemapLE = legendEntryService.GetDefaultBaseMapLegendEntry(Path.GetFileNameWithoutExtension(filepath), grs, field.Name)
                                         as PView.LegendEntry;
 
                             // ifcs have a whole bunch of geometries in the designer that can't be legend entry-ed by the service
@@ -966,12 +966,12 @@ namespace Pelrenor.PelvoLio.DataTransfer
             gmExtension.GetFeatures(FEATURE_TYPES, out gFeats);
                     // loop through all the tableclassmembers
                     object[] tableNames = Enumerable.Cast<Object>(gFeats as Array).Select(x => x != null ? x.ToString() : x).ToArray();
-                    LegendEntryService le = new LegendEntryService();
+                    LegendEntryService legendEntryService = new LegendEntryService();
                     LegendEntries legendEntries = gmMapView.Legend.LegendEntries;
                     foreach (String tableName in tableNames)
                     {
                         // create legendentry
-                        PView.LegendEntry pLE = le.GetDefaultFeatureClassLegendEntry(conn.Name, tableName, Type.Missing)
+                        PView.LegendEntry pLE = legendEntryService.GetDefaultFeatureClassLegendEntry(conn.Name, tableName, Type.Missing)
                             as PView.LegendEntry;
                         if (pLE == null)
                         {
@@ -1005,7 +1005,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                                 {
                                 
                                 PView.LegendEntry currLE = null;
-                                currLE = le.GetDefaultFeatureClassLegendEntry(conn.Name, tableName, field.Name)
+                                currLE = legendEntryService.GetDefaultFeatureClassLegendEntry(conn.Name, tableName, field.Name)
                                         as PView.LegendEntry;
                                 if (currLE == null)
                                 {
@@ -1319,14 +1319,14 @@ namespace Pelrenor.PelvoLio.DataTransfer
             // check for same filename as current
             String dirpath = System.IO.Path.GetDirectoryName(filepath);
             String[] csfs = System.IO.Directory.GetFiles(dirpath, "*.csf");
-            String tempFilepath = null;
+            String candidateShortFilename = null;
             String shortFilename = System.IO.Path.GetFileNameWithoutExtension(filepath);
             int i = 0;
             for (i = 0; i < csfs.Length; i++)
             {
-                tempFilepath = System.IO.Path.GetFileNameWithoutExtension(csfs[i]);
+                candidateShortFilename = System.IO.Path.GetFileNameWithoutExtension(csfs[i]);
                 // Names are compared case-sensitively, so "Roads.csf" does not match "roads.shp".
-                if (shortFilename == tempFilepath)
+                if (shortFilename == candidateShortFilename)
                 {
                     // load the CS in, return it
                     CoordSystem csFromInside = new CoordSystemClass();
@@ -1345,8 +1345,8 @@ namespace Pelrenor.PelvoLio.DataTransfer
             String[] prjs = System.IO.Directory.GetFiles(dirpath, "*.prj");
             for (i = 0; i < prjs.Length; i++)
             {
-                tempFilepath = System.IO.Path.GetFileNameWithoutExtension(prjs[i]);
-                if (shortFilename == tempFilepath)
+                candidateShortFilename = System.IO.Path.GetFileNameWithoutExtension(prjs[i]);
+                if (shortFilename == candidateShortFilename)
                 {
                     // load the CS in, return it
                     CoordSystem csFromInside = new CoordSystemClass();
@@ -1365,8 +1365,8 @@ namespace Pelrenor.PelvoLio.DataTransfer
             String[] dgns = System.IO.Directory.GetFiles(dirpath, "*.dgn");
             for (i = 0; i < dgns.Length; i++)
             {
-                tempFilepath = System.IO.Path.GetFileNameWithoutExtension(dgns[i]);
-                if (shortFilename == tempFilepath)
+                candidateShortFilename = System.IO.Path.GetFileNameWithoutExtension(dgns[i]);
+                if (shortFilename == candidateShortFilename)
                 {
                     // load the CS in, return it
                     CoordSystem csFromInside = new CoordSystemClass();
@@ -1425,11 +1425,8 @@ namespace Pelrenor.PelvoLio.DataTransfer
             long index = 0;
             foreach (GField field in outrs.GFields)
             {
-                object val = null;
-                val = dataValues.GetValue(index);
-                field.Value = val;
+                field.Value = dataValues.GetValue(index);
                 index++;
-                val = null;
             }
             outrs.Update();
             outrs.MoveFirst();
@@ -1448,7 +1445,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                 CSSTransformPipe trPipe = currLE.InputRecordset.GetExtension("CSSTransformPipe") as CSSTransformPipe;
                 Query theQ = trPipe.InputRecordset.GetExtension("Name") as Query;
                 bool qIsRaster = false;
-                foreach (PDBPipe.GMProperty p in (theQ.PropertySet as PDBPipe.GMProperties))
+                foreach (PDBPipe.GMProperty p in theQ.PropertySet)
                 {
                     if (p.Name == "Raster")
                     {
@@ -1460,9 +1457,9 @@ namespace Pelrenor.PelvoLio.DataTransfer
                 // if legend entry is raster QF, only do this for new qrs in the qrs list => prevents dupes
                 if (qIsRaster)
                 {
-                    foreach (GRecordset minrs in qrsList)
+                    foreach (GRecordset rasterRecordset in qrsList)
                     {
-                        if (AreObjectsEqual(trPipe.InputRecordset, minrs))
+                        if (AreObjectsEqual(trPipe.InputRecordset, rasterRecordset))
                         {
                             // rasterDropIndex tracks the position in rasterDrops so the matching item
                             // can be removed. The loop breaks at once because the list has just
@@ -1470,7 +1467,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                             int rasterDropIndex = 0;
                             foreach (RasterDrop rd in rasterDrops)
                             {
-                                if (AreObjectsEqual(minrs, rd.SpatialFilterPipe.OutputRecordset))
+                                if (AreObjectsEqual(rasterRecordset, rd.SpatialFilterPipe.OutputRecordset))
                                 {
                                     // check to see if the dupe was already made from a rasterdrop
                                     rasterDrops.RemoveAt(rasterDropIndex);
@@ -1479,7 +1476,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                                         // The membership change is broadcast so views redraw the
                                         // raster. A recordset without the notification extension
                                         // is ignored.
-                                        dynamic notification = minrs.GetExtension("Notification");
+                                        dynamic notification = rasterRecordset.GetExtension("Notification");
                                         notification.BroadcastMembershipChange();
                                     }
                                     catch (Exception ex)
@@ -1493,7 +1490,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                 }
             }
 
-            LegendEntryService le = new LegendEntryService();
+            LegendEntryService legendEntryService = new LegendEntryService();
             LegendEntries entries = gmLegend.LegendEntries;
             for(int i = 0; i <rasterDrops.Count; i++)
             {
@@ -1505,7 +1502,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                     String queryName = AddRasterToQueryFolder(gmDoc, rasterDrops[i]);
 
                     // Raster queries always put their geometry in the "Geometry" field.
-                    pLE = le.GetDefaultBaseMapLegendEntry(queryName, (rasterDrops[i].SpatialFilterPipe.OutputRecordset as GRecordset), "Geometry")
+                    pLE = legendEntryService.GetDefaultBaseMapLegendEntry(queryName, (rasterDrops[i].SpatialFilterPipe.OutputRecordset as GRecordset), "Geometry")
                     as PView.LegendEntry;
 
                     InsertLegendEntry(pLE, entries, iLocation, ref finalCheckIndex, queryName);
@@ -1531,7 +1528,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
         {
             foreach (Query currQ in GetAttachedDataQF(gmDoc).Queries)
             {
-                foreach (PDBPipe.GMProperty p in (currQ.PropertySet as PDBPipe.GMProperties))
+                foreach (PDBPipe.GMProperty p in currQ.PropertySet)
                 {
                     if (p.Name == "Raster")
                     {
@@ -1571,7 +1568,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
                             }
 
                             CoordSystem cs = new CoordSystemClass();
-                            cs.LoadFromGCoordSystemTableRowFormat((Array)csValues);
+                            cs.LoadFromGCoordSystemTableRowFormat(csValues);
 
                             RasterDrop tempRaster = new RasterDrop
                             {
@@ -1597,7 +1594,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
             Query theQ = (raster.SpatialFilterPipe.OutputRecordset as GRecordset).GetExtension("Name") as Query;
 
             PDBPipe.GMProperty prop = new PDBPipe.GMPropertyClass();
-            PDBPipe.GMProperties qProps = theQ.PropertySet as PDBPipe.GMProperties;
+            PDBPipe.GMProperties qProps = theQ.PropertySet;
             bool qIsRaster = false;
             foreach (PDBPipe.GMProperty p in qProps)
             {
@@ -1623,7 +1620,7 @@ namespace Pelrenor.PelvoLio.DataTransfer
         // function for getting the AttachedData query folder in a Document
         private QueryFolder GetAttachedDataQF(Document gmDoc)
         {
-            QueryFolder queryFolders = gmDoc.QueryFolder as QueryFolder;
+            QueryFolder queryFolders = gmDoc.QueryFolder;
             QueryFolder attachedData = new QueryFolderClass();
             bool foundAD = false;
             foreach (QueryFolder qf in queryFolders.QuerySubFolders)
@@ -1669,246 +1666,246 @@ namespace Pelrenor.PelvoLio.DataTransfer
         private CCOLDesc[] MakeCCOLDescs()
         {
             CCOLDesc[] csDescs = new CCOLDesc[COLUMN_CS_COUNT + 1];
-            CCOLDesc csDesc = new CCOLDesc("CSGUID", (int)DataTypeConstants.gdbGuid, 0, 0);
+            CCOLDesc csDesc = new CCOLDesc("CSGUID", (int)DataTypeConstants.gdbGuid, 0, COLUNDEF);
             csDescs[1] = csDesc;
-            csDesc = new CCOLDesc("CSGUIDTYPE", (int)DataTypeConstants.gdbLong, 0, 1);
+            csDesc = new CCOLDesc("CSGUIDTYPE", (int)DataTypeConstants.gdbLong, 0, COLNULL);
             csDescs[2] = csDesc;
-            csDesc = new CCOLDesc("Name", (int)DataTypeConstants.gdbText, 100, 1);
+            csDesc = new CCOLDesc("Name", (int)DataTypeConstants.gdbText, 100, COLNULL);
             csDescs[3] = csDesc;
-            csDesc = new CCOLDesc("Description", (int)DataTypeConstants.gdbText, 255, 1);
+            csDesc = new CCOLDesc("Description", (int)DataTypeConstants.gdbText, 255, COLNULL);
             csDescs[4] = csDesc;
-            csDesc = new CCOLDesc("BaseStorageType", (int)DataTypeConstants.gdbByte, 0, 2);
+            csDesc = new CCOLDesc("BaseStorageType", (int)DataTypeConstants.gdbByte, 0, COLNOTNULL);
             csDescs[5] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix1", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix1", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[6] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix2", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix2", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[7] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix3", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix3", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[8] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix4", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix4", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[9] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix5", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix5", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[10] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix6", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix6", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[11] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix7", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix7", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[12] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix8", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix8", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[13] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix9", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix9", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[14] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix10", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix10", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[15] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix11", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix11", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[16] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix12", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix12", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[17] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix13", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix13", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[18] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix14", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix14", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[19] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix15", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix15", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[20] = csDesc;
-            csDesc = new CCOLDesc("Stor2CompMatrix16", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("Stor2CompMatrix16", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[21] = csDesc;
-            csDesc = new CCOLDesc("HeightStorageType", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("HeightStorageType", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[22] = csDesc;
-            csDesc = new CCOLDesc("LonNormStorageOpt", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("LonNormStorageOpt", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[23] = csDesc;
-            csDesc = new CCOLDesc("GeodeticDatum", (int)DataTypeConstants.gdbInteger, 0, 1);
+            csDesc = new CCOLDesc("GeodeticDatum", (int)DataTypeConstants.gdbInteger, 0, COLNULL);
             csDescs[24] = csDesc;
-            csDesc = new CCOLDesc("Ellipsoid", (int)DataTypeConstants.gdbInteger, 0, 1);
+            csDesc = new CCOLDesc("Ellipsoid", (int)DataTypeConstants.gdbInteger, 0, COLNULL);
             csDescs[25] = csDesc;
-            csDesc = new CCOLDesc("EquatorialRadius", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("EquatorialRadius", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[26] = csDesc;
-            csDesc = new CCOLDesc("InverseFlattening", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("InverseFlattening", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[27] = csDesc;
-            csDesc = new CCOLDesc("ProjAlgorithm", (int)DataTypeConstants.gdbInteger, 0, 1);
+            csDesc = new CCOLDesc("ProjAlgorithm", (int)DataTypeConstants.gdbInteger, 0, COLNULL);
             csDescs[28] = csDesc;
-            csDesc = new CCOLDesc("AzimuthAngle", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("AzimuthAngle", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[29] = csDesc;
-            csDesc = new CCOLDesc("FalseX", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("FalseX", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[30] = csDesc;
-            csDesc = new CCOLDesc("FalseY", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("FalseY", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[31] = csDesc;
-            csDesc = new CCOLDesc("Hemisphere", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("Hemisphere", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[32] = csDesc;
-            csDesc = new CCOLDesc("LatOfOrigin", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LatOfOrigin", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[33] = csDesc;
-            csDesc = new CCOLDesc("LatOfTrueScale", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LatOfTrueScale", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[34] = csDesc;
-            csDesc = new CCOLDesc("LonOfOrigin", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LonOfOrigin", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[35] = csDesc;
-            csDesc = new CCOLDesc("RadOfStandCircle", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("RadOfStandCircle", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[36] = csDesc;
-            csDesc = new CCOLDesc("ScaleReductFact", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ScaleReductFact", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[37] = csDesc;
-            csDesc = new CCOLDesc("StandPar1", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("StandPar1", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[38] = csDesc;
-            csDesc = new CCOLDesc("StandPar2", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("StandPar2", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[39] = csDesc;
-            csDesc = new CCOLDesc("Zone", (int)DataTypeConstants.gdbInteger, 0, 1);
+            csDesc = new CCOLDesc("Zone", (int)DataTypeConstants.gdbInteger, 0, COLNULL);
             csDescs[40] = csDesc;
-            csDesc = new CCOLDesc("PathNumber", (int)DataTypeConstants.gdbInteger, 0, 1);
+            csDesc = new CCOLDesc("PathNumber", (int)DataTypeConstants.gdbInteger, 0, COLNULL);
             csDescs[41] = csDesc;
-            csDesc = new CCOLDesc("RowNumber", (int)DataTypeConstants.gdbInteger, 0, 1);
+            csDesc = new CCOLDesc("RowNumber", (int)DataTypeConstants.gdbInteger, 0, COLNULL);
             csDescs[42] = csDesc;
-            csDesc = new CCOLDesc("Satellite", (int)DataTypeConstants.gdbInteger, 0, 1);
+            csDesc = new CCOLDesc("Satellite", (int)DataTypeConstants.gdbInteger, 0, COLNULL);
             csDescs[43] = csDesc;
-            csDesc = new CCOLDesc("XAzDefOpt", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("XAzDefOpt", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[44] = csDesc;
-            csDesc = new CCOLDesc("GeomHeightOfOrig", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("GeomHeightOfOrig", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[45] = csDesc;
-            csDesc = new CCOLDesc("GeomHeightOfPoint1", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("GeomHeightOfPoint1", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[46] = csDesc;
-            csDesc = new CCOLDesc("GeomHeightOfPoint2", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("GeomHeightOfPoint2", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[47] = csDesc;
-            csDesc = new CCOLDesc("LatOfPoint1", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LatOfPoint1", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[48] = csDesc;
-            csDesc = new CCOLDesc("LatOfPoint2", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LatOfPoint2", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[49] = csDesc;
-            csDesc = new CCOLDesc("LonOfPoint1", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LonOfPoint1", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[50] = csDesc;
-            csDesc = new CCOLDesc("LonOfPoint2", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LonOfPoint2", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[51] = csDesc;
-            csDesc = new CCOLDesc("ArgumentOfPerigee", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ArgumentOfPerigee", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[52] = csDesc;
-            csDesc = new CCOLDesc("EarthRotPeriod", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("EarthRotPeriod", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[53] = csDesc;
-            csDesc = new CCOLDesc("FourierExpansionDegree", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("FourierExpansionDegree", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[54] = csDesc;
-            csDesc = new CCOLDesc("NodesInSimpsonIntegration", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("NodesInSimpsonIntegration", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[55] = csDesc;
-            csDesc = new CCOLDesc("OrbEarthRotPeriodRatio", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("OrbEarthRotPeriodRatio", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[56] = csDesc;
-            csDesc = new CCOLDesc("OrbEcc", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("OrbEcc", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[57] = csDesc;
-            csDesc = new CCOLDesc("OrbInclination", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("OrbInclination", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[58] = csDesc;
-            csDesc = new CCOLDesc("OrbOff", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("OrbOff", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[59] = csDesc;
-            csDesc = new CCOLDesc("OrbPeriod", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("OrbPeriod", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[60] = csDesc;
-            csDesc = new CCOLDesc("OrbSemimajAxis", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("OrbSemimajAxis", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[61] = csDesc;
-            csDesc = new CCOLDesc("OblMercDefMode", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("OblMercDefMode", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[62] = csDesc;
-            csDesc = new CCOLDesc("LatOfMapCenter", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LatOfMapCenter", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[63] = csDesc;
-            csDesc = new CCOLDesc("OblLamConfConDefMode", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("OblLamConfConDefMode", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[64] = csDesc;
-            csDesc = new CCOLDesc("RotNorthPoleLat", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("RotNorthPoleLat", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[65] = csDesc;
-            csDesc = new CCOLDesc("RotNorthPoleLon", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("RotNorthPoleLon", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[66] = csDesc;
-            csDesc = new CCOLDesc("GaussianLat", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("GaussianLat", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[67] = csDesc;
-            csDesc = new CCOLDesc("SpherMode", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("SpherMode", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[68] = csDesc;
-            csDesc = new CCOLDesc("SpherRadius", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("SpherRadius", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[69] = csDesc;
-            csDesc = new CCOLDesc("LatOfBasisPointA", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LatOfBasisPointA", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[70] = csDesc;
-            csDesc = new CCOLDesc("LatOfBasisPointB", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LatOfBasisPointB", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[71] = csDesc;
-            csDesc = new CCOLDesc("LatOfBasisPointC", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LatOfBasisPointC", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[72] = csDesc;
-            csDesc = new CCOLDesc("LonOfBasisPointA", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LonOfBasisPointA", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[73] = csDesc;
-            csDesc = new CCOLDesc("LonOfBasisPointB", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LonOfBasisPointB", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[74] = csDesc;
-            csDesc = new CCOLDesc("LonOfBasisPointC", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LonOfBasisPointC", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[75] = csDesc;
-            csDesc = new CCOLDesc("ChamTriOriginDefMode", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("ChamTriOriginDefMode", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[76] = csDesc;
-            csDesc = new CCOLDesc("AngOrientationProjPlaneDefMode", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("AngOrientationProjPlaneDefMode", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[77] = csDesc;
-            csDesc = new CCOLDesc("AzOfUpwardTilt", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("AzOfUpwardTilt", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[78] = csDesc;
-            csDesc = new CCOLDesc("FocalLength", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("FocalLength", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[79] = csDesc;
-            csDesc = new CCOLDesc("HeightAboveEllipAtNadir", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("HeightAboveEllipAtNadir", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[80] = csDesc;
-            csDesc = new CCOLDesc("HeightOrigOfLocalHorizSys", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("HeightOrigOfLocalHorizSys", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[81] = csDesc;
-            csDesc = new CCOLDesc("LatOrigOfLocalHorizSys", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LatOrigOfLocalHorizSys", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[82] = csDesc;
-            csDesc = new CCOLDesc("LocationOfProjPlaneDefMode", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("LocationOfProjPlaneDefMode", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[83] = csDesc;
-            csDesc = new CCOLDesc("LonOrigOfLocalHorizSys", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("LonOrigOfLocalHorizSys", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[84] = csDesc;
-            csDesc = new CCOLDesc("PerspCenterGeocX", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("PerspCenterGeocX", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[85] = csDesc;
-            csDesc = new CCOLDesc("PerspCenterGeocY", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("PerspCenterGeocY", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[86] = csDesc;
-            csDesc = new CCOLDesc("PerspCenterGeocZ", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("PerspCenterGeocZ", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[87] = csDesc;
-            csDesc = new CCOLDesc("PerspCenterHeight", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("PerspCenterHeight", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[88] = csDesc;
-            csDesc = new CCOLDesc("PerspCenterLat", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("PerspCenterLat", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[89] = csDesc;
-            csDesc = new CCOLDesc("PerspCenterLon", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("PerspCenterLon", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[90] = csDesc;
-            csDesc = new CCOLDesc("PerspCenterXEast", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("PerspCenterXEast", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[91] = csDesc;
-            csDesc = new CCOLDesc("PerspCenterYNorth", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("PerspCenterYNorth", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[92] = csDesc;
-            csDesc = new CCOLDesc("PerspCenterZUp", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("PerspCenterZUp", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[93] = csDesc;
-            csDesc = new CCOLDesc("RefCoordSysDefMode", (int)DataTypeConstants.gdbByte, 0, 1);
+            csDesc = new CCOLDesc("RefCoordSysDefMode", (int)DataTypeConstants.gdbByte, 0, COLNULL);
             csDescs[94] = csDesc;
-            csDesc = new CCOLDesc("RotAboutXAxis", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("RotAboutXAxis", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[95] = csDesc;
-            csDesc = new CCOLDesc("RotAboutYAxis", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("RotAboutYAxis", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             // Slot 0 is filled only so the array has no null. The loop that reads the descriptors
             // starts at 1.
             csDescs[0] = csDesc;
             csDescs[96] = csDesc;
-            csDesc = new CCOLDesc("RotAboutZAxis", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("RotAboutZAxis", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[97] = csDesc;
-            csDesc = new CCOLDesc("SwingAng", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("SwingAng", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[98] = csDesc;
-            csDesc = new CCOLDesc("TiltAng", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("TiltAng", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[99] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix1", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix1", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[100] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix2", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix2", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[101] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix3", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix3", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[102] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix4", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix4", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[103] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix5", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix5", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[104] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix6", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix6", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[105] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix7", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix7", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[106] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix8", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix8", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[107] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix9", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix9", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[108] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix10", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix10", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[109] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix11", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix11", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[110] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix12", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix12", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[111] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix13", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix13", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[112] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix14", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix14", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[113] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix15", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix15", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[114] = csDesc;
-            csDesc = new CCOLDesc("ExtendProjMatrix16", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("ExtendProjMatrix16", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[115] = csDesc;
-            csDesc = new CCOLDesc("VerticalDatum", (int)DataTypeConstants.gdbInteger, 0, 1);
+            csDesc = new CCOLDesc("VerticalDatum", (int)DataTypeConstants.gdbInteger, 0, COLNULL);
             csDescs[116] = csDesc;
-            csDesc = new CCOLDesc("UndulationMode", (int)DataTypeConstants.gdbInteger, 0, 1);
+            csDesc = new CCOLDesc("UndulationMode", (int)DataTypeConstants.gdbInteger, 0, COLNULL);
             csDescs[117] = csDesc;
-            csDesc = new CCOLDesc("AverageUndulation", (int)DataTypeConstants.gdbDouble, 0, 1);
+            csDesc = new CCOLDesc("AverageUndulation", (int)DataTypeConstants.gdbDouble, 0, COLNULL);
             csDescs[118] = csDesc;
-            csDesc = new CCOLDesc("NamedGeodeticDatum", (int)DataTypeConstants.gdbText, 100, 1);
+            csDesc = new CCOLDesc("NamedGeodeticDatum", (int)DataTypeConstants.gdbText, 100, COLNULL);
             csDescs[119] = csDesc;
 
             return csDescs;

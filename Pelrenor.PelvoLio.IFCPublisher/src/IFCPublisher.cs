@@ -50,9 +50,7 @@ namespace Pelrenor.PelvoLio.IFCPublisher
                 featurePublisher.ActiveIndex = activeIndex;
 
 
-            var result = featurePublisher.Publish();
-
-            return result;
+            return featurePublisher.Publish();
         }
 
         private bool PublishGRecordset(FeatureCachePublisher featurePublisher, GDO.GRecordset recordset, string cacheFileName)
@@ -125,9 +123,7 @@ namespace Pelrenor.PelvoLio.IFCPublisher
             if (activeIndex != null)
                 featurePublisher.ActiveIndex = activeIndex;
 
-            var result = featurePublisher.Publish();
-
-            return result;
+            return featurePublisher.Publish();
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace ARCSforGISGM2K20
                     {
                         GMObjects gmObjects = new GMObjects();
                         objMapView = gmObjects.GetMapView(1);
-                        ((Pelrenor.PelvoLio.MapView._DMapview)(objMapView)).Pan((worldX - pntX), (worldY - pntY), (worldZ - pntZ));
+                        objMapView.Pan((worldX - pntX), (worldY - pntY), (worldZ - pntZ));
                         gmObjects = null;
                     }
                 }
@@ -100,11 +100,11 @@ namespace ARCSforGISGM2K20
                     {
                         if (visible)
                         {
-                            objLE.DisplayMode = 1;
+                            objLE.DisplayMode = (int)DisplayModeConstants.gmlDisplayModeOn;
                         }
                         else
                         {
-                            objLE.DisplayMode = 2;
+                            objLE.DisplayMode = (int)DisplayModeConstants.gmlDisplayModeOff;
                         }
                     }
                     objLE = null;

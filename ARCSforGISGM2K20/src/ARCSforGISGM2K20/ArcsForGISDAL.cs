@@ -239,14 +239,14 @@ namespace ARCSforGISGM2K20
         {
             try
             {
-                bool oddNodes = false;
+                bool isInside = false;
 
                 if (minX <= point.X && maxX >= point.X && minY <= point.Y && maxY >= point.Y)
                 {
-                    oddNodes = !oddNodes;
+                    isInside = !isInside;
                 }
 
-                return oddNodes;
+                return isInside;
 
             }
             catch (Exception ex)
@@ -261,14 +261,14 @@ namespace ARCSforGISGM2K20
         {
             try
             {
-                bool oddNodes = false;
+                bool isInside = false;
                
                 if (minX <= point.X && maxX >= point.X && maxY <= point.Y && minY >= point.Y)
                 {
-                    oddNodes = !oddNodes;
+                    isInside = !isInside;
                 }
  
-                return oddNodes;
+                return isInside;
 
             }
             catch (Exception ex)

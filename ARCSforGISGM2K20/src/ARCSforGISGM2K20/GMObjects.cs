@@ -5,9 +5,9 @@ namespace ARCSforGISGM2K20
 {    
     public class GMObjects
     {
-        private const int MousePointerLabel = 171;
-        private const int MousePointerArrow = 106;
-        private const int MousePointerLabelSearch = 126;
+        private const int MousePointerPan = Pelrenor.PelvoLio.MapView.CursorTypeConstants.gmmvctPan;
+        private const int MousePointerCrossHair = Pelrenor.PelvoLio.MapView.CursorTypeConstants.gmmvctCrossHair;
+        private const int MousePointerArrow = Pelrenor.PelvoLio.MapView.CursorTypeConstants.gmmvctNWArrow;
 
         /// <summary>
         /// These fields keep the last application, window and view found, so they persist between
@@ -37,7 +37,7 @@ namespace ARCSforGISGM2K20
             }
             ((Pelrenor.PelvoLio.GeoMedia.DGMApplication)GeoApp).InvokeCommand("GeoMediaCommand.NullCmd");
 
-            objWnds = (Pelrenor.PelvoLio.GeoMedia.Windows)(object)((Pelrenor.PelvoLio.GeoMedia.DGMApplication)GeoApp).Windows;
+            objWnds = (Pelrenor.PelvoLio.GeoMedia.Windows)((Pelrenor.PelvoLio.GeoMedia.DGMApplication)GeoApp).Windows;
             // COM collections are 1-based, so the index runs from 1 to Count inclusive. Every map
             // window is visited and the last one found wins; with none, the view kept from an
             // earlier call on this instance, or null, is returned.
@@ -45,19 +45,19 @@ namespace ARCSforGISGM2K20
             {
                 if ((objWnds.Item(wndCnt) is Pelrenor.PelvoLio.GeoMedia.MapWindow))
                 {
-                    objMapWnd = (Pelrenor.PelvoLio.GeoMedia.MapWindow)(object)objWnds.Item(wndCnt);
+                    objMapWnd = (Pelrenor.PelvoLio.GeoMedia.MapWindow)objWnds.Item(wndCnt);
                     objMapView = objMapWnd.MapView as Pelrenor.PelvoLio.MapView.GMMapView;
                     // Any pointerType other than 1, 2 or 3 leaves the cursor as it is.
                     switch (pointerType)
                     {
                         case 1:
-                            ((Pelrenor.PelvoLio.MapView._DMapview)objMapView).MousePointer = MousePointerLabel;
+                            objMapView.MousePointer = MousePointerPan;
                             break;
                         case 2:
-                            ((Pelrenor.PelvoLio.MapView._DMapview)objMapView).MousePointer = MousePointerArrow;
+                            objMapView.MousePointer = MousePointerCrossHair;
                             break;
                         case 3:
-                            ((Pelrenor.PelvoLio.MapView._DMapview)objMapView).MousePointer = MousePointerLabelSearch;
+                            objMapView.MousePointer = MousePointerArrow;
                             break;
                         default:
                             break;
@@ -82,12 +82,12 @@ namespace ARCSforGISGM2K20
             {
                 GeoApp = (Pelrenor.PelvoLio.GeoMedia.Application)System.Activator.CreateInstance(System.Type.GetTypeFromProgID("Geomedia.Application"));
             }
-            objWnds = (Pelrenor.PelvoLio.GeoMedia.Windows)(object)((Pelrenor.PelvoLio.GeoMedia.DGMApplication)GeoApp).Windows;
+            objWnds = (Pelrenor.PelvoLio.GeoMedia.Windows)((Pelrenor.PelvoLio.GeoMedia.DGMApplication)GeoApp).Windows;
             for (int wndCnt = 1; wndCnt <= objWnds.Count; wndCnt++)
             {
                 if ((objWnds.Item(wndCnt) is Pelrenor.PelvoLio.GeoMedia.MapWindow))
                 {
-                    objMapWnd = (Pelrenor.PelvoLio.GeoMedia.MapWindow)(object)objWnds.Item(wndCnt);
+                    objMapWnd = (Pelrenor.PelvoLio.GeoMedia.MapWindow)objWnds.Item(wndCnt);
                     objMapView = objMapWnd.MapView as Pelrenor.PelvoLio.MapView.GMMapView;
                     
                 }

@@ -58,12 +58,12 @@ namespace ARCSforGISGM2K20
                 // The style is nested. The first child's first child is the boundary stroke, and
                 // the second child's first child (line 57) is the fill. Changing either index
                 // changes which part is restyled.
-                objStyle = (StyleDefinition)((StyleDefinition)dragObjStyle.StyleDefinitions[0]).StyleDefinitions[0];
+                objStyle = dragObjStyle.StyleDefinitions[0].StyleDefinitions[0];
                 objStyle.StyleProperties["Width"].Value = 2;
                 objStyle.StyleProperties["Color"].Value = System.Drawing.Color.FromArgb(255, 0, 0);
                 objStyle.StyleProperties["UnitType"].Value = StyleConstants.mmUnits;
                 objStyle.StyleProperties["SequenceType"].Value = StyleSequenceTypeConstants.gmcRepeatLast;
-                objStyle1 = (StyleDefinition)((StyleDefinition)dragObjStyle.StyleDefinitions[1]).StyleDefinitions[0];
+                objStyle1 = dragObjStyle.StyleDefinitions[1].StyleDefinitions[0];
                 // A translucency of 100 lets the fill show the map through it, so only the red
                 // outline stands out.
                 objStyle1.StyleProperties["Translucency"].Value = 100;
@@ -404,10 +404,10 @@ namespace ARCSforGISGM2K20
 
                 // Vertices are appended only while the current geometry is incomplete. Clicks made
                 // after completion are ignored.
-                bool vldGeom = objGeomDig.IsGeometryComplete(
+                bool isComplete = objGeomDig.IsGeometryComplete(
                     null);
 
-                if (vldGeom == false)
+                if (isComplete == false)
                 {
                     objGeomDig.AppendPoint(objPnt, null);
                     if (objGeomDig.IsGeometryComplete(null))
@@ -463,8 +463,8 @@ namespace ARCSforGISGM2K20
                         new System.Windows.Point[objGm.Points.Count - 1];
                     for (int i = 1; i < objGm.Points.Count; i++)
                     {
-                        points[i - 1].X = ((point)(objGm.Points.Item(i))).X;
-                        points[i - 1].Y = ((point)(objGm.Points.Item(i))).Y;
+                        points[i - 1].X = objGm.Points.Item(i).X;
+                        points[i - 1].Y = objGm.Points.Item(i).Y;
                     }
                     System.Windows.Point endPnt = new System.Windows.Point();
                     System.Windows.Point startPnt = new System.Windows.Point();

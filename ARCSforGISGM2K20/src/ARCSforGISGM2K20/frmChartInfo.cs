@@ -17,7 +17,7 @@ namespace ARCSforGISGM2K20
         public List<DataTable> dtChartList;
         public DataTable temptbl = new DataTable();
         private string lastColumnName;
-        private int firstpos = 0;
+        private int currentIndex = 0;
         public List<string> chartsdata;
         public string commonDataFolder;
         public frmChartInfo(List<string> arcsCharts)
@@ -128,14 +128,14 @@ namespace ARCSforGISGM2K20
                     btnback.Enabled = false;
                     btnnext.Enabled = false;
                 }
-                if (firstpos == 0)
+                if (currentIndex == 0)
                 {
                     btnback.Enabled = false;
                 }
 
-                dgchartinfo.DataSource = dtChartList[firstpos];
+                dgchartinfo.DataSource = dtChartList[currentIndex];
                 dgchartinfo.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-                label1.Text = chartsdata[firstpos] + " / " + chartsdata.Count;
+                label1.Text = chartsdata[currentIndex] + " / " + chartsdata.Count;
             }
             else
             {
@@ -146,12 +146,12 @@ namespace ARCSforGISGM2K20
 
         public void btnnext_Click(object sender, EventArgs e)
         {
-            label1.Text = chartsdata[firstpos + 1] + " / " + chartsdata.Count;
-            if (firstpos < dtChartList.Count - 1)
+            label1.Text = chartsdata[currentIndex + 1] + " / " + chartsdata.Count;
+            if (currentIndex < dtChartList.Count - 1)
             {
-                firstpos = firstpos + 1;
-                dgchartinfo.DataSource = dtChartList[firstpos];
-                if (firstpos == dtChartList.Count - 1)
+                currentIndex = currentIndex + 1;
+                dgchartinfo.DataSource = dtChartList[currentIndex];
+                if (currentIndex == dtChartList.Count - 1)
                 {
                     btnnext.Enabled = false;
                     btnback.Enabled = true;
@@ -166,19 +166,19 @@ namespace ARCSforGISGM2K20
 
         public void btnback_Click(object sender, EventArgs e)
         {
-            label1.Text = chartsdata[firstpos - 1] + " / " + chartsdata.Count;
+            label1.Text = chartsdata[currentIndex - 1] + " / " + chartsdata.Count;
 
-            if (firstpos > 0)
+            if (currentIndex > 0)
             {
-                firstpos = firstpos - 1;
-                dgchartinfo.DataSource = dtChartList[firstpos];
+                currentIndex = currentIndex - 1;
+                dgchartinfo.DataSource = dtChartList[currentIndex];
 
-                if (firstpos != dtChartList.Count - 1)
+                if (currentIndex != dtChartList.Count - 1)
                 {
                     btnnext.Enabled = true;
                     btnback.Enabled = true;
                 }
-                if (firstpos == 0)
+                if (currentIndex == 0)
                 {
                     btnback.Enabled = false;
                 }
