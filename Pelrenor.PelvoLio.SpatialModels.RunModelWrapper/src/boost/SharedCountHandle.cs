@@ -10,10 +10,10 @@ namespace boost {
 internal struct SharedCountHandle {
     [SpecialName]
     public static unsafe void ReleaseCount( SharedCountHandle* _this ) {
-        uint xcausewarning = *(uint*)((byte*)_this + 4);
+        uint countHandle = *(uint*)((byte*)_this + 4);
         // A zero handle means there is no shared count, so there is nothing to release.
-        if( xcausewarning != 0u ) {
-            Module1.bmg( xcausewarning );
+        if( countHandle != 0u ) {
+            Module1.bmg( countHandle );
         }
     }
 }

@@ -9,13 +9,13 @@ namespace std {
 [NativeCppClass]
 internal struct exception_ptr {
     [SpecialName]
-    public static unsafe void CopyExceptionPtr( exception_ptr* _a1, exception_ptr* _a2 ) {
-        Module1.__ExceptionPtrCopy( _a1, _a2 );
+    public static unsafe void CopyExceptionPtr( exception_ptr* _this, exception_ptr* _right ) {
+        Module1.__ExceptionPtrCopy( _this, _right );
     }
     
     [SpecialName]
-    public static unsafe void DestroyExceptionPtr( exception_ptr* _a ) {
-        Module1.__ExceptionPtrDestroy( _a );
+    public static unsafe void DestroyExceptionPtr( exception_ptr* _this ) {
+        Module1.__ExceptionPtrDestroy( _this );
     }
 }
 }

@@ -33,10 +33,10 @@ namespace msclr.interop
         {
             foreach (object clean_this in _clean_up_list)
             {
-                IDisposable cc = clean_this as IDisposable;
-                if (cc != null)
+                IDisposable disposable = clean_this as IDisposable;
+                if (disposable != null)
                 {
-                    cc.Dispose();
+                    disposable.Dispose();
                 }
             }
         }
