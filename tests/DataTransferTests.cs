@@ -23,7 +23,7 @@ namespace Pelrenor.PelvoLio.Tests
         private static readonly string NL = Environment.NewLine;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "DataTransferTests-" + Guid.NewGuid().ToString("N"));
         private readonly HostApplication host = new HostApplication(log: TextWriter.Null);
-        private readonly IDragAndDropSupport ds = new DragAndDropSupport();
+        private readonly IDragAndDropSupport dragAndDropSupport = new DragAndDropSupport();
 
         public DataTransferTests()
         {
@@ -95,7 +95,7 @@ namespace Pelrenor.PelvoLio.Tests
             {
                 host.AppMainhWnd = mainWindow.Handle.ToInt32();
 
-                Assert.ThrowsAny<TypeLoadException>(() => ds.Drop(files, host, null, KeyboardMods.Ctrl, TargetTypes.ExplorerView, 1));
+                Assert.ThrowsAny<TypeLoadException>(() => dragAndDropSupport.Drop(files, host, null, KeyboardMods.Ctrl, TargetTypes.ExplorerView, 1));
 
                 DragAndDropErrors errors = Assert.IsType<DragAndDropErrors>(Assert.Single(mainWindow.OwnedForms));
                 errors.Show();

@@ -51,7 +51,7 @@ namespace Pelrenor.PelvoLio.Tests
         [Fact]
         public void PrimaryGeometryFieldIsTheNamedOneElseTheFirstSpatialElseTheFirstGraphic()
         {
-            var text = new FakeField("NAME", 10);
+            var text = new FakeField("NAME", (short)GDO.DataTypeConstants.gdbText);
             var graphic = new FakeField("LABEL", (short)GDO.DataTypeConstants.gdbGraphic);
             var spatial1 = new FakeField("GEOM1", (short)GDO.DataTypeConstants.gdbSpatial);
             var spatial2 = new FakeField("GEOM2", (short)GDO.DataTypeConstants.gdbSpatial);

@@ -26,9 +26,9 @@ namespace Pelrenor.PelvoLio.Tests
 
             // As the runtime does for an _Event call on the host object: the provider named by the
             // interface's ComEventInterface is created over that object.
-            ComEventInterfaceAttribute tie = typeof(IGMApplicationEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>();
-            Assert.Equal(typeof(IGMApplicationEvents), tie.SourceInterface);
-            var events = (IGMApplicationEvents_Event)Activator.CreateInstance(tie.EventProvider, host);
+            ComEventInterfaceAttribute comEventInterface = typeof(IGMApplicationEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>();
+            Assert.Equal(typeof(IGMApplicationEvents), comEventInterface.SourceInterface);
+            var events = (IGMApplicationEvents_Event)Activator.CreateInstance(comEventInterface.EventProvider, host);
 
             string seenFileName = null;
             events.add_BeforeDocumentOpen((string fileName, out bool vbCancel) =>

@@ -15,8 +15,8 @@ namespace Pelrenor.PelvoLio.Tests
         [Fact]
         public void PublishFeatureCacheWritesTheRecordSetWithItsIndexes()
         {
-            var id = new FakeField("ID", 4) { Properties = new FakePropertySet { ["Key"] = true } };
-            var name = new FakeField("NAME", 10);
+            var id = new FakeField("ID", (short)GDO.DataTypeConstants.gdbLong) { Properties = new FakePropertySet { ["Key"] = true } };
+            var name = new FakeField("NAME", (short)GDO.DataTypeConstants.gdbText);
             var geometry = new FakeField("GEOM", (short)GDO.GAttColumnTypeConstants.gatBinary, (int)GDO.BinaryColumnTypeConstants.bctGeometry);
             var recordset = new FakeRecordset(new[] { id, name, geometry },
                 new object[] { 1, "Main St", new byte[] { 1, 2, 3 } },
