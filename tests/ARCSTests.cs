@@ -21,9 +21,9 @@ namespace Pelrenor.PelvoLio.Tests
     /// 4000-1-0 0..1000000, 0..1000000; 1001-0-0 100000..300000, 600000..800000;
     /// 1002-0-0 120000..160000, 650000..690000; 1003-0-0 260000..320000, 700000..760000;
     /// 1004-0-0 500000..700000, 100000..250000.
-    /// One test per request kind the search commands ask for: Point, WithinPoly and PartPoly
-    /// through ArcsForGISDAL, PartRect through the search form opened with the rectangle
-    /// command's arguments. Windows Forms, so in the WinForms collection.
+    /// One test per request kind the search commands ask for: Point, WithinPoly (with WithinRect)
+    /// and PartPoly through ArcsForGISDAL, PartRect through the search form opened with the
+    /// rectangle command's arguments. Windows Forms, so in the WinForms collection.
     /// </summary>
     [Collection(WinFormsCollection.Name)]
     public class ARCSTests : IClassFixture<ARCSTests.ChartServiceFixture>
@@ -100,11 +100,14 @@ namespace Pelrenor.PelvoLio.Tests
         }
 
         [Fact]
-        public void WithinPolyKeepsTheChartsInsideTheBoxBoundaryIncluded()
+        public void WithinKindsKeepTheChartsInsideTheBoxBoundaryIncluded()
         {
-            DataTable charts = new ArcsForGISDAL(service.Host.ServiceUrl).GetArcsCharts(ArcsForGISDAL.reqType.WithinPoly, new System.Windows.Point(100000, 600000), new System.Windows.Point(330000, 800000), 1);
+            foreach (ArcsForGISDAL.reqType kind in new[] { ArcsForGISDAL.reqType.WithinPoly, ArcsForGISDAL.reqType.WithinRect })
+            {
+                DataTable charts = new ArcsForGISDAL(service.Host.ServiceUrl).GetArcsCharts(kind, new System.Windows.Point(100000, 600000), new System.Windows.Point(330000, 800000), 1);
 
-            Assert.Equal(new[] { "1001-0-0", "1002-0-0", "1003-0-0" }, ChartIds(charts));
+                Assert.Equal(new[] { "1001-0-0", "1002-0-0", "1003-0-0" }, ChartIds(charts));
+            }
         }
 
         [Fact]

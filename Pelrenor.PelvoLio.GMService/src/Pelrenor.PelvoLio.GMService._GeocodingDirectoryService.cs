@@ -10,6 +10,7 @@ namespace Pelrenor.PelvoLio.GMService
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType((System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
     [System.Runtime.InteropServices.Guid("87EBEA6A-F8C8-4EF1-8994-4D5A985A4BBD")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _GeocodingDirectoryService
     {
         /// <summary>

@@ -94,11 +94,11 @@ namespace Pelrenor.PelvoLio.SpatialModels
 				case SpatialModelerType.Double:
 					System.Double dVal;
 					// Parsed with the current culture but written to result with invariant culture
-					// and two decimals, e.g. 1234.5 becomes "1234.50".
+					// and every digit kept, e.g. 1234.5 stays "1234.5".
 					bool isValidDouble = System.Double.TryParse(sVal, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out dVal) &&
 							 System.Double.MinValue <= dVal && System.Double.MaxValue >= dVal;
 					if (isValidDouble)
-						result = dVal.ToString("f", System.Globalization.CultureInfo.InvariantCulture);
+						result = dVal.ToString("R", System.Globalization.CultureInfo.InvariantCulture);
 					return isValidDouble;
 				case SpatialModelerType.Int:
 					System.Int32 iVal;

@@ -263,7 +263,7 @@ namespace ARCSforGISGM2K20
             {
                 bool isInside = false;
                
-                if (minX <= point.X && maxX >= point.X && maxY <= point.Y && minY >= point.Y)
+                if (minX <= point.X && maxX >= point.X && minY <= point.Y && maxY >= point.Y)
                 {
                     isInside = !isInside;
                 }

@@ -299,6 +299,8 @@ namespace ARCSforGISGM2K20
             {
                 if(!IsWriteFailed)
                     MessageBox.Show("Please give write permissions to a folder; " + commonDataFolder + "\\LANVARIA\\Geomedia\\Config\\", "ARCS for GIS for Geomedia 2020");
+                else
+                    MessageBox.Show(exep.Message, "ARCS for GIS for Geomedia 2020");
             }
         }
 

@@ -90,11 +90,10 @@ namespace ARCSforGISGM2K20
                     string chartId = chartsdata[i] == null ? null : chartsdata[i].Replace("'", "''");
                     string value = arcsDALService.GetSQLQueryDataInJson("select * from tblarcschartsmetadata where chart_id = '" + chartId + "'", serviceUser, servicePass);
 
+                    chartTable.Columns.Add("Field");
+                    chartTable.Columns.Add("Value");
                     if (value != null)
                     {
-                        chartTable.Columns.Add("Field");
-                        chartTable.Columns.Add("Value");
-
                         JArray data = JArray.Parse(value);
 
                         for (int columnIndex = 0; columnIndex < chartTable.Columns.Count; columnIndex++)
@@ -119,9 +118,8 @@ namespace ARCSforGISGM2K20
                                 chartTable.Rows.Add(new object[] { "Original Datum", data[k]["originaldatum"].ToString() });
                             }
                         }
-
-                        dtChartList.Add(chartTable);
                     }
+                    dtChartList.Add(chartTable);
                 }
                 if (dtChartList.Count == 1)
                 {

@@ -572,18 +572,19 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
                 // The field is read first and the category last; setting the category triggers
                 // loading its functions. Empty or missing values leave the current selection in
                 // place.
-                v = GMUtilities.GMTools.GetValueFromPreferenceSet(localGMApp, KEY_Field, PSVC.PreferenceSetConstants.gmpscVTString);
-                this.SelectedAttributeName = v as string;
-                v = GMUtilities.GMTools.GetValueFromPreferenceSet(localGMApp, KEY_Function, PSVC.PreferenceSetConstants.gmpscVTString);
-                this.SelectedFunctionName = v as string;
-                v = GMUtilities.GMTools.GetValueFromPreferenceSet(localGMApp, KEY_Category, PSVC.PreferenceSetConstants.gmpscVTString);
-                this.SelectedCategoryName = v as string;
+                if (prefSet.GetValue(KEY_Field, ref v, (short)PSVC.PreferenceSetConstants.gmpscVTString))
+                    this.SelectedAttributeName = v as string;
+                if (prefSet.GetValue(KEY_Function, ref v, (short)PSVC.PreferenceSetConstants.gmpscVTString))
+                    this.SelectedFunctionName = v as string;
+                if (prefSet.GetValue(KEY_Category, ref v, (short)PSVC.PreferenceSetConstants.gmpscVTString))
+                    this.SelectedCategoryName = v as string;
             }
             catch{}
         }
         public void StoreDefaults(string prefix, GMService.PreferenceSet prefSet)
         {
             object v = null;
+            object stored = null;
             string KEY_Category = string.Format("{0}{1}", prefix, "Category");
             string KEY_Function = string.Format("{0}{1}", prefix, "Function");
             string KEY_Field = string.Format("{0}{1}", prefix, "FieldName");
@@ -591,11 +592,20 @@ namespace Pelrenor.PelvoLio.GMControls.FADialog.Model
             try
             {
             v = this.SelectedCategoryName;
-            GMUtilities.GMTools.SetValueInPreferenceSet(localGMApp, KEY_Category, v, PSVC.PreferenceSetConstants.gmpscVTString);
+            if (prefSet.GetValue(KEY_Category, ref stored, (short)PSVC.PreferenceSetConstants.gmpscVTString))
+                prefSet.SetValue(KEY_Category, v, (short)PSVC.PreferenceSetConstants.gmpscVTString);
+            else
+                prefSet.Add(KEY_Category, v, (short)PSVC.PreferenceSetConstants.gmpscVTString);
             v = this.SelectedFunctionName;
-            GMUtilities.GMTools.SetValueInPreferenceSet(localGMApp, KEY_Function, v, PSVC.PreferenceSetConstants.gmpscVTString);
+            if (prefSet.GetValue(KEY_Function, ref stored, (short)PSVC.PreferenceSetConstants.gmpscVTString))
+                prefSet.SetValue(KEY_Function, v, (short)PSVC.PreferenceSetConstants.gmpscVTString);
+            else
+                prefSet.Add(KEY_Function, v, (short)PSVC.PreferenceSetConstants.gmpscVTString);
             v = this.SelectedAttributeName;
-            GMUtilities.GMTools.SetValueInPreferenceSet(localGMApp, KEY_Field, v, PSVC.PreferenceSetConstants.gmpscVTString);
+            if (prefSet.GetValue(KEY_Field, ref stored, (short)PSVC.PreferenceSetConstants.gmpscVTString))
+                prefSet.SetValue(KEY_Field, v, (short)PSVC.PreferenceSetConstants.gmpscVTString);
+            else
+                prefSet.Add(KEY_Field, v, (short)PSVC.PreferenceSetConstants.gmpscVTString);
             }
             catch{}
         }
